@@ -1,0 +1,13 @@
+using Xunit;
+
+namespace VelteNex.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void ScriptEntryStartsEmpty()
+        {
+            Assert.Equal("", new DaldaZa.YellowPagesRegex().Items);
+        }
+    }
+}
