@@ -9,16 +9,12 @@ using System.Windows;
 using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
-using CefSharp.WinForms.Example;
-using CefSharp.WinForms.Example.Minimal;
 using HtmlAgilityPack;
 using LumenWorks.Framework.IO.Csv;
 using Microsoft.VisualBasic.FileIO;
 using DrasaFen;
 using DaldaZa;
 using Newtonsoft.Json;
-using ScrapySharpAsync.Extensions;
-using MouseButton = CefSharp.MouseButton;
 using Rectangle = System.Drawing.Rectangle;
 using SearchOption = System.IO.SearchOption;
 
@@ -38,7 +34,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.FilterEditor;
 using DevExpress.XtraGrid.Filter;
-using ScrapySharp.Extensions;
 
 namespace VelteNex
 {

@@ -7,8 +7,6 @@ using System.Text.RegularExpressions;
 using System.Web;
 using HtmlAgilityPack;
 using LumenWorks.Framework.IO.Csv;
-using ScrapySharp.Extensions;
-using ScrapySharp.Network;
 using DaldaZa;
 
 namespace VelteNex
