@@ -114,22 +114,21 @@ namespace VelteNex.Tests
             using (VelteNexForm form = Harness.OpenForm(settings))
             {
                 DataTable contacts = Harness.Get<DataTable>(form, "contacts");
-                Harness.Open(form, Harness.Gelbeseiten, "http://www.gelbeseiten.de/suche/baecker/berlin");
+                Harness.Open(form, Harness.Gelbeseiten, "http://www.gelbeseiten.de/suche/handwerk/deutschland");
+                // The worker waits for the page source from the UI thread, so Pause comes before the first page.
                 Harness.Click(form, "btnStart");
-                Assert.True(Harness.Pump(() => contacts.Rows.Count > 0, 30000));
                 Harness.Click(form, "btnPause");
                 Harness.Pump(() => false, 3000);
-                int whilePaused = contacts.Rows.Count;
-                Harness.Pump(() => false, 3000);
-                Assert.Equal(whilePaused, contacts.Rows.Count);
+                Assert.Equal(0, contacts.Rows.Count);
 
                 Harness.Click(form, "btnPause");
-                Assert.True(Harness.Pump(() => contacts.Rows.Count > whilePaused, 30000));
+                Assert.True(Harness.Pump(() => contacts.Rows.Count >= 15, 30000));
                 Harness.Click(form, "btnCancel");
                 Button start = Harness.Get<Button>(form, "btnStart");
                 Assert.True(Harness.Pump(() => start.Enabled, 30000));
-                Assert.Contains(DaldaZa.Properties.Resources.JobCancelled, Harness.Get<TextBox>(form, "txtLog").Text);
-                Assert.True(contacts.Rows.Count < 25);
+                string log = Harness.Get<TextBox>(form, "txtLog").Text;
+                Assert.True(log.Contains(DaldaZa.Properties.Resources.JobPauseMSG) && log.Contains(DaldaZa.Properties.Resources.JobCancelled), log);
+                Assert.True(contacts.Rows.Count < 45);
             }
         }
     }

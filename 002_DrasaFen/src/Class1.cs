@@ -8,7 +8,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Xml;
-using QUARITIX.Crypto;
+using QUARITIXStringAndFileCrypto = DrasaFen.LicenseFileCrypto;
+using Properties = DaldaZa.Properties;
 
 namespace DrasaFen
 {
@@ -125,12 +126,12 @@ namespace DrasaFen
             InitializeComponent();
         }
 
-        public AppSettings LoadSettings(string settingFileName)
+        public AppSettings LoadSettings(string settingFileName, bool useDefaultPath = false)
         {
             try
             {
                 AppSettings MyAppSetting = null;
-                if (String.IsNullOrEmpty(settingFileName))
+                if (useDefaultPath || String.IsNullOrEmpty(settingFileName))
                 {
                     settingFileName = Application.UserAppDataPath + Properties.Settings.Default.AppLocalSettingsXMLFileName;
                 }

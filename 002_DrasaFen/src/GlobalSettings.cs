@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
+using Properties = DaldaZa.Properties;
 
 namespace DrasaFen
 {

@@ -4,7 +4,8 @@ using System.Web;
 using System.Net;
 using System.Xml;
 using System.Windows.Forms;
-using QUARITIX.Crypto;
+using QUARITIXStringAndFileCrypto = DrasaFen.LicenseFileCrypto;
+using Properties = DaldaZa.Properties;
 
 namespace DrasaFen
 {

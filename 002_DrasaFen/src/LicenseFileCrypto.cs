@@ -41,6 +41,21 @@ namespace DrasaFen
 			return Encoding.Unicode.GetString(decryptedData);
 		}
 
+		// Encrypt a string into a base64 string using a password; Decrypt(string, string) reverses it
+		public static string Encrypt(string clearText, string Password)
+		{
+			byte[] clearBytes = Encoding.Unicode.GetBytes(clearText);
+			PasswordDeriveBytes pdb = new PasswordDeriveBytes(Password, new byte []{0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00});
+			MemoryStream ms = new MemoryStream();
+			Rijndael alg = Rijndael.Create();
+			alg.Key = pdb.GetBytes(32);
+			alg.IV = pdb.GetBytes(16);
+			CryptoStream cs = new CryptoStream(ms, alg.CreateEncryptor(), CryptoStreamMode.Write);
+			cs.Write(clearBytes, 0, clearBytes.Length);
+			cs.Close();
+			return Convert.ToBase64String(ms.ToArray());
+		}
+
 		// Decrypt a byte array into a byte array using a password               
 		public static byte[] Decrypt(byte[] cipherData, string Password)
 		{

@@ -21,7 +21,7 @@ namespace DrasaFen
 
         private void llblinkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start(DrasaFen.Properties.Resources.ApplicatioNWebSiteURL);
+            System.Diagnostics.Process.Start(DaldaZa.Properties.Resources.ApplicatioNWebSiteURL);
         }
 
         private void llblinkLabelEmail_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -31,7 +31,7 @@ namespace DrasaFen
 
         private void btnGetLicence_Click(object sender, System.EventArgs e)
         {
-            System.Diagnostics.Process.Start(DrasaFen.Properties.Resources.ApplicationWebSiteEditionsAll);
+            System.Diagnostics.Process.Start(DaldaZa.Properties.Resources.ApplicationWebSiteEditionsAll);
             this.DialogResult = System.Windows.Forms.DialogResult.Yes;
         }
 

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using ScrapySharp.Html;
-using ScrapySharp.Common;
-using ScrapySharp.Extensions;
 
 namespace DaldaZa
 {

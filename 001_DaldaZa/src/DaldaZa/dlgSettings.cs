@@ -7,14 +7,11 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using LumenWorks.Framework.IO.Csv;
 using DrasaFen;
 using DaldaZa.Utilities;
 using DaldaZa.Properties;
-using QUARITIX.Crypto;
-using QUARITIX.Utilities;
+using QUARITIXStringAndFileCrypto = DrasaFen.LicenseFileCrypto;
 
-using CsvReader = LumenWorks.Framework.IO.Csv.CsvReader;
 using System.Data;
 using MailBee;
 using System.Text;
@@ -224,7 +221,7 @@ namespace DaldaZa {
         /// </summary>
         private void LoadSettings() {
             try {
-                checkEditProxyRequiredPass.Checked = mySetting.ProxySertverRequiredAuth;
+                checkEditProxyRequiredPass.Checked = mySetting.ProxyServerRequiredAuth;
                 checkEditUsePhrase.Checked = mySetting.UseEmailAddressPhrases;
                 checkEditUseProxyServer.Checked = mySetting.UseProxyServer;
                 txtConnection.EditValue = mySetting.ProxyServerConnectionTimeOut;
@@ -234,7 +231,7 @@ namespace DaldaZa {
                 txtSearchDuration.EditValue = mySetting.MaximunMinutes;
                 txtProxyPort.EditValue = mySetting.ProxyServerPort;
                 txtProxyServer.EditValue = mySetting.ProxyServerName;
-                txtProxyUserName.EditValue = mySetting.ProxySertverUserName;
+                txtProxyUserName.EditValue = mySetting.ProxyServerUserName;
                 checkEditMakePause.Checked = mySetting.MakeApauseAfterVisited;
                 txtTotalVisitedPages.Text = mySetting.MakePauseAfterTotalPages.ToString();
                 txtVisitedDelay.Text = mySetting.MakePauseDelayInSecond.ToString();
@@ -311,7 +308,7 @@ namespace DaldaZa {
                 // Its own try, so a proxy password that fails to decrypt leaves the box blank
                 // without stopping the rest of the load.
                 try {
-                    string pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxySertverPassword, Properties.Settings.Default.SettingsPasswordPass);
+                    string pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxyServerPassword, Properties.Settings.Default.SettingsPasswordPass);
                     txtPassword.EditValue = pass;
                 }
                 catch {
@@ -328,7 +325,7 @@ namespace DaldaZa {
         private void SaveSettings(bool useDetaultPath,string fileName) {
             StreamWriter myWriter = null;
             try {
-                mySetting.ProxySertverRequiredAuth = checkEditProxyRequiredPass.Checked;
+                mySetting.ProxyServerRequiredAuth = checkEditProxyRequiredPass.Checked;
                 mySetting.UseEmailAddressPhrases = checkEditUsePhrase.Checked;
                 mySetting.UseProxyServer = checkEditUseProxyServer.Checked;
                 // An empty timeout box leaves the previous ProxyServerConnectionTimeOut in place
@@ -339,14 +336,14 @@ namespace DaldaZa {
                 // An empty password is saved as null, and a non-empty one only in encrypted form.
                 if (txtPassword.Text != "") {
                     string pass = QUARITIXStringAndFileCrypto.Encrypt(txtPassword.Text, Settings.Default.SettingsPasswordPass);
-                    mySetting.ProxySertverPassword = pass;
+                    mySetting.ProxyServerPassword = pass;
                 }
-                else mySetting.ProxySertverPassword = null;
+                else mySetting.ProxyServerPassword = null;
                 // Same rule as the timeout: an empty port box keeps the earlier ProxyServerPort.
                 if (txtProxyPort.EditValue.ToString() != string.Empty)
                     mySetting.ProxyServerPort = int.Parse(txtProxyPort.Text);
                 mySetting.ProxyServerName = txtProxyServer.Text;
-                mySetting.ProxySertverUserName = txtProxyUserName.Text;
+                mySetting.ProxyServerUserName = txtProxyUserName.Text;
                 mySetting.MaximunMinutes = int.Parse(this.txtSearchDuration.Text);
                 mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnablWebPageVisitDelay.Checked;
                 mySetting.WebPageVisitCustomDelayInSec = int.Parse(this.txtCustomDelay.Text);
@@ -958,7 +955,7 @@ namespace DaldaZa {
         private void ImportSettings(string fileName) {
             try {
                 ReadAndWriteSettings readWrite = new ReadAndWriteSettings();
-                var importedSettings = readWrite.LoadSettings(fileName,false);
+                var importedSettings = readWrite.LoadSettings(fileName);
                 checkEditEnableEmailNotification.Checked =  importedSettings.EnableEmailNotification;
                 txtSMTPServerAddress.Text = importedSettings.SMTPServerAddress;
                 checkEditUseSSL.Checked = importedSettings.UseSSL;

@@ -1,11 +1,7 @@
 using System;
-using QUARITIXAutoUpdaterv2;
 using System.Collections;
 using System.Windows.Forms;
-using LumenWorks.Framework.IO.Csv;
-using System.Data.SqlServerCe;
 using HtmlAgilityPack;
-using ScrapySharpAsync;
 
 
 namespace DaldaZa

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
 using HtmlAgilityPack;
-using LumenWorks.Framework.IO.Csv;
 using Microsoft.VisualBasic.FileIO;
 using DrasaFen;
 using DaldaZa;

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Text.RegularExpressions;
 using System.Web;
 using HtmlAgilityPack;
-using LumenWorks.Framework.IO.Csv;
 using DaldaZa;
 
 namespace VelteNex

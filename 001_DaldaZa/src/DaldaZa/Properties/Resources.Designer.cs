@@ -1462,6 +1462,24 @@ namespace DaldaZa.Properties {
         }
         
         /// <summary>
+        ///   Type localisé équivalent à Australia-NZ Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditionAustraliaNZ {
+            get {
+                return ResourceManager.GetString("ProductEditionAustraliaNZ", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à Australia-NZ Edition Trial.
+        /// </summary>
+        public static string ProductEditionAustraliaNZDemo {
+            get {
+                return ResourceManager.GetString("ProductEditionAustraliaNZDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Type localisé équivalent à Bronze Edition (500 contacts max).
         /// </summary>
         public static string ProductEditionBronze {
@@ -1597,6 +1615,42 @@ namespace DaldaZa.Properties {
         }
         
         /// <summary>
+        ///   Type localisé équivalent à LinkedIn Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditioninkedin {
+            get {
+                return ResourceManager.GetString("ProductEditioninkedin", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à LinkedIn Edition Trial.
+        /// </summary>
+        public static string ProductEditioninkedinDemo {
+            get {
+                return ResourceManager.GetString("ProductEditioninkedinDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à New Zealand Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditionNewZealand {
+            get {
+                return ResourceManager.GetString("ProductEditionNewZealand", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à New Zealand Edition Trial.
+        /// </summary>
+        public static string ProductEditionNewZealandDemo {
+            get {
+                return ResourceManager.GetString("ProductEditionNewZealandDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Type localisé équivalent à Platimun Edition (500 contacts max).
         /// </summary>
         public static string ProductEditionPlatimun {
@@ -1660,6 +1714,15 @@ namespace DaldaZa.Properties {
         }
         
         /// <summary>
+        ///   Type localisé équivalent à USA Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditionUSA {
+            get {
+                return ResourceManager.GetString("ProductEditionUSA", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Type localisé équivalent à USA-CA Edition (500 contacts max).
         /// </summary>
         public static string ProductEditionUSACanada {
@@ -1674,6 +1737,51 @@ namespace DaldaZa.Properties {
         public static string ProductEditionUSACanadaDemo {
             get {
                 return ResourceManager.GetString("ProductEditionUSACanadaDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à USA Edition Trial.
+        /// </summary>
+        public static string ProductEditionUSADemo {
+            get {
+                return ResourceManager.GetString("ProductEditionUSADemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à USA-India Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditionUSAIndia {
+            get {
+                return ResourceManager.GetString("ProductEditionUSAIndia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à USA-India Edition Trial.
+        /// </summary>
+        public static string ProductEditionUSAIndiaDemo {
+            get {
+                return ResourceManager.GetString("ProductEditionUSAIndiaDemo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à Yelp Edition (500 contacts max).
+        /// </summary>
+        public static string ProductEditionYelp {
+            get {
+                return ResourceManager.GetString("ProductEditionYelp", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Type localisé équivalent à Yelp Edition Trial.
+        /// </summary>
+        public static string ProductEditionYelpDemo {
+            get {
+                return ResourceManager.GetString("ProductEditionYelpDemo", resourceCulture);
             }
         }
         

@@ -1,7 +1,6 @@
 using System;
 
 using MailBee;
-using MailBee.Pop3Mail;
 using MailBee.SmtpMail;
 
 namespace DaldaZa.Utilities

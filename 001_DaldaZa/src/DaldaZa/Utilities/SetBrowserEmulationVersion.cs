@@ -119,6 +119,9 @@ namespace DaldaZa.Utilities
 
             using (var ieKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Internet Explorer", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.QueryValues))
             {
+                // No Internet Explorer key at all (as under Mono's registry): the version is
+                // unknown and the default mode below applies.
+                if (ieKey == null) { IEVersion = ""; return 11001; }
 
                 var version = ieKey.GetValue("svcVersion");
 
@@ -192,7 +195,7 @@ namespace DaldaZa.Utilities
             using (var ieKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Wow6432Node\Microsoft\Internet Explorer\MAIN\FeatureControl\FEATURE_BROWSER_EMULATION", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.QueryValues))
             {
 
-                var browserEMVal = ieKey.GetValue(assemblyName);
+                var browserEMVal = ieKey?.GetValue(assemblyName);
 
                 if (browserEMVal == null)
                 {

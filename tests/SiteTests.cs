@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DrasaFen;
+using Xunit;
+
+namespace VelteNex.Tests
+{
+    /// <summary>
+    /// One extraction per site of stubs/web/sites_a.py, through the main window with the stand-in
+    /// server and the encrypted stand-in scripts: every contact of every result page arrives once,
+    /// in page order, with the fields the site's Search* method reads. The rules every Search*
+    /// method shares (start and end page, current page only, contact limit) are checked once, on
+    /// Paginebianche.
+    /// </summary>
+    public class SiteTests
+    {
+        private const string GelbeseitenUrl = "http://www.gelbeseiten.de/suche/handwerk/deutschland";
+        private const string PsychologytodayUrl = "http://www.psychologytoday.com/us/therapists/germany";
+        private const string JigsawUrl = "http://www.jigsaw.com/SearchAcrossCompanies.xhtml?opCode=refresh&mode=0&rowsPerPage=10&rpage=1";
+        private const string PaginebiancheUrl = "http://www.paginebianche.it/ricerca?qs=tutti&dv=italia";
+        private const string InfobelUrl = "http://www.infobel.com/en/germany/people.aspx";
+
+        /// <summary>The contacts a site pages through (listName: GS, PT, JS, PB or IB of sites_a), in page order.</summary>
+        private static List<Dictionary<string, string>> Contacts(string listName)
+        {
+            string[] keys = { "id", "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
+            ProcessStartInfo start = new ProcessStartInfo("python3", "-c \"import sys; sys.path.insert(0, sys.argv[1]); import sites_a\n" +
+                "for b in sites_a." + listName + ": print('\\t'.join(str(b[k]) for k in '" + string.Join(" ", keys) + "'.split()))\" \"" +
+                Path.Combine(Harness.Root, "stubs/web") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                StandardOutputEncoding = System.Text.Encoding.UTF8
+            };
+            List<Dictionary<string, string>> contacts = new List<Dictionary<string, string>>();
+            using (Process python = Process.Start(start))
+            {
+                string line;
+                while ((line = python.StandardOutput.ReadLine()) != null)
+                {
+                    string[] values = line.Split('\t');
+                    contacts.Add(Enumerable.Range(0, keys.Length).ToDictionary(i => keys[i], i => values[i]));
+                }
+                python.WaitForExit();
+            }
+            Assert.NotEmpty(contacts);
+            return contacts;
+        }
+
+        /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
+        private static DataTable Extract(int site, string url, int startPage = 1, int endPage = 0, bool currentPageOnly = false, AppSettings settings = null)
+        {
+            using (VelteNexForm form = Harness.OpenForm(settings))
+            {
+                DataTable rows = Harness.Extract(form, site, url, startPage, endPage, currentPageOnly).Copy();
+                form.Close();
+                return rows;
+            }
+        }
+
+        /// <summary>The rows are the contacts, one each, in page order; check compares one pair.</summary>
+        private static void AssertRows(IList<Dictionary<string, string>> contacts, DataTable rows, Action<Dictionary<string, string>, DataRow> check)
+        {
+            Assert.Equal(contacts.Count, rows.Rows.Count);
+            for (int i = 0; i < contacts.Count; i++)
+                check(contacts[i], rows.Rows[i]);
+        }
+
+        [Fact]
+        public void GelbeseitenBringsEveryContactOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.Gelbeseiten, GelbeseitenUrl);
+            AssertRows(Contacts("GS"), rows, (b, row) =>
+            {
+                Assert.Equal(b["company"], row["Company"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["category"] + ", Beratung vor Ort", row["ServiceOrProductDescription"]);
+                Assert.Equal(b["street"] + ", " + b["zip"] + " " + b["city"], row["Address"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal("Deutschland", row["Country"]);
+            });
+        }
+
+        [Fact]
+        public void PsychologytodayBringsEveryContactOfItsThreePagesWithItsProfile()
+        {
+            DataTable rows = Extract(Harness.Psychologytoday, PsychologytodayUrl);
+            string nl = Environment.NewLine;
+            AssertRows(Contacts("PT"), rows, (b, row) =>
+            {
+                Assert.Equal(b["company"], row["Company"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal("Caring " + b["category"].ToLower() + " help in " + b["city"] + ".", row["ServiceOrProductDescription"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal(b["state"], row["State"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal("USA", row["Country"]);
+                // Read from the profile page, fetched with HttpClient.
+                string profile = "http://www.psychologytoday.com/us/therapists/germany/" + (b["first"] + "-" + b["last"]).ToLower() + "/" + b["id"];
+                Assert.Equal(profile, row["NoteAboutContact"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
+                Assert.Equal(b["company"] + " Practice" + nl + b["city"] + " Health Centre", row["BuildingName"]);
+                Assert.Equal("Mon-Fri 9:00-17:00" + nl + "Sat 10:00-13:00", row["BusinessOurs"]);
+                Assert.Equal(b["category"] + nl + "Stress & Anxiety", row["Department"]);
+                Assert.Equal(b["state"], row["County"]);
+                Assert.Equal(b["first"] + " " + b["last"], row["MarketingResponsableName"]);
+            });
+        }
+
+        [Fact]
+        public void JigsawBringsEveryContactOfItsThreePagesFromTheirContactPages()
+        {
+            DataTable rows = Extract(Harness.Jigsaw, JigsawUrl);
+            string[] titles = { "Owner", "Managing Director", "Office Manager" };
+            AssertRows(Contacts("JS"), rows, (b, row) =>
+            {
+                int id = int.Parse(b["id"]);
+                Assert.Equal(b["company"], row["Company"]);
+                Assert.Equal(b["first"], row["FirstName"]);
+                Assert.Equal(b["last"], row["LastName"]);
+                Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
+                Assert.Equal(titles[id % 3], row["Title"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal("Suite " + (id - 900), row["Address2"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["state"], row["State"]);
+                Assert.Equal("Germany", row["Country"]);
+                Assert.Equal(b["website"], row["URL"]);
+            });
+        }
+
+        [Fact]
+        public void PaginebiancheBringsEveryContactOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.Paginebianche, PaginebiancheUrl);
+            AssertRows(Contacts("PB"), rows, (b, row) =>
+            {
+                // Some names are links on the page: those are read by the script's Other1.
+                Assert.Equal(b["last"] + " " + b["first"], row["ContactName"]);
+                Assert.Equal(b["first"], row["FirstName"]);
+                Assert.Equal(b["last"], row["LastName"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["state"], row["State"]);
+                Assert.Equal("Italia", row["Country"]);
+            });
+        }
+
+        [Fact]
+        public void InfobelBringsEveryContactOfItsFivePages()
+        {
+            DataTable rows = Extract(Harness.Infobel, InfobelUrl);
+            AssertRows(Contacts("IB"), rows, (b, row) =>
+            {
+                Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                // The country is the one of the search address.
+                Assert.Equal("germany", row["Country"]);
+            });
+        }
+
+        [Fact]
+        public void StartPageEndPageCurrentPageOnlyAndContactLimitBoundTheExtraction()
+        {
+            List<Dictionary<string, string>> contacts = Contacts("PB");
+            Action<IEnumerable<Dictionary<string, string>>, DataTable> assertNames = (expected, rows) =>
+                Assert.Equal(expected.Select(b => b["last"] + " " + b["first"]), rows.Rows.Cast<DataRow>().Select(row => (string)row["ContactName"]));
+
+            // Pages 2 to 3 of 3, from page 1 shown in the browser.
+            assertNames(contacts.Skip(10), Extract(Harness.Paginebianche, PaginebiancheUrl, startPage: 2));
+            // Pages 1 to 2.
+            assertNames(contacts.Take(20), Extract(Harness.Paginebianche, PaginebiancheUrl, endPage: 2));
+            // Page 2 alone, by start and end page.
+            assertNames(contacts.Skip(10).Take(10), Extract(Harness.Paginebianche, PaginebiancheUrl, startPage: 2, endPage: 2));
+            // The page shown in the browser (page 3) alone.
+            assertNames(contacts.Skip(20), Extract(Harness.Paginebianche, PaginebiancheUrl + "&p=3", currentPageOnly: true));
+            // The first 5 contacts: the limit ends the job.
+            AppSettings limit = new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = 5 };
+            assertNames(contacts.Take(5), Extract(Harness.Paginebianche, PaginebiancheUrl, settings: limit));
+        }
+    }
+}

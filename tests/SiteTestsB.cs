@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace VelteNex.Tests
+{
+    /// <summary>
+    /// One extraction per site of stubs/web/sites_b.py, through the main window with the stand-in
+    /// server and the encrypted stand-in scripts: every listing of every result page arrives once,
+    /// in page order, with the fields the site's Search* method reads.
+    /// </summary>
+    public class SiteTestsB
+    {
+        /// <summary>
+        /// The listings a site serves, page after page, as the stand-in module generates them
+        /// (pagesName is the module's list of pages, e.g. UA_PAGES).
+        /// </summary>
+        private static List<Dictionary<string, string>> Listings(string pagesName, int pages = int.MaxValue)
+        {
+            string[] keys = { "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
+            string script = "import sys; sys.path.insert(0, sys.argv[1]); import sites_b\n" +
+                            "for page in sites_b." + pagesName + "[:" + (pages == int.MaxValue ? "" : pages.ToString()) + "]:\n" +
+                            "    for b in page: print('\\t'.join(b[k] for k in '" + string.Join(" ", keys) + "'.split()))";
+            string file = Path.Combine(Path.GetTempPath(), "veltenex-listings-" + Guid.NewGuid().ToString("N") + ".py");
+            File.WriteAllText(file, script);
+            ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + file + "\" \"" + Path.Combine(Harness.Root, "stubs/web") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                StandardOutputEncoding = System.Text.Encoding.UTF8
+            };
+            List<Dictionary<string, string>> listings = new List<Dictionary<string, string>>();
+            using (Process python = Process.Start(start))
+            {
+                string line;
+                while ((line = python.StandardOutput.ReadLine()) != null)
+                {
+                    string[] values = line.Split('\t');
+                    Dictionary<string, string> listing = new Dictionary<string, string>();
+                    for (int i = 0; i < keys.Length; i++)
+                        listing[keys[i]] = values[i];
+                    listings.Add(listing);
+                }
+                python.WaitForExit();
+            }
+            File.Delete(file);
+            Assert.NotEmpty(listings);
+            return listings;
+        }
+
+        /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
+        private static DataTable Extract(int site, string url, bool getDetails = false)
+        {
+            VelteNexForm form = Harness.OpenForm();
+            try
+            {
+                return Harness.Extract(form, site, url, getDetails: getDetails).Copy();
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>The rows are the listings, one each, in page order; check compares one pair.</summary>
+        private static void AssertRows(List<Dictionary<string, string>> listings, DataTable rows, Action<Dictionary<string, string>, DataRow> check)
+        {
+            Assert.Equal(listings.Count, rows.Rows.Count);
+            for (int i = 0; i < listings.Count; i++)
+            {
+                Assert.Equal(listings[i]["company"], rows.Rows[i]["Company"].ToString().Trim());
+                check(listings[i], rows.Rows[i]);
+            }
+        }
+
+        [Fact]
+        public void YellowPagesUaBringsEveryListingOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.YellowPagesUa, "http://www.yellowpages.ua/en/uk/kyiv/");
+            AssertRows(Listings("UA_PAGES"), rows, (b, row) =>
+            {
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["zip"] + ", " + b["city"] + ", " + b["street"], row["Address"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                // The method keeps the space after the comma.
+                Assert.Equal(" " + b["city"], row["City"]);
+            });
+        }
+
+        [Fact]
+        public void ZlatestrankyBringsEveryListingOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/");
+            AssertRows(Listings("ZS_PAGES"), rows, (b, row) =>
+            {
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["street"] + ", " + b["zip"] + " " + b["city"], row["Address"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["city"], row["City"]);
+            });
+        }
+
+        [Fact]
+        public void PagesProBringsEveryListingOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.PagesPro, "http://www.pagespro.com/recherche/artisans/france/1");
+            AssertRows(Listings("PP_PAGES"), rows, (b, row) =>
+            {
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["website"], row["NoteAboutContact"]);
+                Assert.Equal(b["category"], row["ServiceOrProductDescription"]);
+                // The category is the search's, read once from the first page.
+                Assert.Equal("artisans", row["Category"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal("France", row["Country"]);
+            });
+        }
+
+        [Fact]
+        public void PagineGialleBringsEveryListingOfItsThreePages()
+        {
+            DataTable rows = Extract(Harness.PagineGialle, "http://www.paginegialle.it/pgol/4-artigiani/3-roma/p-1?mr=30");
+            AssertRows(Listings("PG_PAGES"), rows, (b, row) =>
+            {
+                Assert.Equal(b["phone"], row["Telephone1"]);
+                Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["street"], row["Address"]);
+                Assert.Equal(b["zip"], row["Zip"]);
+                Assert.Equal(b["city"], row["City"]);
+                Assert.Equal(b["state"], row["State"]);
+                Assert.Equal("Italia", row["Country"]);
+            });
+        }
+
+        [Fact]
+        public void ZoomInfoPeopleBringsEveryPersonOfTwoPages()
+        {
+            DataTable rows = Extract(Harness.ZoomInfoPeople, "http://subscriber.zoominfo.com/search/person?page=1");
+            AssertRows(Listings("ZI_PAGES", 2), rows, (b, row) =>
+            {
+                Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
+                Assert.Equal("Owner", row["Title"]);
+                Assert.Equal(b["category"], row["Category"]);
+            });
+        }
+
+        [Fact]
+        public void ZoomInfoCompaniesBringsEveryCompanyOfTwoPages()
+        {
+            DataTable rows = Extract(Harness.ZoomInfoCompanies, "http://subscriber.zoominfo.com/search/company?page=1");
+            AssertRows(Listings("ZI_PAGES", 2), rows, (b, row) =>
+            {
+                Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
+                Assert.Equal("Owner", row["Title"]);
+                Assert.Equal(b["email"], row["EmailAddress"]);
+                Assert.Equal(b["website"], row["URL"]);
+                Assert.Equal(b["category"], row["Category"]);
+                Assert.Equal(b["city"] + ", " + b["state"] + ", Germany", row["NoteAboutContact"]);
+                Assert.Equal("Mon-Fri 08:00-18:00", row["BusinessOurs"]);
+            });
+        }
+    }
+}
