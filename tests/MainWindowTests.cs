@@ -107,6 +107,28 @@ namespace VelteNex.Tests
         }
 
         [Fact]
+        public void UpgradeOpensFromTheMainWindowAndLaterClosesIt()
+        {
+            using (VelteNexForm form = Harness.OpenForm())
+            {
+                frmUpgradeMyApplication shown = null;
+                System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 100 };
+                later.Tick += (sender, e) =>
+                {
+                    shown = Application.OpenForms.OfType<frmUpgradeMyApplication>().FirstOrDefault(f => f.Visible);
+                    if (shown == null) return;
+                    later.Stop();
+                    Harness.Get<DevExpress.XtraEditors.SimpleButton>(shown, "btnRegisterLater").PerformClick();
+                };
+                later.Start();
+                Harness.Click(form, "btnUpgrade");
+                later.Dispose();
+                Assert.NotNull(shown);
+                Assert.Equal(DialogResult.Abort, shown.DialogResult);
+            }
+        }
+
+        [Fact]
         public void PauseResumeAndCancelActOnTheRunningExtraction()
         {
             // A one-second pause after every page gives the buttons time to act between pages.

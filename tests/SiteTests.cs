@@ -13,9 +13,9 @@ namespace VelteNex.Tests
     /// <summary>
     /// One extraction per site of stubs/web/sites_a.py, through the main window with the stand-in
     /// server and the encrypted stand-in scripts: every contact of every result page arrives once,
-    /// in page order, with the fields the site's Search* method reads. The rules every Search*
-    /// method shares (start and end page, current page only, contact limit) are checked once, on
-    /// Paginebianche.
+    /// in page order, with the fields the site's Search* method reads, both from page 1 and from
+    /// start page 2. The rules every Search* method shares (end page, current page only, contact
+    /// limit) are checked once, on Paginebianche.
     /// </summary>
     public class SiteTests
     {
@@ -71,11 +71,21 @@ namespace VelteNex.Tests
                 check(contacts[i], rows.Rows[i]);
         }
 
-        [Fact]
-        public void GelbeseitenBringsEveryContactOfItsThreePages()
+        /// <summary>
+        /// All pages from page 1 shown in the browser, then from start page 2 (pageSize contacts
+        /// fewer): each time every contact of the pages read, once, in page order.
+        /// </summary>
+        private static void AssertSite(int site, string url, string listName, int pageSize, Action<Dictionary<string, string>, DataRow> check)
         {
-            DataTable rows = Extract(Harness.Gelbeseiten, GelbeseitenUrl);
-            AssertRows(Contacts("GS"), rows, (b, row) =>
+            List<Dictionary<string, string>> contacts = Contacts(listName);
+            AssertRows(contacts, Extract(site, url), check);
+            AssertRows(contacts.Skip(pageSize).ToList(), Extract(site, url, startPage: 2), check);
+        }
+
+        [Fact]
+        public void GelbeseitenBringsEveryContactOfItsPagesFromTheStartPage()
+        {
+            AssertSite(Harness.Gelbeseiten, GelbeseitenUrl, "GS", 15, (b, row) =>
             {
                 Assert.Equal(b["company"], row["Company"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
@@ -89,14 +99,25 @@ namespace VelteNex.Tests
                 Assert.Equal(b["city"], row["City"]);
                 Assert.Equal("Deutschland", row["Country"]);
             });
+
+            // A predefined category replaces the one of the page.
+            AppSettings settings = new AppSettings();
+            settings.CustomCategoriesList.Add("Handwerker");
+            using (VelteNexForm form = Harness.OpenForm(settings))
+            {
+                Harness.Get<ComboBox>(form, "cbCategory").SelectedIndex = 1;
+                DataTable rows = Harness.Extract(form, Harness.Gelbeseiten, GelbeseitenUrl, endPage: 1);
+                Assert.Equal(15, rows.Rows.Count);
+                Assert.All(rows.Rows.Cast<DataRow>(), row => Assert.Equal("Handwerker", row["Category"]));
+                form.Close();
+            }
         }
 
         [Fact]
-        public void PsychologytodayBringsEveryContactOfItsThreePagesWithItsProfile()
+        public void PsychologytodayBringsEveryContactOfItsPagesWithItsProfileFromTheStartPage()
         {
-            DataTable rows = Extract(Harness.Psychologytoday, PsychologytodayUrl);
             string nl = Environment.NewLine;
-            AssertRows(Contacts("PT"), rows, (b, row) =>
+            AssertSite(Harness.Psychologytoday, PsychologytodayUrl, "PT", 20, (b, row) =>
             {
                 Assert.Equal(b["company"], row["Company"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
@@ -121,11 +142,10 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void JigsawBringsEveryContactOfItsThreePagesFromTheirContactPages()
+        public void JigsawBringsEveryContactOfItsPagesFromTheirContactPagesFromTheStartPage()
         {
-            DataTable rows = Extract(Harness.Jigsaw, JigsawUrl);
             string[] titles = { "Owner", "Managing Director", "Office Manager" };
-            AssertRows(Contacts("JS"), rows, (b, row) =>
+            AssertSite(Harness.Jigsaw, JigsawUrl, "JS", 10, (b, row) =>
             {
                 int id = int.Parse(b["id"]);
                 Assert.Equal(b["company"], row["Company"]);
@@ -146,10 +166,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void PaginebiancheBringsEveryContactOfItsThreePages()
+        public void PaginebiancheBringsEveryContactOfItsPagesFromTheStartPage()
         {
-            DataTable rows = Extract(Harness.Paginebianche, PaginebiancheUrl);
-            AssertRows(Contacts("PB"), rows, (b, row) =>
+            AssertSite(Harness.Paginebianche, PaginebiancheUrl, "PB", 10, (b, row) =>
             {
                 // Some names are links on the page: those are read by the script's Other1.
                 Assert.Equal(b["last"] + " " + b["first"], row["ContactName"]);
@@ -165,10 +184,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void InfobelBringsEveryContactOfItsFivePages()
+        public void InfobelBringsEveryContactOfItsPagesFromTheStartPage()
         {
-            DataTable rows = Extract(Harness.Infobel, InfobelUrl);
-            AssertRows(Contacts("IB"), rows, (b, row) =>
+            AssertSite(Harness.Infobel, InfobelUrl, "IB", 5, (b, row) =>
             {
                 Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
@@ -183,15 +201,13 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void StartPageEndPageCurrentPageOnlyAndContactLimitBoundTheExtraction()
+        public void EndPageCurrentPageOnlyAndContactLimitBoundTheExtraction()
         {
             List<Dictionary<string, string>> contacts = Contacts("PB");
             Action<IEnumerable<Dictionary<string, string>>, DataTable> assertNames = (expected, rows) =>
                 Assert.Equal(expected.Select(b => b["last"] + " " + b["first"]), rows.Rows.Cast<DataRow>().Select(row => (string)row["ContactName"]));
 
-            // Pages 2 to 3 of 3, from page 1 shown in the browser.
-            assertNames(contacts.Skip(10), Extract(Harness.Paginebianche, PaginebiancheUrl, startPage: 2));
-            // Pages 1 to 2.
+            // Pages 1 to 2 of 3.
             assertNames(contacts.Take(20), Extract(Harness.Paginebianche, PaginebiancheUrl, endPage: 2));
             // Page 2 alone, by start and end page.
             assertNames(contacts.Skip(10).Take(10), Extract(Harness.Paginebianche, PaginebiancheUrl, startPage: 2, endPage: 2));

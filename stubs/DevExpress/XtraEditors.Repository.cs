@@ -334,8 +334,8 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>
-    /// The grey prompt laid over an empty editor while it has no focus; a click on it focuses the
-    /// editor.
+    /// The grey prompt laid over an empty editor while it has no focus (a label beside it in its
+    /// parent, in front); a click on it focuses the editor.
     /// </summary>
     internal sealed class NullPrompt
     {
@@ -354,13 +354,16 @@ namespace DevExpress.XtraEditors.Repository
             if (label == null)
             {
                 if (string.IsNullOrEmpty(text)) return;
-                label = new Label { AutoSize = true, ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, Cursor = Cursors.IBeam };
+                label = new Label { AutoSize = false, ForeColor = SystemColors.GrayText, Cursor = Cursors.IBeam };
                 label.Click += (sender, e) => host.Focus();
-                host.Controls.Add(label);
-                host.GotFocus += (sender, e) => Refresh();
-                host.LostFocus += (sender, e) => Refresh();
-                host.TextChanged += (sender, e) => Refresh();
-                host.Resize += (sender, e) => Refresh();
+                EventHandler refresh = (sender, e) => Refresh();
+                host.ParentChanged += refresh;
+                host.LocationChanged += refresh;
+                host.Resize += refresh;
+                host.VisibleChanged += refresh;
+                host.GotFocus += refresh;
+                host.LostFocus += refresh;
+                host.TextChanged += refresh;
             }
             label.Text = text;
             Refresh();
@@ -368,8 +371,15 @@ namespace DevExpress.XtraEditors.Repository
 
         private void Refresh()
         {
-            label.Location = new Point(2, Math.Max(0, (host.ClientSize.Height - label.PreferredHeight) / 2));
-            label.Visible = !string.IsNullOrEmpty(label.Text) && !host.Focused && isNull();
+            if (label.Parent != host.Parent)
+            {
+                host.Parent?.Controls.Add(label);
+                label.BringToFront();
+            }
+            label.BackColor = host.BackColor;
+            int height = label.PreferredHeight;
+            label.SetBounds(host.Left + 3, host.Top + Math.Max(0, (host.Height - height) / 2), Math.Max(0, host.Width - 22), height);
+            label.Visible = !string.IsNullOrEmpty(label.Text) && host.Visible && !host.Focused && isNull();
         }
     }
 }

@@ -498,7 +498,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A group of radio buttons, one a line for each of <c>Properties.Items</c>, captioned by the
-    /// item's description. The first is chosen at the start.
+    /// item's description; none is chosen until the user chooses one.
     /// </summary>
     public class RadioGroup : Panel
     {
@@ -513,7 +513,7 @@ namespace DevExpress.XtraEditors
         {
             Controls.Clear();
             foreach (RadioGroupItem item in Properties.Items.Items)
-                Controls.Add(new RadioButton { Text = item.Description, Checked = Controls.Count == 0 });
+                Controls.Add(new RadioButton { Text = item.Description });
             LayoutButtons();
         }
 

@@ -955,7 +955,7 @@ namespace DaldaZa {
         private void ImportSettings(string fileName) {
             try {
                 ReadAndWriteSettings readWrite = new ReadAndWriteSettings();
-                var importedSettings = readWrite.LoadSettings(fileName);
+                var importedSettings = readWrite.LoadSettings(fileName,false);
                 checkEditEnableEmailNotification.Checked =  importedSettings.EnableEmailNotification;
                 txtSMTPServerAddress.Text = importedSettings.SMTPServerAddress;
                 checkEditUseSSL.Checked = importedSettings.UseSSL;

@@ -217,6 +217,9 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 isFirstRun = true;
                                 NubmerPageAsk = a_startat;
+                                // Mended: nex was built with the page shown before the jump, so
+                                // that page was read again as the start page.
+                                nex = string.Format(nextPageLocation, NubmerPageAsk);
 
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
@@ -513,10 +516,8 @@ namespace VelteNex
                 // Always starts from the page typed by the user, whatever page the browser shows.
                 NubmerPageAsk = a_startat;
 
-                // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
-                // bound of 6.
-                if (NubmerPageAsk > 1 && ExtractionDelay > NubmerPageAsk)
-                    ExtractionDelay = ExtractionDelay - NubmerPageAsk;
+                // Dropped: the loop bound was lowered here by the start page but still compared
+                // with the page number, so a start page above 1 ended the run before its pages.
 
                 for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
                 {

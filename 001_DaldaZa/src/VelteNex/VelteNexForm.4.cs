@@ -152,12 +152,8 @@ namespace VelteNex
                 // box on, that ends the run at once, because any page is greater than 0.
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                // When the run resumes partway through, the loop bound shrinks by the pages
-                // already behind it, so the loop does not run past the total page count.
-                if (lastPageToCheck > 1 && inforBelNumberPage > lastPageToCheck)
-                {
-                    inforBelNumberPage = inforBelNumberPage - lastPageToCheck;
-                }
+                // Dropped: the loop bound was lowered here by the start page but still compared
+                // with the page number, so a start page above 1 ended the run before its pages.
 
                 // The loop runs inforBelNumberPage + 1 times. The real stop is usually the
                 // lastPageToCheck check or one of the early returns, not the counter.
@@ -213,7 +209,9 @@ namespace VelteNex
                             // The first navigation goes to the user's start page instead of the
                             // next page and sets isLastPage, so later passes use only the else
                             // branch.
-                            if (currentPage != lastPageToCheck && !isLastPage)
+                            // Mended: was "currentPage != lastPageToCheck && !isLastPage", never
+                            // true on the first pass, so the page shown was read as the start page.
+                            if (!isLastPage)
                             {
                                 NavigationISInProgress = true;
                                 isLastPage = true;
@@ -554,6 +552,9 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 isLastPage = true;
                                 lastPageToCheck = currentPage;
+                                // Mended: the address was built from the page shown, which was then
+                                // read as the start page; it is built from the start page now.
+                                adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (lastPageToCheck - 1) * 15 + 1);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
                                 LogCurrentPage(lastPageToCheck, pageloop);
@@ -817,9 +818,8 @@ namespace VelteNex
                         if (URLPost == "")
                             return false;
 
-                        // The link is treated as relative to the site root. The first navigation
-                        // goes to this link instead of a start-page address, so the start page
-                        // only decides whether a navigation happens.
+                        // The link is treated as relative to the site root. There is no
+                        // start-page address: the jump to the start page follows these links.
                         transUrl = "http://www.zlatestranky.cz/" + URLPost;
 
                         if (!exractOnlyCurrentPage)
@@ -827,8 +827,11 @@ namespace VelteNex
                             if (currentPage != lastPageToCheck && !isLastPage)
                             {
                                 NavigationISInProgress = true;
-                                isLastPage = true;
-                                lastPageToCheck = currentPage;
+                                // Mended: was "isLastPage = true; lastPageToCheck = currentPage;",
+                                // which read the page after the one shown as the start page. The
+                                // jump now follows the next links one page at a time up to it.
+                                lastPageToCheck++;
+                                isLastPage = lastPageToCheck >= currentPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
                                 LogCurrentPage(lastPageToCheck, pageloop);
@@ -868,6 +871,8 @@ namespace VelteNex
                         // Unlike the other two searches, the source is read again after every
                         // pass, in current-page mode too.
                         pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
+                        // Mended: the pages passed on the way to the start page are not read.
+                        if (!exractOnlyCurrentPage && !isLastPage) continue;
 
                     }
                     catch (Exception ex)

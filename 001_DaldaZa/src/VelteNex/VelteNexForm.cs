@@ -112,6 +112,9 @@ namespace VelteNex
                 NumPages -= currentPage;
 
                 haveNextPage = true;
+                // Mended: the start page typed by the user was overwritten just below and had no
+                // effect; it is kept here, and the pages before it are stepped through unread.
+                int firstPageToRead = startPage;
                 startPage = currentPage;
                 for (int i = 0; i <= NumPages; i++)
                 {
@@ -205,6 +208,7 @@ namespace VelteNex
                     // The counters advance even when navigation threw, so a failed page is skipped
                     // rather than retried.
                     currentPage++;
+                    if (currentPage <= firstPageToRead && !exractOnlyCurrentPage) continue;
                     // Empty content skips parsing but still uses up one loop iteration.
                     if (string.IsNullOrEmpty(content)) continue;
 
@@ -407,7 +411,9 @@ namespace VelteNex
 
                 // A page shown in the browser beyond the requested start page is pulled back to
                 // the start page. The loop then counts from there.
-                if(currentPage > startPage)
+                // Mended: was "currentPage > startPage", so a start page after the page shown was
+                // never loaded; every pass loads its page by number, so any start page can be used.
+                if(currentPage != startPage)
                 {
                     currentPage= startPage;
                 }

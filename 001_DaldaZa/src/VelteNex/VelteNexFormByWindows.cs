@@ -178,7 +178,10 @@ namespace VelteNex
                         if (!exractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            if (startpage != NexPageN && MyPageIsChanging == false)
+                            // Mended: was "startpage != NexPageN && MyPageIsChanging == false"; on
+                            // the start page the first pass went to the next page and the second
+                            // back to the start page, so the next page was read twice.
+                            if (MyPageIsChanging == false)
                             {
                                 NavigationISInProgress = true;
 
@@ -512,7 +515,7 @@ namespace VelteNex
                     try
                     {
                         // The URL is built from the page number as it stands before any jump
-                        // reassigns it.
+                        // reassigns it (the jump builds it again, see below).
                         string navigationURL = string.Format(NextURL, MAX_result_per_Page);
 
                         //CurrentPage
@@ -526,6 +529,9 @@ namespace VelteNex
                                 //navigate
                                 MyPageIsChanging = true;
                                 MAX_result_per_Page = startpage;
+                                // Mended: the page shown was loaded again and read as the start
+                                // page; the address is built from the start page now.
+                                navigationURL = string.Format(NextURL, MAX_result_per_Page);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
                                 LogCurrentPage(MAX_result_per_Page, TotalPagesFound);
