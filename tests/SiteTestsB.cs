@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using DrasaFen;
 using Xunit;
 
 namespace VelteNex.Tests
@@ -14,15 +15,18 @@ namespace VelteNex.Tests
     /// </summary>
     public class SiteTestsB
     {
+        private const string ZoomInfoPeopleUrl = "http://subscriber.zoominfo.com/search/person?page=1";
+        private const string ZoomInfoCompaniesUrl = "http://subscriber.zoominfo.com/search/company?page=1";
+
         /// <summary>
-        /// The listings a site serves, page after page, as the stand-in module generates them
-        /// (pagesName is the module's list of pages, e.g. UA_PAGES).
+        /// The listings a site serves from page firstPage on, page after page, as the stand-in
+        /// module generates them (pagesName is the module's list of pages, e.g. UA_PAGES).
         /// </summary>
-        private static List<Dictionary<string, string>> Listings(string pagesName, int pages = int.MaxValue)
+        private static List<Dictionary<string, string>> Listings(string pagesName, int firstPage = 1)
         {
             string[] keys = { "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
             string script = "import sys; sys.path.insert(0, sys.argv[1]); import sites_b\n" +
-                            "for page in sites_b." + pagesName + "[:" + (pages == int.MaxValue ? "" : pages.ToString()) + "]:\n" +
+                            "for page in sites_b." + pagesName + "[" + (firstPage - 1) + ":]:\n" +
                             "    for b in page: print('\\t'.join(b[k] for k in '" + string.Join(" ", keys) + "'.split()))";
             string file = Path.Combine(Path.GetTempPath(), "veltenex-listings-" + Guid.NewGuid().ToString("N") + ".py");
             File.WriteAllText(file, script);
@@ -52,17 +56,33 @@ namespace VelteNex.Tests
         }
 
         /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
-        private static DataTable Extract(int site, string url, bool getDetails = false)
+        private static DataTable Extract(int site, string url, int startPage = 1, bool getDetails = false, AppSettings settings = null)
         {
-            VelteNexForm form = Harness.OpenForm();
-            try
+            using (VelteNexForm form = Harness.OpenForm(settings))
             {
-                return Harness.Extract(form, site, url, getDetails: getDetails).Copy();
-            }
-            finally
-            {
+                DataTable rows = Harness.Extract(form, site, url, startPage, getDetails: getDetails).Copy();
                 form.Close();
+                return rows;
             }
+        }
+
+        /// <summary>
+        /// The first contacts of page 1 with "get details" on, the contact limit ending the run
+        /// (each details page takes some seconds).
+        /// </summary>
+        private static DataTable ExtractWithDetails(int site, string url, int contacts)
+        {
+            return Extract(site, url, getDetails: true, settings: new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = contacts });
+        }
+
+        /// <summary>
+        /// All pages from page 1 shown in the browser, then from startPage on: each time every
+        /// listing of the pages read arrives once, in page order; check compares one pair.
+        /// </summary>
+        private static void AssertSite(int site, string url, string pagesName, int startPage, Action<Dictionary<string, string>, DataRow> check)
+        {
+            AssertRows(Listings(pagesName), Extract(site, url), check);
+            AssertRows(Listings(pagesName, startPage), Extract(site, url, startPage), check);
         }
 
         /// <summary>The rows are the listings, one each, in page order; check compares one pair.</summary>
@@ -77,10 +97,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void YellowPagesUaBringsEveryListingOfItsThreePages()
+        public void YellowPagesUaBringsEveryListingOfItsPagesFromPage1AndFromStartPage2()
         {
-            DataTable rows = Extract(Harness.YellowPagesUa, "http://www.yellowpages.ua/en/uk/kyiv/");
-            AssertRows(Listings("UA_PAGES"), rows, (b, row) =>
+            AssertSite(Harness.YellowPagesUa, "http://www.yellowpages.ua/en/uk/kyiv/", "UA_PAGES", 2, (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["fax"], row["Fax"]);
@@ -95,10 +114,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void ZlatestrankyBringsEveryListingOfItsThreePages()
+        public void ZlatestrankyBringsEveryListingOfItsPagesFromPage1AndFromStartPage3()
         {
-            DataTable rows = Extract(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/");
-            AssertRows(Listings("ZS_PAGES"), rows, (b, row) =>
+            AssertSite(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/", "ZS_PAGES", 3, (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["email"], row["EmailAddress"]);
@@ -111,10 +129,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void PagesProBringsEveryListingOfItsThreePages()
+        public void PagesProBringsEveryListingOfItsPagesFromPage1AndFromStartPage2()
         {
-            DataTable rows = Extract(Harness.PagesPro, "http://www.pagespro.com/recherche/artisans/france/1");
-            AssertRows(Listings("PP_PAGES"), rows, (b, row) =>
+            AssertSite(Harness.PagesPro, "http://www.pagespro.com/recherche/artisans/france/1", "PP_PAGES", 2, (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["fax"], row["Fax"]);
@@ -132,10 +149,9 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void PagineGialleBringsEveryListingOfItsThreePages()
+        public void PagineGialleBringsEveryListingOfItsPagesFromPage1AndFromStartPage2()
         {
-            DataTable rows = Extract(Harness.PagineGialle, "http://www.paginegialle.it/pgol/4-artigiani/3-roma/p-1?mr=30");
-            AssertRows(Listings("PG_PAGES"), rows, (b, row) =>
+            AssertSite(Harness.PagineGialle, "http://www.paginegialle.it/pgol/4-artigiani/3-roma/p-1?mr=30", "PG_PAGES", 2, (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["fax"], row["Fax"]);
@@ -150,22 +166,23 @@ namespace VelteNex.Tests
         }
 
         [Fact]
-        public void ZoomInfoPeopleBringsEveryPersonOfTwoPages()
+        public void ZoomInfoPeopleBringsEveryPersonOfItsTwoPagesFromPage1AndFromStartPage2()
         {
-            DataTable rows = Extract(Harness.ZoomInfoPeople, "http://subscriber.zoominfo.com/search/person?page=1");
-            AssertRows(Listings("ZI_PAGES", 2), rows, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
                 Assert.Equal("Owner", row["Title"]);
                 Assert.Equal(b["category"], row["Category"]);
-            });
+            };
+            AssertSite(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, "ZI_PAGES", 2, check);
+            // With the details (https://app.zoominfo.com/, not served) the list fields still come.
+            AssertRows(Listings("ZI_PAGES").GetRange(0, 2), ExtractWithDetails(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, 2), check);
         }
 
         [Fact]
-        public void ZoomInfoCompaniesBringsEveryCompanyOfTwoPages()
+        public void ZoomInfoCompaniesBringsEveryCompanyOfItsTwoPagesFromPage1AndFromStartPage2()
         {
-            DataTable rows = Extract(Harness.ZoomInfoCompanies, "http://subscriber.zoominfo.com/search/company?page=1");
-            AssertRows(Listings("ZI_PAGES", 2), rows, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["first"] + " " + b["last"], row["ContactName"]);
                 Assert.Equal("Owner", row["Title"]);
@@ -174,6 +191,14 @@ namespace VelteNex.Tests
                 Assert.Equal(b["category"], row["Category"]);
                 Assert.Equal(b["city"] + ", " + b["state"] + ", Germany", row["NoteAboutContact"]);
                 Assert.Equal("Mon-Fri 08:00-18:00", row["BusinessOurs"]);
+            };
+            AssertSite(Harness.ZoomInfoCompanies, ZoomInfoCompaniesUrl, "ZI_PAGES", 2, check);
+            // With the details (https://app.zoominfo.com/, not served) the list fields still come,
+            // and each company's fax is its own listing's.
+            AssertRows(Listings("ZI_PAGES").GetRange(0, 3), ExtractWithDetails(Harness.ZoomInfoCompanies, ZoomInfoCompaniesUrl, 3), (b, row) =>
+            {
+                check(b, row);
+                Assert.Equal(b["fax"], row["Fax"]);
             });
         }
     }

@@ -44,6 +44,12 @@ def count(pages):
     return sum(len(p) for p in pages)
 
 
+def number_arg(query, name):
+    """The query value name as a number, 1 when absent or not a number."""
+    value = (query.get(name) or ["1"])[0]
+    return int(value) if value.isdigit() else 1
+
+
 def page_of(pages, number):
     return pages[number - 1] if 1 <= number <= len(pages) else []
 
@@ -61,8 +67,8 @@ def not_found():
 # Yellow Pages UA: SearchYellowPagesUa (VelteNexForm.4.cs), YellowPagesRegexes[21].
 # Result page: http://www.yellowpages.ua/<lang>/uk/<city>/[index.php?company&p=<record>&ri=2]
 # where <record> = (page - 1) * 15 + 1 (the method's offset). The labels are in the language the
-# method reads from the address: "en/uk/" English, "ru/uk" (or "ru/ky") Russian, otherwise
-# Ukrainian (e.g. /ua/uk/kyiv/).
+# method reads from the address: "en/uk/" English, "ru/uk" Russian, otherwise Ukrainian
+# (e.g. /ua/uk/kyiv/).
 # ---------------------------------------------------------------------------------------------
 
 UA_PAGES = chunks(listings(40), 15)
@@ -90,8 +96,7 @@ def yellowpages_ua(method, url, query, body):
         return not_found()
     lang = ua_language(url.geturl())
     words = UA_LABELS[lang]
-    record = int((query.get("p") or ["1"])[0]) if (query.get("p") or ["1"])[0].isdigit() else 1
-    number = (max(record, 1) - 1) // 15 + 1
+    number = (max(number_arg(query, "p"), 1) - 1) // 15 + 1
     base = path.replace("index.php", "")
 
     def link(n):
@@ -268,7 +273,7 @@ def zoominfo(method, url, query, body):
     if not m:
         return not_found()
     kind = m.group(1)
-    number = int((query.get("page") or ["1"])[0]) if (query.get("page") or ["1"])[0].isdigit() else 1
+    number = number_arg(query, "page")
     rows = []
     for key, b in enumerate(page_of(ZI_PAGES, number), count(ZI_PAGES[:number - 1]) + 1):
         if kind == "person":

@@ -19,20 +19,14 @@ using SearchOption = System.IO.SearchOption;
 
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.FilterEditor;
-using DevExpress.XtraGrid.Filter;
 
 namespace VelteNex
 {
@@ -761,9 +755,10 @@ namespace VelteNex
                             Application.DoEvents();
 
                             pageDetails = (string)browserControl.Invoke(new GetWebbrowserSourceDelegate(GetWebbrowserSource2));
-                            // liste2 is taken from the search results source, not from the detail
-                            // page, so the fax comes from the result list.
-                            string liste2 = GetContactItem(reData2, ref searchResultHtmlSource, 1).Trim();
+                            // liste2 is taken from the listing, not from the detail page, so the
+                            // fax comes from the result list. Mended: it was taken from the whole
+                            // results source, whose first match gave every contact the same fax.
+                            string liste2 = GetContactItem(reData2, ref liste, 1).Trim();
 
                             // Line breaks become comma separators, and the listed tags are
                             // stripped from the fax text.
