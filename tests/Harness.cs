@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -93,6 +94,41 @@ namespace VelteNex.Tests
             return true;
         }
 
+        /// <summary>
+        /// The stand-in businesses a site serves, as its module in stubs/web generates them;
+        /// expression is a Python expression over the modules sites_a and sites_b.
+        /// </summary>
+        public static List<Dictionary<string, string>> Listings(string expression)
+        {
+            string[] keys = { "id", "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
+            string script = Path.Combine(Path.GetTempPath(), "veltenex-listings-" + Guid.NewGuid().ToString("N") + ".py");
+            File.WriteAllText(script, "import sys; sys.path.insert(0, sys.argv[1]); import sites_a, sites_b\n" +
+                "for b in " + expression + ": print('\\t'.join(str(b.get(k, '')) for k in '" + string.Join(" ", keys) + "'.split()))\n");
+            ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + script + "\" \"" + Path.Combine(Root, "stubs/web") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                StandardOutputEncoding = System.Text.Encoding.UTF8
+            };
+            List<Dictionary<string, string>> listings = new List<Dictionary<string, string>>();
+            using (Process python = Process.Start(start))
+            {
+                string line;
+                while ((line = python.StandardOutput.ReadLine()) != null)
+                {
+                    string[] values = line.Split('\t');
+                    Dictionary<string, string> listing = new Dictionary<string, string>();
+                    for (int i = 0; i < keys.Length; i++)
+                        listing[keys[i]] = values[i];
+                    listings.Add(listing);
+                }
+                python.WaitForExit();
+            }
+            File.Delete(script);
+            if (listings.Count == 0) throw new InvalidOperationException("No listings from " + expression);
+            return listings;
+        }
+
         /// <summary>Chooses the site, opens the address in the program's browser, as the Go button does.</summary>
         public static void Open(VelteNexForm form, int site, string url)
         {
@@ -131,6 +167,18 @@ namespace VelteNex.Tests
             Get<CheckBox>(form, "checkEditCurrentPageOnly").Checked = currentPageOnly;
             Get<CheckBox>(form, "checkEditGetDetails").Checked = getDetails;
             return Start(form);
+        }
+
+        /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
+        public static DataTable ExtractInNewWindow(int site, string url, int startPage = 1, int endPage = 0,
+            bool currentPageOnly = false, bool getDetails = false, AppSettings settings = null)
+        {
+            using (VelteNexForm form = OpenForm(settings))
+            {
+                DataTable rows = Extract(form, site, url, startPage, endPage, currentPageOnly, getDetails).Copy();
+                form.Close();
+                return rows;
+            }
         }
     }
 }

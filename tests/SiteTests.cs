@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DrasaFen;
@@ -28,39 +26,7 @@ namespace VelteNex.Tests
         /// <summary>The contacts a site pages through (listName: GS, PT, JS, PB or IB of sites_a), in page order.</summary>
         private static List<Dictionary<string, string>> Contacts(string listName)
         {
-            string[] keys = { "id", "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
-            ProcessStartInfo start = new ProcessStartInfo("python3", "-c \"import sys; sys.path.insert(0, sys.argv[1]); import sites_a\n" +
-                "for b in sites_a." + listName + ": print('\\t'.join(str(b[k]) for k in '" + string.Join(" ", keys) + "'.split()))\" \"" +
-                Path.Combine(Harness.Root, "stubs/web") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                StandardOutputEncoding = System.Text.Encoding.UTF8
-            };
-            List<Dictionary<string, string>> contacts = new List<Dictionary<string, string>>();
-            using (Process python = Process.Start(start))
-            {
-                string line;
-                while ((line = python.StandardOutput.ReadLine()) != null)
-                {
-                    string[] values = line.Split('\t');
-                    contacts.Add(Enumerable.Range(0, keys.Length).ToDictionary(i => keys[i], i => values[i]));
-                }
-                python.WaitForExit();
-            }
-            Assert.NotEmpty(contacts);
-            return contacts;
-        }
-
-        /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
-        private static DataTable Extract(int site, string url, int startPage = 1, int endPage = 0, bool currentPageOnly = false, AppSettings settings = null)
-        {
-            using (VelteNexForm form = Harness.OpenForm(settings))
-            {
-                DataTable rows = Harness.Extract(form, site, url, startPage, endPage, currentPageOnly).Copy();
-                form.Close();
-                return rows;
-            }
+            return Harness.Listings("sites_a." + listName);
         }
 
         /// <summary>The rows are the contacts, one each, in page order; check compares one pair.</summary>
@@ -78,8 +44,8 @@ namespace VelteNex.Tests
         private static void AssertSite(int site, string url, string listName, int pageSize, Action<Dictionary<string, string>, DataRow> check)
         {
             List<Dictionary<string, string>> contacts = Contacts(listName);
-            AssertRows(contacts, Extract(site, url), check);
-            AssertRows(contacts.Skip(pageSize).ToList(), Extract(site, url, startPage: 2), check);
+            AssertRows(contacts, Harness.ExtractInNewWindow(site, url), check);
+            AssertRows(contacts.Skip(pageSize).ToList(), Harness.ExtractInNewWindow(site, url, startPage: 2), check);
         }
 
         [Fact]
@@ -208,14 +174,14 @@ namespace VelteNex.Tests
                 Assert.Equal(expected.Select(b => b["last"] + " " + b["first"]), rows.Rows.Cast<DataRow>().Select(row => (string)row["ContactName"]));
 
             // Pages 1 to 2 of 3.
-            assertNames(contacts.Take(20), Extract(Harness.Paginebianche, PaginebiancheUrl, endPage: 2));
+            assertNames(contacts.Take(20), Harness.ExtractInNewWindow(Harness.Paginebianche, PaginebiancheUrl, endPage: 2));
             // Page 2 alone, by start and end page.
-            assertNames(contacts.Skip(10).Take(10), Extract(Harness.Paginebianche, PaginebiancheUrl, startPage: 2, endPage: 2));
+            assertNames(contacts.Skip(10).Take(10), Harness.ExtractInNewWindow(Harness.Paginebianche, PaginebiancheUrl, startPage: 2, endPage: 2));
             // The page shown in the browser (page 3) alone.
-            assertNames(contacts.Skip(20), Extract(Harness.Paginebianche, PaginebiancheUrl + "&p=3", currentPageOnly: true));
+            assertNames(contacts.Skip(20), Harness.ExtractInNewWindow(Harness.Paginebianche, PaginebiancheUrl + "&p=3", currentPageOnly: true));
             // The first 5 contacts: the limit ends the job.
             AppSettings limit = new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = 5 };
-            assertNames(contacts.Take(5), Extract(Harness.Paginebianche, PaginebiancheUrl, settings: limit));
+            assertNames(contacts.Take(5), Harness.ExtractInNewWindow(Harness.Paginebianche, PaginebiancheUrl, settings: limit));
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using DrasaFen;
 using Xunit;
 
@@ -24,46 +22,7 @@ namespace VelteNex.Tests
         /// </summary>
         private static List<Dictionary<string, string>> Listings(string pagesName, int firstPage = 1)
         {
-            string[] keys = { "company", "first", "last", "street", "zip", "city", "state", "phone", "fax", "email", "website", "category" };
-            string script = "import sys; sys.path.insert(0, sys.argv[1]); import sites_b\n" +
-                            "for page in sites_b." + pagesName + "[" + (firstPage - 1) + ":]:\n" +
-                            "    for b in page: print('\\t'.join(b[k] for k in '" + string.Join(" ", keys) + "'.split()))";
-            string file = Path.Combine(Path.GetTempPath(), "veltenex-listings-" + Guid.NewGuid().ToString("N") + ".py");
-            File.WriteAllText(file, script);
-            ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + file + "\" \"" + Path.Combine(Harness.Root, "stubs/web") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                StandardOutputEncoding = System.Text.Encoding.UTF8
-            };
-            List<Dictionary<string, string>> listings = new List<Dictionary<string, string>>();
-            using (Process python = Process.Start(start))
-            {
-                string line;
-                while ((line = python.StandardOutput.ReadLine()) != null)
-                {
-                    string[] values = line.Split('\t');
-                    Dictionary<string, string> listing = new Dictionary<string, string>();
-                    for (int i = 0; i < keys.Length; i++)
-                        listing[keys[i]] = values[i];
-                    listings.Add(listing);
-                }
-                python.WaitForExit();
-            }
-            File.Delete(file);
-            Assert.NotEmpty(listings);
-            return listings;
-        }
-
-        /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>
-        private static DataTable Extract(int site, string url, int startPage = 1, bool getDetails = false, AppSettings settings = null)
-        {
-            using (VelteNexForm form = Harness.OpenForm(settings))
-            {
-                DataTable rows = Harness.Extract(form, site, url, startPage, getDetails: getDetails).Copy();
-                form.Close();
-                return rows;
-            }
+            return Harness.Listings("[b for page in sites_b." + pagesName + "[" + (firstPage - 1) + ":] for b in page]");
         }
 
         /// <summary>
@@ -72,7 +31,7 @@ namespace VelteNex.Tests
         /// </summary>
         private static DataTable ExtractWithDetails(int site, string url, int contacts)
         {
-            return Extract(site, url, getDetails: true, settings: new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = contacts });
+            return Harness.ExtractInNewWindow(site, url, getDetails: true, settings: new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = contacts });
         }
 
         /// <summary>
@@ -81,8 +40,8 @@ namespace VelteNex.Tests
         /// </summary>
         private static void AssertSite(int site, string url, string pagesName, int startPage, Action<Dictionary<string, string>, DataRow> check)
         {
-            AssertRows(Listings(pagesName), Extract(site, url), check);
-            AssertRows(Listings(pagesName, startPage), Extract(site, url, startPage), check);
+            AssertRows(Listings(pagesName), Harness.ExtractInNewWindow(site, url), check);
+            AssertRows(Listings(pagesName, startPage), Harness.ExtractInNewWindow(site, url, startPage), check);
         }
 
         /// <summary>The rows are the listings, one each, in page order; check compares one pair.</summary>
