@@ -55,6 +55,12 @@ namespace VelteNex.Tests
 
                 Program.CheckLicense(settings);
                 Assert.True(GlobalSettings.IsDEMO);
+                // The demo bounds every extraction by the trial edition's contacts, whatever the settings allow.
+                using (VelteNexForm form = Harness.OpenForm(new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = 100000 }))
+                {
+                    Harness.Start(form);
+                    Assert.Equal(int.Parse(Settings.Default.AppEditionTrial), Harness.Get<int>(form, "MaxContactToExtract"));
+                }
             }
             finally
             {
