@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -79,6 +80,26 @@ namespace VelteNex.Tests
         public static void Click(Form form, string buttonName)
         {
             Get<Button>(form, buttonName).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs the next handler opens, one step per dialog in order; a step
+        /// gets the dialog form and closes it.
+        /// </summary>
+        public static void Answer(params Action<Form>[] steps)
+        {
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !seen.Contains(f));
+                if (top == null) return;
+                seen.Add(top);
+                queue.Dequeue()(top);
+                if (queue.Count == 0) timer.Dispose();
+            };
+            timer.Start();
         }
 
         /// <summary>Runs the message loop until the condition holds; false on time-out.</summary>
@@ -167,6 +188,14 @@ namespace VelteNex.Tests
             Get<CheckBox>(form, "checkEditCurrentPageOnly").Checked = currentPageOnly;
             Get<CheckBox>(form, "checkEditGetDetails").Checked = getDetails;
             return Start(form);
+        }
+
+        /// <summary>The rows are the listings, one each, in page order; check compares one pair.</summary>
+        public static void AssertRows(IList<Dictionary<string, string>> listings, DataTable rows, Action<Dictionary<string, string>, DataRow> check)
+        {
+            Xunit.Assert.Equal(listings.Count, rows.Rows.Count);
+            for (int i = 0; i < listings.Count; i++)
+                check(listings[i], rows.Rows[i]);
         }
 
         /// <summary>Opens the main window, runs one extraction and closes the window again.</summary>

@@ -71,20 +71,14 @@ namespace VelteNex.Tests
         /// <summary>Opens Search and Replace from its button, fills it in and presses OK.</summary>
         private static void SearchAndReplace(VelteNexForm form, int columnIndex, string keywords, string replaceBy)
         {
-            System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer { Interval = 100 };
-            fill.Tick += (sender, e) =>
+            Harness.Answer(dialog =>
             {
-                dlgSearchAndReplace dialog = Application.OpenForms.OfType<dlgSearchAndReplace>().FirstOrDefault();
-                if (dialog == null || !dialog.Visible) return;
-                fill.Stop();
                 Harness.Get<DevExpress.XtraEditors.ComboBoxEdit>(dialog, "cbSearch").SelectedIndex = columnIndex;
                 Harness.Get<DevExpress.XtraEditors.TextEdit>(dialog, "txtKeyword").Text = keywords;
                 Harness.Get<DevExpress.XtraEditors.TextEdit>(dialog, "txtReplaceBy").Text = replaceBy;
                 Harness.Get<DevExpress.XtraEditors.SimpleButton>(dialog, "btnOK").PerformClick();
-            };
-            fill.Start();
+            });
             Harness.Click(form, "btnSearchAndReplace");
-            fill.Dispose();
         }
 
         [Fact]
@@ -117,19 +111,14 @@ namespace VelteNex.Tests
         {
             using (VelteNexForm form = Harness.OpenForm())
             {
-                frmUpgradeMyApplication shown = null;
-                System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 100 };
-                later.Tick += (sender, e) =>
+                Form shown = null;
+                Harness.Answer(dialog =>
                 {
-                    shown = Application.OpenForms.OfType<frmUpgradeMyApplication>().FirstOrDefault(f => f.Visible);
-                    if (shown == null) return;
-                    later.Stop();
-                    Harness.Get<DevExpress.XtraEditors.SimpleButton>(shown, "btnRegisterLater").PerformClick();
-                };
-                later.Start();
+                    shown = dialog;
+                    Harness.Get<DevExpress.XtraEditors.SimpleButton>(dialog, "btnRegisterLater").PerformClick();
+                });
                 Harness.Click(form, "btnUpgrade");
-                later.Dispose();
-                Assert.NotNull(shown);
+                Assert.IsType<frmUpgradeMyApplication>(shown);
                 Assert.Equal(DialogResult.Abort, shown.DialogResult);
             }
         }

@@ -45,31 +45,6 @@ namespace VelteNex.Tests
             dialog.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
         }
 
-        private static T Field<T>(object dialog, string name)
-        {
-            return Harness.Get<T>(dialog, name);
-        }
-
-        /// <summary>
-        /// Answers the modal dialogs the next handler opens, one step per dialog in order; a step
-        /// gets the dialog form and closes it.
-        /// </summary>
-        private static void Answer(params Action<Form>[] steps)
-        {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
-            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !seen.Contains(f));
-                if (top == null) return;
-                seen.Add(top);
-                queue.Dequeue()(top);
-                if (queue.Count == 0) timer.Dispose();
-            };
-            timer.Start();
-        }
-
         private static void Ok(Form form)
         {
             form.DialogResult = DialogResult.OK;
@@ -91,13 +66,13 @@ namespace VelteNex.Tests
         public void ValuesChangedInTheDialogAreSavedOnOkAndComeBack()
         {
             dlgSettings dialog = Open(new AppSettings());
-            Field<CheckEdit>(dialog, "checkEditUsePhrase").Checked = true;
-            Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "noreply"; Ok(f); });
+            Harness.Get<CheckEdit>(dialog, "checkEditUsePhrase").Checked = true;
+            Harness.Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "noreply"; Ok(f); });
             Call(dialog, "btnAddPhrase_Click");
-            Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "Plumbers"; Ok(f); });
+            Harness.Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "Plumbers"; Ok(f); });
             Call(dialog, "brnContainLink_Click");
-            Field<CheckEdit>(dialog, "checkEditUSeRandomProxy").Checked = true;
-            Answer(f =>
+            Harness.Get<CheckEdit>(dialog, "checkEditUSeRandomProxy").Checked = true;
+            Harness.Answer(f =>
             {
                 dlgProxyServerEdit edit = (dlgProxyServerEdit)f;
                 edit.txtProxyServer.Text = "10.0.0.5";
@@ -106,11 +81,11 @@ namespace VelteNex.Tests
                 Ok(f);
             });
             Call(dialog, "btnAddProxy_Click");
-            Field<CheckEdit>(dialog, "checkEditMakePause").Checked = true;
-            Field<SpinEdit>(dialog, "txtTotalVisitedPages").Text = "9";
-            Field<CheckEdit>(dialog, "checkEditEnableDuplicate").Checked = true;
-            Field<CheckEdit>(dialog, "checkEditEnablePhoneDuplicates").Checked = true;
-            Field<SpinEdit>(dialog, "spinEditAutoSaveValue").Text = "12";
+            Harness.Get<CheckEdit>(dialog, "checkEditMakePause").Checked = true;
+            Harness.Get<SpinEdit>(dialog, "txtTotalVisitedPages").Text = "9";
+            Harness.Get<CheckEdit>(dialog, "checkEditEnableDuplicate").Checked = true;
+            Harness.Get<CheckEdit>(dialog, "checkEditEnablePhoneDuplicates").Checked = true;
+            Harness.Get<SpinEdit>(dialog, "spinEditAutoSaveValue").Text = "12";
             Call(dialog, "btnButton_Click");
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
 
@@ -124,20 +99,20 @@ namespace VelteNex.Tests
             Assert.Equal(12, loaded.AutoSaveEvery);
 
             dlgSettings again = Open(loaded);
-            Assert.Equal("noreply", Field<ListBoxControl>(again, "listEmailPhrase").GetItemValue(0));
-            Assert.Equal("Plumbers", Field<ListBoxControl>(again, "listBoxControlUseCategories").GetItemValue(0));
-            Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1").RowCount);
-            Assert.True(Field<CheckEdit>(again, "checkEditUsePhrase").Checked);
-            Assert.Equal("9", Field<SpinEdit>(again, "txtTotalVisitedPages").Text);
+            Assert.Equal("noreply", Harness.Get<ListBoxControl>(again, "listEmailPhrase").GetItemValue(0));
+            Assert.Equal("Plumbers", Harness.Get<ListBoxControl>(again, "listBoxControlUseCategories").GetItemValue(0));
+            Assert.Equal(1, Harness.Get<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1").RowCount);
+            Assert.True(Harness.Get<CheckEdit>(again, "checkEditUsePhrase").Checked);
+            Assert.Equal("9", Harness.Get<SpinEdit>(again, "txtTotalVisitedPages").Text);
         }
 
         [Fact]
         public void TheThreeProxyModesExcludeEachOther()
         {
             dlgSettings dialog = Open(new AppSettings());
-            CheckEdit single = Field<CheckEdit>(dialog, "checkEditUseProxyServer");
-            CheckEdit list = Field<CheckEdit>(dialog, "checkEditUSeRandomProxy");
-            CheckEdit service = Field<CheckEdit>(dialog, "checkEdit1UseQUARITIXProxy");
+            CheckEdit single = Harness.Get<CheckEdit>(dialog, "checkEditUseProxyServer");
+            CheckEdit list = Harness.Get<CheckEdit>(dialog, "checkEditUSeRandomProxy");
+            CheckEdit service = Harness.Get<CheckEdit>(dialog, "checkEdit1UseQUARITIXProxy");
             single.Checked = true;
             list.Checked = true;
             Assert.Equal(new[] { false, true, false }, new[] { single.Checked, list.Checked, service.Checked });
@@ -145,7 +120,7 @@ namespace VelteNex.Tests
             Assert.Equal(new[] { false, false, true }, new[] { single.Checked, list.Checked, service.Checked });
             single.Checked = true;
             Assert.Equal(new[] { true, false, false }, new[] { single.Checked, list.Checked, service.Checked });
-            Assert.True(Field<GroupBox>(dialog, "groupBoxProxy").Enabled);
+            Assert.True(Harness.Get<GroupBox>(dialog, "groupBoxProxy").Enabled);
         }
 
         [Fact]
@@ -158,11 +133,11 @@ namespace VelteNex.Tests
                 AppSettings settings = new AppSettings();
                 settings.CustomCategoriesList.Add("Dentists");
                 dlgSettings dialog = Open(settings);
-                Answer(ChooseFile(file),
+                Harness.Answer(ChooseFile(file),
                     f => { Harness.Get<RadioButton>(f, "rbSemicolon").Checked = true; ((dlgCSVSeparatorOptions)f).AcceptButton.PerformClick(); },
                     f => f.Close());
                 Call(dialog, "btnImportCategories_Click");
-                ListBoxControl categories = Field<ListBoxControl>(dialog, "listBoxControlUseCategories");
+                ListBoxControl categories = Harness.Get<ListBoxControl>(dialog, "listBoxControlUseCategories");
                 Assert.Equal(new object[] { "Dentists", "Plumbers", "Bakers" }, Enumerable.Range(0, categories.Items.Count).Select(categories.GetItemValue).ToArray());
             }
             finally
@@ -175,9 +150,9 @@ namespace VelteNex.Tests
         public void PasswordsAreSavedEncryptedAndComeBack()
         {
             dlgSettings dialog = Open(new AppSettings());
-            Field<TextEdit>(dialog, "txtPassword").Text = "proxy-secret";
-            Field<TextEdit>(dialog, "txtEmailPassword").Text = "mail-secret";
-            Answer(f =>
+            Harness.Get<TextEdit>(dialog, "txtPassword").Text = "proxy-secret";
+            Harness.Get<TextEdit>(dialog, "txtEmailPassword").Text = "mail-secret";
+            Harness.Answer(f =>
             {
                 dlgProxyServerEdit edit = (dlgProxyServerEdit)f;
                 edit.txtProxyServer.Text = "10.0.0.6";
@@ -191,10 +166,10 @@ namespace VelteNex.Tests
             string xml = File.ReadAllText(SettingsFile);
             Assert.DoesNotContain("secret", xml);
             dlgSettings again = Open(new ReadAndWriteSettings().LoadSettings(SettingsFile));
-            Assert.Equal("proxy-secret", Field<TextEdit>(again, "txtPassword").Text);
-            Assert.Equal("mail-secret", Field<TextEdit>(again, "txtEmailPassword").Text);
-            Assert.Equal("row-secret", Field<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1")
-                .GetRowCellDisplayText(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(again, "colColumnPassword")));
+            Assert.Equal("proxy-secret", Harness.Get<TextEdit>(again, "txtPassword").Text);
+            Assert.Equal("mail-secret", Harness.Get<TextEdit>(again, "txtEmailPassword").Text);
+            Assert.Equal("row-secret", Harness.Get<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1")
+                .GetRowCellDisplayText(0, Harness.Get<DevExpress.XtraGrid.Columns.GridColumn>(again, "colColumnPassword")));
         }
 
         [Fact]
@@ -208,19 +183,19 @@ namespace VelteNex.Tests
             try
             {
                 dlgSettings dialog = Open(new AppSettings());
-                Field<TextEdit>(dialog, "txtSMTPServerAddress").Text = "127.0.0.1";
-                Field<SpinEdit>(dialog, "txtPort").Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
-                Field<CheckEdit>(dialog, "checkEditUseSSL").Checked = false;
-                Field<CheckEdit>(dialog, "checkEditRequiredAuthentication").Checked = true;
-                Field<TextEdit>(dialog, "txtEmailUserName").Text = "sender";
-                Field<TextEdit>(dialog, "txtEmailPassword").Text = "pass-word";
-                Field<TextEdit>(dialog, "txtEmailAddresses").Text = "one@example.com;two@example.com";
-                Field<TextEdit>(dialog, "txtSenderEmail").Text = "robot@example.com";
-                Field<TextEdit>(dialog, "txtSenderName").Text = "Extraction robot";
-                Field<TextEdit>(dialog, "txtEmailSubject").Text = "Extraction done";
-                Field<MemoEdit>(dialog, "txtEmailMSG").Text = "Saved to <FileName>";
+                Harness.Get<TextEdit>(dialog, "txtSMTPServerAddress").Text = "127.0.0.1";
+                Harness.Get<SpinEdit>(dialog, "txtPort").Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                Harness.Get<CheckEdit>(dialog, "checkEditUseSSL").Checked = false;
+                Harness.Get<CheckEdit>(dialog, "checkEditRequiredAuthentication").Checked = true;
+                Harness.Get<TextEdit>(dialog, "txtEmailUserName").Text = "sender";
+                Harness.Get<TextEdit>(dialog, "txtEmailPassword").Text = "pass-word";
+                Harness.Get<TextEdit>(dialog, "txtEmailAddresses").Text = "one@example.com;two@example.com";
+                Harness.Get<TextEdit>(dialog, "txtSenderEmail").Text = "robot@example.com";
+                Harness.Get<TextEdit>(dialog, "txtSenderName").Text = "Extraction robot";
+                Harness.Get<TextEdit>(dialog, "txtEmailSubject").Text = "Extraction done";
+                Harness.Get<MemoEdit>(dialog, "txtEmailMSG").Text = "Saved to <FileName>";
                 string shown = null;
-                Answer(f => { shown = f.Text; f.Close(); });
+                Harness.Answer(f => { shown = f.Text; f.Close(); });
                 Call(dialog, "btnSendTestNotification_Click");
 
                 Assert.Equal("Success", shown);

@@ -29,14 +29,6 @@ namespace VelteNex.Tests
             return Harness.Listings("sites_a." + listName);
         }
 
-        /// <summary>The rows are the contacts, one each, in page order; check compares one pair.</summary>
-        private static void AssertRows(IList<Dictionary<string, string>> contacts, DataTable rows, Action<Dictionary<string, string>, DataRow> check)
-        {
-            Assert.Equal(contacts.Count, rows.Rows.Count);
-            for (int i = 0; i < contacts.Count; i++)
-                check(contacts[i], rows.Rows[i]);
-        }
-
         /// <summary>
         /// All pages from page 1 shown in the browser, then from start page 2 (pageSize contacts
         /// fewer): each time every contact of the pages read, once, in page order.
@@ -44,8 +36,8 @@ namespace VelteNex.Tests
         private static void AssertSite(int site, string url, string listName, int pageSize, Action<Dictionary<string, string>, DataRow> check)
         {
             List<Dictionary<string, string>> contacts = Contacts(listName);
-            AssertRows(contacts, Harness.ExtractInNewWindow(site, url), check);
-            AssertRows(contacts.Skip(pageSize).ToList(), Harness.ExtractInNewWindow(site, url, startPage: 2), check);
+            Harness.AssertRows(contacts, Harness.ExtractInNewWindow(site, url), check);
+            Harness.AssertRows(contacts.Skip(pageSize).ToList(), Harness.ExtractInNewWindow(site, url, startPage: 2), check);
         }
 
         [Fact]

@@ -44,15 +44,14 @@ namespace VelteNex.Tests
             AssertRows(Listings(pagesName, startPage), Harness.ExtractInNewWindow(site, url, startPage), check);
         }
 
-        /// <summary>The rows are the listings, one each, in page order; check compares one pair.</summary>
+        /// <summary>The rows are the listings, one each, in page order, each with its company; check compares one pair.</summary>
         private static void AssertRows(List<Dictionary<string, string>> listings, DataTable rows, Action<Dictionary<string, string>, DataRow> check)
         {
-            Assert.Equal(listings.Count, rows.Rows.Count);
-            for (int i = 0; i < listings.Count; i++)
+            Harness.AssertRows(listings, rows, (listing, row) =>
             {
-                Assert.Equal(listings[i]["company"], rows.Rows[i]["Company"].ToString().Trim());
-                check(listings[i], rows.Rows[i]);
-            }
+                Assert.Equal(listing["company"], row["Company"].ToString().Trim());
+                check(listing, row);
+            });
         }
 
         [Fact]
