@@ -124,6 +124,17 @@ namespace VelteNex.Tests
         }
 
         [Fact]
+        public void GoTakesAnAddressTypedWithoutHttpAsTypedWhileAnotherPageIsShown()
+        {
+            using (VelteNexForm form = Harness.OpenForm())
+            {
+                Harness.Open(form, Harness.Paginebianche, "http://www.paginebianche.it/ricerca?qs=tutti&dv=italia");
+                Harness.Open(form, Harness.Gelbeseiten, "www.gelbeseiten.de/suche/handwerk/deutschland");
+                Assert.Equal("http://www.gelbeseiten.de/suche/handwerk/deutschland", Harness.Get<Stubs.Browsers.HttpWebBrowser>(form, "webBrowser").Url.AbsoluteUri);
+            }
+        }
+
+        [Fact]
         public void PauseResumeAndCancelActOnTheRunningExtraction()
         {
             // A one-second pause after every page gives the buttons time to act between pages.

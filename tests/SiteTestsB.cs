@@ -133,8 +133,13 @@ namespace VelteNex.Tests
                 Assert.Equal(b["category"], row["Category"]);
             };
             AssertSite(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, "ZI_PAGES", 2, check);
-            // With the details (https://app.zoominfo.com/, not served) the list fields still come.
-            AssertRows(Listings("ZI_PAGES").GetRange(0, 2), ExtractWithDetails(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, 2), check);
+            // With the details (https://app.zoominfo.com/), each person's own street and phone come too.
+            AssertRows(Listings("ZI_PAGES").GetRange(0, 2), ExtractWithDetails(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, 2), (b, row) =>
+            {
+                check(b, row);
+                Assert.StartsWith(b["street"] + ", ", (string)row["Address"]);
+                Assert.Equal(b["phone"], row["Telephone1"]);
+            });
         }
 
         [Fact]
@@ -151,12 +156,13 @@ namespace VelteNex.Tests
                 Assert.Equal("Mon-Fri 08:00-18:00", row["BusinessOurs"]);
             };
             AssertSite(Harness.ZoomInfoCompanies, ZoomInfoCompaniesUrl, "ZI_PAGES", 2, check);
-            // With the details (https://app.zoominfo.com/, not served) the list fields still come,
-            // and each company's fax is its own listing's.
+            // With the details (https://app.zoominfo.com/), each company's own street, city and
+            // phone come too, and its fax from its own listing.
             AssertRows(Listings("ZI_PAGES").GetRange(0, 3), ExtractWithDetails(Harness.ZoomInfoCompanies, ZoomInfoCompaniesUrl, 3), (b, row) =>
             {
                 check(b, row);
                 Assert.Equal(b["fax"], row["Fax"]);
+                Assert.Equal(new[] { b["street"], b["city"], b["phone"] }, new[] { row["Address"], row["City"], row["Telephone1"] });
             });
         }
     }

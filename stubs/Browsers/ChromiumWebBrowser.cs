@@ -1,6 +1,7 @@
 // Stands in for CefSharp.WinForms.ChromiumWebBrowser, which is Windows-only. It hands on to
 // Debian's chromium, started headless on first use (one process per control) and driven through
 // its DevTools protocol over a WebSocket. Nothing is drawn: the page lives in the chromium process.
+// It only ever talks to the stand-in web (stubs/web), so it takes that web's self-signed certificate.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -117,7 +118,7 @@ namespace CefSharp.WinForms
             Stop();
             profile = Path.Combine(Path.GetTempPath(), "chromium-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(profile);
-            string arguments = "--headless --no-sandbox --disable-gpu --disable-background-networking --disable-component-update --disable-sync --no-first-run --remote-debugging-port=0 --user-data-dir=\"" + profile + "\"";
+            string arguments = "--headless --no-sandbox --disable-gpu --disable-background-networking --disable-component-update --disable-sync --no-first-run --ignore-certificate-errors --remote-debugging-port=0 --user-data-dir=\"" + profile + "\"";
             string proxy = Environment.GetEnvironmentVariable("http_proxy") ?? Environment.GetEnvironmentVariable("HTTP_PROXY");
             if (!string.IsNullOrEmpty(proxy))
             {

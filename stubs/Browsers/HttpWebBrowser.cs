@@ -42,11 +42,17 @@ namespace Stubs.Browsers
         public bool IsBusy { get; private set; }
 
         /// <summary>
-        /// Starts loading the address; a relative address is taken from the page shown.
+        /// Starts loading the address, as Internet Explorer's control takes it: an empty address
+        /// shows an empty page (about:blank, no request), one without a scheme is taken as http://.
         /// </summary>
         public void Navigate(string urlString)
         {
-            Uri url = Url == null ? new Uri(urlString) : new Uri(Url, urlString);
+            string address = (urlString ?? "").Trim();
+            Uri url;
+            if (address == "")
+                url = new Uri("about:blank");
+            else if (!Uri.TryCreate(address, UriKind.Absolute, out url))
+                url = new Uri("http://" + address);
             int current = ++navigation;
             SynchronizationContext ui = SynchronizationContext.Current;
             IsBusy = true;
@@ -56,6 +62,7 @@ namespace Stubs.Browsers
                 Uri loaded = url;
                 try
                 {
+                    // about:blank: WebRequest has no such scheme and throws, leaving the page empty.
                     WebRequest request = WebRequest.Create(url);
                     if (request is HttpWebRequest http)
                     {

@@ -1,8 +1,13 @@
 # Stands in for the web: every host the program names (the directory sites, the activation-server
 # list and the licence service), served on 127.0.0.1 and reached as the program's HTTP proxy.
+# HTTPS hosts (TLS_HOSTS) are reached through CONNECT: the tunnel is answered here, with TLS under
+# a self-signed certificate made at the start with Debian's openssl command.
 # Usage: python3 server.py PORT
 import os
+import ssl
+import subprocess
 import sys
+import tempfile
 import urllib.parse
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from xml.sax.saxutils import escape
@@ -51,6 +56,21 @@ for _name in ("sites_a", "sites_b"):
         ROUTES.update(__import__(_name).ROUTES)
 
 
+TLS_HOSTS = ("app.zoominfo.com",)
+
+
+def tls_context():
+    """A server context with a certificate, made now, for TLS_HOSTS."""
+    with tempfile.TemporaryDirectory() as folder:
+        cert, key = os.path.join(folder, "cert.pem"), os.path.join(folder, "key.pem")
+        subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "30", "-subj", "/CN=" + TLS_HOSTS[0],
+                        "-addext", "subjectAltName=" + ",".join("DNS:" + h for h in TLS_HOSTS), "-keyout", key, "-out", cert],
+                       check=True, capture_output=True)
+        context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+        context.load_cert_chain(cert, key)
+        return context
+
+
 class Handler(BaseHTTPRequestHandler):
     protocol_version = "HTTP/1.1"
 
@@ -85,6 +105,14 @@ class Handler(BaseHTTPRequestHandler):
         self.handle_one("HEAD")
 
     def do_CONNECT(self):
+        if self.path.rsplit(":", 1)[0].lower() in TLS_HOSTS:
+            # The tunnel's requests are read and answered here, as the plain ones are.
+            self.send_response(200, "Connection established")
+            self.end_headers()
+            self.connection = TLS.wrap_socket(self.connection, server_side=True)
+            self.rfile = self.connection.makefile("rb")
+            self.wfile = self.connection.makefile("wb")
+            return
         self.send_response(502)
         self.send_header("Content-Length", "0")
         self.send_header("Connection", "close")
@@ -96,5 +124,6 @@ class Handler(BaseHTTPRequestHandler):
 
 
 if __name__ == "__main__":
+    TLS = tls_context()
     ThreadingHTTPServer.daemon_threads = True
     ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1])), Handler).serve_forever()

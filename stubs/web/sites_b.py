@@ -1,7 +1,7 @@
 # Stands in for five directory sites on the web: Yellow Pages UA (www.yellowpages.ua),
 # Zlatestranky (www.zlatestranky.cz), Pages Pro (www.pagespro.com), Pagine Gialle
 # (www.paginegialle.it) and ZoomInfo's people and company searches (subscriber.zoominfo.com,
-# served over http). Their result pages are generated from BUSINESSES, under the paths and with
+# served over http) with its app's details pages (https://app.zoominfo.com/). Their result pages are generated from BUSINESSES, under the paths and with
 # the paging the program's Search* methods build or read; YELLOW holds the script entries
 # written for these pages.
 #
@@ -10,6 +10,7 @@
 # Pro: of pages). Where a site lists more than the 25 businesses, the further listings are other
 # branches of them (see listings). A page past the last one is a result page without listings.
 import html
+import json
 import re
 
 from businesses import BUSINESSES
@@ -248,7 +249,7 @@ def paginegialle(method, url, query, body):
 # SearchZoomInfoPagesCompany (companies, [19]), VelteNexForm.2.cs, read in the Chromium browser.
 # Result pages: http://subscriber.zoominfo.com/search/person?page=<n> and .../search/company?page=<n>.
 # The "next" button, found by the start of its class, goes to the next page when clicked; on the
-# last page it is disabled. The details links point at https://app.zoominfo.com/, not served.
+# last page it is disabled. The details links point at the app, https://app.zoominfo.com/ (below).
 # ---------------------------------------------------------------------------------------------
 
 ZI_PAGES = chunks(listings(40), 25)
@@ -298,12 +299,60 @@ def zoominfo(method, url, query, body):
     return zi_page(kind, number, rows)
 
 
+# ZoomInfo's app, https://app.zoominfo.com/, reached through the stand-in's TLS tunnel (server.py):
+# one page, as the real one is, the profile being after "#", which no request carries. Its script
+# shows, from location.hash (#/apps/profile/person/<1000 + n> or .../company/<2000 + n>, n counting
+# the listings of ZI_PAGES from 1), that listing's details in the markup that the details patterns
+# of entries 86 (people) and 19 (companies) read, anew whenever the hash changes.
+# ---------------------------------------------------------------------------------------------
+
+ZI_APP_SCRIPT = """var PROFILES = %s;
+function esc(text) { var d = document.createElement("div"); d.textContent = text; return d.innerHTML; }
+function show() {
+  var m = /^#\\/apps\\/profile\\/(person|company)\\/(\\d+)$/.exec(location.hash);
+  var b = m && PROFILES[m[2] - (m[1] == "person" ? 1001 : 2001)];
+  var profile = document.getElementById("profile");
+  if (!b) { profile.innerHTML = "<h1>Profile not found</h1>"; return; }
+  var common = `<div class="company-description">${esc(b.description)}</div>
+<p>Founded <span class="founded">${b.founded}</span></p>`;
+  profile.innerHTML = m[1] == "person" ? `<h1 class="profile-name">${esc(b.first)} ${esc(b.last)}</h1>
+<div class="hq-address">${esc(b.street)}, ${esc(b.zip)} ${esc(b.city)}, Germany</div>
+<p>Direct <span class="direct-phone">${esc(b.phone)}</span> HQ <span class="hq-phone">${esc(b.hq_phone)}</span> Mobile <span class="mobile-phone">${esc(b.mobile)}</span></p>
+<a class="email-address" href="mailto:${esc(b.person_email)}">${esc(b.person_email)}</a>
+<a class="company-website" href="${esc(b.website)}">${esc(b.website)}</a>
+${common}
+<div class="contact-notes">${esc(b.notes)}</div>
+<div class="business-hours">Mon-Fri 08:00-18:00</div>` : `<h1 class="profile-name">${esc(b.company)}</h1>
+<div class="hq-address"><span class="street">${esc(b.street)}</span>, <span class="city">${esc(b.city)}</span>, <span class="state">${esc(b.state)}</span>, <span class="country">Germany</span></div>
+<p>HQ <span class="hq-phone">${esc(b.phone)}</span></p>
+${common}`;
+}
+window.addEventListener("hashchange", show);
+show();"""
+
+
+def zi_profile(n, b):
+    """The details of listing n (from 1): the listing's own record and what is made from it."""
+    user, host = b["email"].split("@")
+    return dict(b, hq_phone=b["phone"][:-2] + "00", mobile="0170 " + b["phone"].split()[-1],
+                person_email=f"{b['first']}.{b['last']}@{host}".lower(), description=f"{b['category']} in {b['city']}",
+                founded=1980 + n, notes=f"Owner of {b['company']} since {1980 + n}")
+
+
+def zoominfo_app(method, url, query, body):
+    if url.path != "/":
+        return not_found()
+    profiles = [zi_profile(n, b) for n, b in enumerate((b for page in ZI_PAGES for b in page), 1)]
+    return 200, HTML, document("ZoomInfo", f'<main id="profile"></main>\n<script>\n{ZI_APP_SCRIPT % json.dumps(profiles)}\n</script>')
+
+
 ROUTES = {
     "www.yellowpages.ua": yellowpages_ua,
     "www.zlatestranky.cz": zlatestranky,
     "www.pagespro.com": pagespro,
     "www.paginegialle.it": paginegialle,
     "subscriber.zoominfo.com": zoominfo,
+    "app.zoominfo.com": zoominfo_app,
 }
 
 # ---------------------------------------------------------------------------------------------
@@ -392,7 +441,7 @@ YELLOW = {
         "URLLocation2": r'<div class="hours">(.*?)</div>',
         "PageDetailsLink": r'<a class="company-name" href="https://app\.zoominfo\.com/([^"]*)"',
         "FaxReg": r'<span class="fax">(.*?)</span>',
-        # On the details page (https://app.zoominfo.com/..., not served).
+        # On the details page (https://app.zoominfo.com/...).
         "AddressReg": r'<div class="hq-address"><span class="street">(.*?)</span>, <span class="city">(.*?)</span>, <span class="state">(.*?)</span>, <span class="country">(.*?)</span></div>',
         "ServicesDescriptionPossibility_1": r'<div class="company-description">(.*?)</div>',
         "URLLocation4": r'<span class="founded">(\d+)</span>',
@@ -412,7 +461,7 @@ YELLOW = {
         "CompanyName": r'<a class="company-name"[^>]*>(.*?)</a>',
         "CategoriesItems": r'<div class="industry">(.*?)</div>',
         "PageDetailsLink": r'<a class="person-name" href="https://app\.zoominfo\.com/([^"]*)"',
-        # On the details page (https://app.zoominfo.com/..., not served).
+        # On the details page (https://app.zoominfo.com/...).
         "AddressReg": r'<div class="hq-address">(.*?)</div>',
         "Phone": r'<span class="direct-phone">(.*?)</span>',
         "Phone2Reg": r'<span class="hq-phone">(.*?)</span>',
