@@ -333,7 +333,7 @@ show();"""
 
 def zi_profile(n, b):
     """The details of listing n (from 1): the listing's own record and what is made from it."""
-    user, host = b["email"].split("@")
+    host = b["email"].split("@")[1]
     return dict(b, hq_phone=b["phone"][:-2] + "00", mobile="0170 " + b["phone"].split()[-1],
                 person_email=f"{b['first']}.{b['last']}@{host}".lower(), description=f"{b['category']} in {b['city']}",
                 founded=1980 + n, notes=f"Owner of {b['company']} since {1980 + n}")
