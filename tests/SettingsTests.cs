@@ -170,6 +170,18 @@ namespace VelteNex.Tests
             Assert.Equal("mail-secret", Harness.Get<TextEdit>(again, "txtEmailPassword").Text);
             Assert.Equal("row-secret", Harness.Get<DevExpress.XtraGrid.Views.Grid.GridView>(again, "gridView1")
                 .GetRowCellDisplayText(0, Harness.Get<DevExpress.XtraGrid.Columns.GridColumn>(again, "colColumnPassword")));
+
+            // A stored password that does not decrypt loads as a blank box; the rest still loads and is saved again.
+            AppSettings stored = new AppSettings { SMTPServerPassword = "not encrypted" };
+            stored.EmailAddressPhraseList.Add("noreply");
+            stored.CustomCategoriesList.Add("Plumbers");
+            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "10.0.0.7", "3128", "", "not encrypted", "30", false));
+            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "10.0.0.8", "3128", "", null, "30", false));
+            Call(Open(stored), "btnButton_Click");
+            AppSettings kept = new ReadAndWriteSettings().LoadSettings(SettingsFile);
+            Assert.Equal(new object[] { "noreply" }, kept.EmailAddressPhraseList.ToArray());
+            Assert.Equal(new object[] { "Plumbers" }, kept.CustomCategoriesList.ToArray());
+            Assert.Equal("10.0.0.7 10.0.0.8", string.Join(" ", kept.ProxyServers.Select(p => p.ProxyServerName)));
         }
 
         [Fact]

@@ -140,9 +140,14 @@ namespace DrasaFen
                 {
                     XmlSerializer settingsFileSerializer = new XmlSerializer(typeof(AppSettings));
                     TextReader tr = new StreamReader(settingFileName);
-                    
-                    MyAppSetting = (AppSettings)settingsFileSerializer.Deserialize(new XmlTextReader(tr) { XmlResolver = null });
-                    tr.Close();
+                    try
+                    {
+                        MyAppSetting = (AppSettings)settingsFileSerializer.Deserialize(new XmlTextReader(tr) { XmlResolver = null });
+                    }
+                    finally
+                    {
+                        tr.Close();
+                    }
 
                     if (MyAppSetting == null)
                     {

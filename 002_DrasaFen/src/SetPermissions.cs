@@ -10,15 +10,17 @@ namespace DrasaFen
 	{
 
 		/// <summary>
-		/// Appends temp.txt directly, so a folder path needs a trailing separator. Only access
-		/// denial returns false; other I/O errors propagate.
+		/// Appends a random probe file name directly, so a folder path needs a trailing separator;
+		/// CreateNew never opens a file already there. Only access denial returns false; other
+		/// I/O errors propagate.
 		/// </summary>
 		public static bool HasWritePermission(string tempfilepath)
 		{
+            string probe = tempfilepath + Path.GetRandomFileName();
             try
             {
-                File.Create(tempfilepath + @"temp.txt").Close();
-                File.Delete(tempfilepath + @"temp.txt");
+                new FileStream(probe, FileMode.CreateNew).Close();
+                File.Delete(probe);
             }
             catch (UnauthorizedAccessException)
             {

@@ -268,9 +268,15 @@ namespace DaldaZa {
                 txtEmailUserName.Text = mySetting.SMTPServerUserName;
                 // Passwords are kept encrypted with Settings.Default.SettingsPasswordPass. Only a
                 // non-empty value is decrypted, so an empty stored value loads as an empty box.
+                // A value that fails to decrypt has its own try, so it leaves the box blank without
+                // stopping the rest of the load.
                 if (!string.IsNullOrEmpty(mySetting.SMTPServerPassword)) {
-                    var pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
-                    txtEmailPassword.Text = pass;
+                    try {
+                        var pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
+                        txtEmailPassword.Text = pass;
+                    }
+                    catch {
+                    }
                 }
                 else {
                     txtEmailPassword.Text = string.Empty;
@@ -294,11 +300,12 @@ namespace DaldaZa {
                 this.checkEditUsePhrase_CheckedChanged(null, null);
 
                 // Each stored proxy gets a fresh Guid as its row id, so ids are not kept between
-                // sessions.
+                // sessions. A password that fails to decrypt loads as an empty cell.
                 foreach (ProxyServer proxy in mySetting.ProxyServers) {
                     string pass = proxy.Password;
                     if (!string.IsNullOrEmpty(pass)) {
-                        pass = QUARITIXStringAndFileCrypto.Decrypt(pass, Properties.Settings.Default.SettingsPasswordPass);
+                        try { pass = QUARITIXStringAndFileCrypto.Decrypt(pass, Properties.Settings.Default.SettingsPasswordPass); }
+                        catch { pass = null; }
                     }
                     else pass = null;
                     this.AddNewProxy(Guid.NewGuid(), proxy.ProxyServerName, proxy.Port,
@@ -875,7 +882,6 @@ namespace DaldaZa {
         private void linkLabelCOntactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 Process.Start("https://www.vendor.example/shop/support.php");
-                DialogResult = DialogResult.Yes;
             }
             catch { }
         }
@@ -899,7 +905,6 @@ namespace DaldaZa {
         private void linkLabelUseGmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 System.Diagnostics.Process.Start("https://myaccount.google.com/lesssecureapps");
-                this.DialogResult = DialogResult.Yes;
             }
             catch { }
         }
@@ -949,8 +954,8 @@ namespace DaldaZa {
 
         /// <summary>
         /// Loads a settings file and copies only the email notification fields into the controls.
-        /// Nothing reaches mySetting until the dialog is saved. Any failure is swallowed and leaves
-        /// the fields as they were at that point.
+        /// Nothing reaches mySetting until the dialog is saved. Any failure shows its message and
+        /// leaves the fields as they were at that point.
         /// </summary>
         private void ImportSettings(string fileName) {
             try {
@@ -987,7 +992,9 @@ namespace DaldaZa {
                 txtEmailSubject.Text = importedSettings.EmailSubject;
                 txtEmailMSG.Text = importedSettings.EmailMessage;
             }
-                catch (Exception) { }
+                catch (Exception ex) {
+                    MessageBox.Show(this, ex.Message, ProductName, MessageBoxButtons.OK);
+                }
         }
 
         /// <summary>
