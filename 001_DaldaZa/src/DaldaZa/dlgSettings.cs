@@ -882,6 +882,8 @@ namespace DaldaZa {
         private void linkLabelCOntactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 Process.Start("https://www.vendor.example/shop/support.php");
+                this.SaveSettings(true, null);
+                DialogResult = DialogResult.Yes;
             }
             catch { }
         }
@@ -905,6 +907,8 @@ namespace DaldaZa {
         private void linkLabelUseGmail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 System.Diagnostics.Process.Start("https://myaccount.google.com/lesssecureapps");
+                this.SaveSettings(true, null);
+                this.DialogResult = DialogResult.Yes;
             }
             catch { }
         }
