@@ -95,54 +95,55 @@ namespace DaldaZa
         }
 
         /// <summary>
-        /// These codes use underscores and mixed case (fr_CA), unlike the hyphenated lowercase
-        /// codes matched above, so they can't be passed to URLByLang unchanged.
+        /// Each entry is "code;name", and entries are separated by "|". These codes use underscores
+        /// and mixed case (fr_CA), unlike the hyphenated lowercase codes matched above, so they
+        /// can't be passed to URLByLang unchanged.
         /// </summary>
         public string langs() {
 
             string yelpLangs = "" +
-"en;English (English)" +
-"ms_MY;Bahasa Malaysia (Malaysia)" +
-"cs_CZ;Čeština (Česká republika)" +
-"da_DK;Dansk (Danmark)" +
-"de_DE;Deutsch (Deutschland)" +
-"de_CH;Deutsch (Schweiz)" +
-"de_AT;Deutsch (Österreich)" +
-"en_AU;English (Australia)" +
-"en_BE;English (Belgium)" +
-"en_CA;English (Canada)" +
-"en_HK;English (Hong Kong)" +
-"en_MY;English (Malaysia)" +
-"en_NZ;English (New Zealand)" +
-"en_PH;English (Philippines)" +
-"en_IE;English (Republic of Ireland)" +
-"en_SG;English (Singapore)" +
-"en_CH;English (Switzerland)" +
-"en_GB;English (United Kingdom)" +
-"en_US;English (United States)" +
-"es_AR;Español (Argentina)" +
-"es_CL;Español (Chile)" +
-"es_ES;Español (España)" +
-"es_MX;Español (México)" +
-"fil_PH;Filipino (Pilipinas)" +
-"fr_BE;Français (Belgique)" +
-"fr_CA;Français (Canada)" +
-"fr_FR;Français (France)" +
-"fr_CH;Français (Suisse)" +
-"it_IT;Italiano (Italia)" +
-"it_CH;Italiano (Svizzera)" +
-"nl_BE;Nederlands (België)" +
-"nl_NL;Nederlands (Nederland)" +
-"nb_NO;Norsk (Norge)" +
-"pl_PL;Polski (Polska)" +
-"pt_BR;Português (Brasil)" +
-"pt_PT;Português (Portugal)" +
-"fi_FI;Suomi (Suomi)" +
-"sv_FI;Svenska (Finland)" +
-"sv_SE;Svenska (Sverige)" +
-"tr_TR;Türkçe (Türkiye)" +
-"ja_JP;日本語 (日本)" +
-"zh_TW;繁體中文 (台灣)" +
+"en;English (English)|" +
+"ms_MY;Bahasa Malaysia (Malaysia)|" +
+"cs_CZ;Čeština (Česká republika)|" +
+"da_DK;Dansk (Danmark)|" +
+"de_DE;Deutsch (Deutschland)|" +
+"de_CH;Deutsch (Schweiz)|" +
+"de_AT;Deutsch (Österreich)|" +
+"en_AU;English (Australia)|" +
+"en_BE;English (Belgium)|" +
+"en_CA;English (Canada)|" +
+"en_HK;English (Hong Kong)|" +
+"en_MY;English (Malaysia)|" +
+"en_NZ;English (New Zealand)|" +
+"en_PH;English (Philippines)|" +
+"en_IE;English (Republic of Ireland)|" +
+"en_SG;English (Singapore)|" +
+"en_CH;English (Switzerland)|" +
+"en_GB;English (United Kingdom)|" +
+"en_US;English (United States)|" +
+"es_AR;Español (Argentina)|" +
+"es_CL;Español (Chile)|" +
+"es_ES;Español (España)|" +
+"es_MX;Español (México)|" +
+"fil_PH;Filipino (Pilipinas)|" +
+"fr_BE;Français (Belgique)|" +
+"fr_CA;Français (Canada)|" +
+"fr_FR;Français (France)|" +
+"fr_CH;Français (Suisse)|" +
+"it_IT;Italiano (Italia)|" +
+"it_CH;Italiano (Svizzera)|" +
+"nl_BE;Nederlands (België)|" +
+"nl_NL;Nederlands (Nederland)|" +
+"nb_NO;Norsk (Norge)|" +
+"pl_PL;Polski (Polska)|" +
+"pt_BR;Português (Brasil)|" +
+"pt_PT;Português (Portugal)|" +
+"fi_FI;Suomi (Suomi)|" +
+"sv_FI;Svenska (Finland)|" +
+"sv_SE;Svenska (Sverige)|" +
+"tr_TR;Türkçe (Türkiye)|" +
+"ja_JP;日本語 (日本)|" +
+"zh_TW;繁體中文 (台灣)|" +
 "zh_HK;繁體中文 (香港)";
 
 

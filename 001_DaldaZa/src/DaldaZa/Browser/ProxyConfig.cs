@@ -41,7 +41,7 @@ namespace DaldaZa.Browser
     {
         const uint InternetOptionProxy = 38; // 38 == INTERNET_OPTION_PROXY constant
 
-        [DllImport("wininet.dll", CharSet = CharSet.Auto, SetLastError = true)]
+        [DllImport("wininet.dll", CharSet = CharSet.Ansi, SetLastError = true)]
         static extern Boolean InternetQueryOption(
             IntPtr hInternet,
             UInt32 dwOption,

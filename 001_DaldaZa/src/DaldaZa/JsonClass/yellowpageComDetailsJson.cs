@@ -45,13 +45,12 @@ namespace DaldaZa.JsonClass
     }
 
     /// <summary>
-    /// ratingValue and reviewCount are ints. A rating such as 4.5 does not fit ratingValue, and
-    /// deserializing it fails instead of rounding.
+    /// ratingValue is a double, as the average is usually fractional (4.5); reviewCount is an int.
     /// </summary>
     public class AggregateRating
     {
         public string type { get; set; }
-        public int ratingValue { get; set; }
+        public double ratingValue { get; set; }
         public int reviewCount { get; set; }
     }
 

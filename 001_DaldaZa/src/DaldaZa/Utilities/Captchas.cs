@@ -37,11 +37,13 @@ namespace DaldaZa.Utilities
         /// </summary>
         public static string Validate(string PrivateKey, string EncodedResponse)
         {
-            var client = new System.Net.WebClient();
-            var jsonResult = client.DownloadString(string.Format("https://www.google.com/recaptcha/api/siteverify?secret={0}&response={1}", PrivateKey, EncodedResponse));
-            var Results = (ReCaptchaClass)JsonConvert.DeserializeObject<ReCaptchaClass>(jsonResult);
+            using (var client = new System.Net.WebClient())
+            {
+                var jsonResult = client.DownloadString(string.Format("https://www.google.com/recaptcha/api/siteverify?secret={0}&response={1}", PrivateKey, EncodedResponse));
+                var Results = (ReCaptchaClass)JsonConvert.DeserializeObject<ReCaptchaClass>(jsonResult);
 
-            return Results.Success;
+                return Results.Success;
+            }
         }
 
         public static bool IsValidCaptcha()

@@ -102,14 +102,13 @@ namespace QUARITIX.HttpLibrary
                 if (proxy != null)
                 {
                     webRequest.UserAgent = userAgent;
+                    var proxx = new WebProxy(proxy.IpOrServerName, proxy.Port);
+                    webRequest.Proxy = proxx;
                     if (proxy.Username != string.Empty && proxy.Password != string.Empty && proxy.UseAuthentication)
                     {
                         webRequest.Credentials = new NetworkCredential(proxy.Username, proxy.Password);
                         webRequest.Proxy.Credentials = new NetworkCredential(proxy.Username, proxy.Password);
                     }
-
-                    var proxx = new WebProxy(proxy.IpOrServerName, proxy.Port);
-                    webRequest.Proxy = proxx;
                 }
                 else
                     webRequest.Credentials = CredentialCache.DefaultNetworkCredentials;
@@ -157,7 +156,7 @@ namespace QUARITIX.HttpLibrary
                 webRequest.AllowWriteStreamBuffering = true;
                 webRequest.ContentType = "application/x-www-form-urlencoded";
 
-                referer = webRequest.Address.Authority;
+                if (string.IsNullOrEmpty(referer)) referer = webRequest.Address.GetLeftPart(UriPartial.Authority);
 
                 if (cookies != null)
                     webRequest.CookieContainer = cookies;
@@ -167,14 +166,13 @@ namespace QUARITIX.HttpLibrary
                 if (proxy != null)
                 {
                     webRequest.UserAgent = userAgent;
+                    var proxx = new WebProxy(proxy.IpOrServerName, proxy.Port);
+                    webRequest.Proxy = proxx;
                     if (proxy.Username != string.Empty && proxy.Password != string.Empty && proxy.UseAuthentication)
                     {
                         webRequest.Credentials = new NetworkCredential(proxy.Username, proxy.Password);
                         webRequest.Proxy.Credentials = new NetworkCredential(proxy.Username, proxy.Password);
                     }
-
-                    var proxx = new WebProxy(proxy.IpOrServerName, proxy.Port);
-                    webRequest.Proxy = proxx;
                 }
                 else
                     webRequest.Credentials = CredentialCache.DefaultNetworkCredentials;
@@ -182,7 +180,7 @@ namespace QUARITIX.HttpLibrary
                 if (!string.IsNullOrEmpty(userAgent)) webRequest.UserAgent = userAgent;
 
                 webRequest.UseDefaultCredentials = false;
-                webRequest.Proxy.Credentials = CredentialCache.DefaultCredentials;
+                if (proxy == null) webRequest.Proxy.Credentials = CredentialCache.DefaultCredentials;
 
                 webResponse = (HttpWebResponse) webRequest.GetResponse();
 
@@ -222,7 +220,7 @@ namespace QUARITIX.HttpLibrary
                 webRequest.ReadWriteTimeout = timeout;
                 webRequest.KeepAlive = true;
                 webRequest.AllowAutoRedirect = followRedirects;
-                referer = webRequest.Address.Authority;
+                if (string.IsNullOrEmpty(referer)) referer = webRequest.Address.GetLeftPart(UriPartial.Authority);
 
                 if (cookies != null)
                     webRequest.CookieContainer = cookies;
@@ -298,7 +296,7 @@ namespace QUARITIX.HttpLibrary
                 webRequest.Method = "POST";
                 webRequest.Timeout = timeout;
                 webRequest.ReadWriteTimeout = timeout;
-                webRequest.AllowAutoRedirect = false;
+                webRequest.AllowAutoRedirect = followRedirects;
                 webRequest.KeepAlive = false;
                 webRequest.ContentType = "application/x-www-form-urlencoded";
 
@@ -318,6 +316,8 @@ namespace QUARITIX.HttpLibrary
 
                 if (!string.IsNullOrEmpty(userAgent)) webRequest.UserAgent = userAgent;
                 if (postBytes != null) webRequest.ContentLength = postBytes.Length;
+                if (postBytes != null)
+                    using (var requestStream = webRequest.GetRequestStream()) requestStream.Write(postBytes, 0, postBytes.Length);
 
                 webResponse = (HttpWebResponse) webRequest.GetResponse();
 
@@ -376,7 +376,11 @@ namespace QUARITIX.HttpLibrary
 
                 webResponse = (HttpWebResponse) webRequest.GetResponse();
 
-                var imgReturn = System.Drawing.Image.FromStream(webResponse.GetResponseStream());
+                // The image reads its stream as long as it lives, so it gets a copy that outlives the response.
+                var imageStream = new MemoryStream();
+                webResponse.GetResponseStream().CopyTo(imageStream);
+                imageStream.Position = 0;
+                var imgReturn = System.Drawing.Image.FromStream(imageStream);
                 return imgReturn;
             }
             catch (Exception)
