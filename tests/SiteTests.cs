@@ -121,12 +121,16 @@ namespace VelteNex.Tests
                 Assert.Equal("Germany", row["Country"]);
                 Assert.Equal(b["website"], row["URL"]);
             });
+            // A page visit delay of 2 s is each contact page's wait, not the whole page's.
+            AppSettings delay = new AppSettings { EnableWebPageVisitCustomDelayInSec = true, WebPageVisitCustomDelayInSec = 2 };
+            Assert.Equal(Contacts("JS").Take(10).Select(b => b["company"]),
+                Harness.ExtractInNewWindow(Harness.Jigsaw, JigsawUrl, endPage: 1, settings: delay).Rows.Cast<DataRow>().Select(row => (string)row["Company"]));
         }
 
         [Fact]
         public void PaginebiancheBringsEveryContactOfItsPagesFromTheStartPage()
         {
-            AssertSite(Harness.Paginebianche, PaginebiancheUrl, "PB", 10, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 // Some names are links on the page: those are read by the script's Other1.
                 Assert.Equal(b["last"] + " " + b["first"], row["ContactName"]);
@@ -138,7 +142,13 @@ namespace VelteNex.Tests
                 Assert.Equal(b["zip"], row["Zip"]);
                 Assert.Equal(b["state"], row["State"]);
                 Assert.Equal("Italia", row["Country"]);
-            });
+            };
+            AssertSite(Harness.Paginebianche, PaginebiancheUrl, "PB", 10, check);
+            // Five to a page, as the address asks (mr=5), with no page-size line on the page.
+            Harness.AssertRows(Contacts("PB"), Harness.ExtractInNewWindow(Harness.Paginebianche, PaginebiancheUrl + "&mr=5"), check);
+            // A list of one page, which has no pager link.
+            Harness.AssertRows(Harness.Listings("[b for b in sites_a.PB if b['category'] == 'Garage']"),
+                Harness.ExtractInNewWindow(Harness.Paginebianche, "http://www.paginebianche.it/ricerca?qs=Garage&dv=italia"), check);
         }
 
         [Fact]

@@ -2,6 +2,8 @@
 # Psychologytoday (list and profile pages), Jigsaw (list and contact pages), Paginebianche and
 # Infobel. Pages are made from BUSINESSES and paged the way the Search* methods page them;
 # YELLOW and WHITE are the script entries whose patterns read these pages.
+import time
+
 from businesses import BUSINESSES
 
 HTML = "text/html; charset=utf-8"
@@ -119,7 +121,7 @@ def psychology_profile(b):
 {section('staff', [f"{b['first']} {b['last']}"])}""")
 
 
-# --- Jigsaw: 10 per page (rowsPerPage), &rpage=<page>, one contact page each --------------------
+# --- Jigsaw: 10 per page (rowsPerPage), &rpage=<page>, one contact page each, slow to come -------
 JS_LIST = "http://www.jigsaw.com/SearchAcrossCompanies.xhtml?opCode=refresh&mode=0&rowsPerPage=10&rpage="
 JS = contacts(25)
 TITLES = ["Owner", "Managing Director", "Office Manager"]
@@ -127,6 +129,7 @@ TITLES = ["Owner", "Managing Director", "Office Manager"]
 
 def jigsaw(method, url, query, body):
     if url.path == "/BC.xhtml":
+        time.sleep(0.3)  # a contact page takes longer than one of the program's 250 ms polls
         b = next((b for b in JS if b["id"] == arg(query, "contactId", 0)), None)
         return jigsaw_contact(b) if b else NOT_FOUND
     if url.path != "/SearchAcrossCompanies.xhtml":
@@ -158,15 +161,20 @@ def jigsaw_contact(b):
 </div>""")
 
 
-# --- Paginebianche: 10 per page, ricerca?...&p=<page> --------------------------------------------
+# --- Paginebianche: 10 per page (or mr=<size>), ricerca?qs=<category or tutti>&...&p=<page> ------
 PB = contacts(25)
 
 
 def paginebianche(method, url, query, body):
     if url.path != "/ricerca":
         return NOT_FOUND
+    what = query.get("qs", ["tutti"])[0]
+    found = [b for b in PB if what == "tutti" or b["category"].lower() == what.lower()]
+    # a page size asked for in the address stays in the pager links, in place of the page-size line
+    size = arg(query, "mr", 0)
+    mr, size = (f"&mr={size}", size) if size > 0 else ("", 10)
     p = max(1, arg(query, "p", 1))
-    rows = PB[(p - 1) * 10:p * 10]
+    rows = found[(p - 1) * size:p * size]
 
     def name(b):  # a listing with a website has its name as a link
         text = f"{b['last']} {b['first']}"
@@ -178,10 +186,11 @@ def paginebianche(method, url, query, body):
  <p>tel: <span class="tel">{b['phone']}</span></p>
 </div>
 """ for b in rows)
-    pager = " ".join(f'<a href="/ricerca?qs=tutti&dv=italia&p={n}">{n}</a>' if n != p else f'<span class="pag-current">{n}</span>'
-                     for n in range(1, pages_of(PB, 10) + 1))
-    return page("Risultati - PagineBianche", f"""<h1>Risultati per "tutti" in Italia</h1>
-<div class="info"><span class="tot">{len(PB)}</span> risultati - Risultati per pagina: <b>10</b></div>
+    pager = " ".join(f'<a href="/ricerca?qs={what}&dv=italia{mr}&p={n}">{n}</a>' if n != p else f'<span class="pag-current">{n}</span>'
+                     for n in range(1, pages_of(found, size) + 1))
+    per_page = "" if mr else " - Risultati per pagina: <b>10</b>"
+    return page("Risultati - PagineBianche", f"""<h1>Risultati per "{what}" in Italia</h1>
+<div class="info"><span class="tot">{len(found)}</span> risultati{per_page}</div>
 <section class="results">
 {entries}</section>
 <div class="pager">{pager}</div>""")

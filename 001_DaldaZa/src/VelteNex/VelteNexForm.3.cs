@@ -254,8 +254,8 @@ namespace VelteNex
                             // may be parsed.
                             pageContentNext = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
 
-                            // The budget is reset to 20000 ms here, not to the custom delay.
-                            maxBufferForSlowInternet = 20000;
+                            // The budget is reset to the custom delay when it is on, else 20000 ms.
+                            maxBufferForSlowInternet = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
                         }
                     }
 
@@ -287,6 +287,7 @@ namespace VelteNex
                             Application.DoEvents();
                             // Opens each contact's detail page. Every field below is matched
                             // against that page, not the results list.
+                            pageIsStillLoading = 0;
                             this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { bconeMatch });
 
                             while (NavigationISInProgress)
@@ -298,9 +299,11 @@ namespace VelteNex
                                 if (maxBufferForSlowInternet <= 0) break;
                             }
 
-                            // The budget used by this wait is not reset per contact, so later
-                            // contacts on a page can get shorter waits.
                             pageContentNext = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
+
+                            // The budget is reset after each contact's wait too, so every contact
+                            // page gets the whole wait.
+                            maxBufferForSlowInternet = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
 
 
                             contactIInfo.Company = GetContactItem(rgCompanyNameReg, ref pageContentNext, 1).Replace("&amp;", "&").Trim();
@@ -372,10 +375,11 @@ namespace VelteNex
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure outside the per-page try, including a bad regex pattern, ends the
-                // run with false.
+                // Any failure outside the per-page try, including a bad regex pattern, is logged
+                // and ends the run with false.
+                WriteLogLine(ex.Message);
                 return false;
             }
 
@@ -448,13 +452,14 @@ namespace VelteNex
                     new_TotalNbr = base_Str.Substring(indexFound);
 
                 int i_mr = base_Str.IndexOf("mr=");
-                // When "mr=" is absent, 20 is used as the page size. A match from other3 below
-                // replaces it.
+                // The page size is the number after "mr="; when "mr=" is absent, 20 is used. A
+                // match from other3 below replaces it.
                 if (i_mr == (-1)) i_mr = 20;
+                else int.TryParse(Regex.Match(base_Str.Substring(i_mr + 3), "^\\d+").Value, out i_mr);
 
-                // The URL up to "p=" becomes the template. If "p=" is missing, Substring throws
-                // and the outer catch returns false.
-                string url_Str = base_Str.Substring(0, indexFound) + "p={0}";
+                // The URL up to "p=" becomes the template. Without "p=" (a list of one page has no
+                // pager link) the page shown in the browser is the one page.
+                string url_Str = indexFound == (-1) ? webBrowser.Invoke(new getHtmlSourceDelegate(this.GetCurrentURL)).ToString() : base_Str.Substring(0, indexFound) + "p={0}";
 
 
                 if (other3_Found.Success)
@@ -516,14 +521,16 @@ namespace VelteNex
                 // Always starts from the page typed by the user, whatever page the browser shows.
                 NubmerPageAsk = a_startat;
 
-                // Dropped: the loop bound was lowered here by the start page but still compared
-                // with the page number, so a start page above 1 ended the run before its pages.
+                // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
+                // bound of 6.
+                if (NubmerPageAsk > 1 && ExtractionDelay > NubmerPageAsk)
+                    ExtractionDelay = ExtractionDelay - NubmerPageAsk;
 
                 for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
                 {
 
 
-                    if (NubmerPageAsk > ExtractionDelay && !exractOnlyCurrentPage)
+                    if (NubmerPageAsk > totalPages && !exractOnlyCurrentPage)
                         return true;
 
                     if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
@@ -570,9 +577,7 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                // The log shows NubmerPageAsk + 1, one higher than the number
-                                // placed in the URL.
-                                LogCurrentPage(NubmerPageAsk+1, totalPages);
+                                LogCurrentPage(NubmerPageAsk, totalPages);
 
                                 while (NavigationISInProgress)
                                 {
@@ -585,8 +590,8 @@ namespace VelteNex
 
                                 pageContentNext = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
 
-                                // The budget is reset to 20000 ms here, not to the custom delay.
-                                maxBufferForSlowInternet = 20000;
+                                // The budget is reset to the custom delay when it is on, else 20000 ms.
+                                maxBufferForSlowInternet = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
                            
                         }
                     }
@@ -681,9 +686,10 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure outside the per-page try ends the run with false.
+                // Any failure outside the per-page try is logged and ends the run with false.
+                WriteLogLine(ex.Message);
                 return false;
             }
 
