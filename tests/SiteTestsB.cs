@@ -57,7 +57,7 @@ namespace VelteNex.Tests
         [Fact]
         public void YellowPagesUaBringsEveryListingOfItsPagesFromPage1AndFromStartPage2()
         {
-            AssertSite(Harness.YellowPagesUa, "http://www.yellowpages.ua/en/uk/kyiv/", "UA_PAGES", 2, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["fax"], row["Fax"]);
@@ -68,22 +68,29 @@ namespace VelteNex.Tests
                 Assert.Equal(b["zip"], row["Zip"]);
                 // The method keeps the space after the comma.
                 Assert.Equal(" " + b["city"], row["City"]);
-            });
+            };
+            AssertSite(Harness.YellowPagesUa, "http://www.yellowpages.ua/en/uk/kyiv/", "UA_PAGES", 2, check);
+            // The Ukrainian page 1, read with its own labels.
+            AssertRows(Listings("UA_PAGES").GetRange(0, 15), Harness.ExtractInNewWindow(Harness.YellowPagesUa, "http://www.yellowpages.ua/ua/uk/kyiv/", endPage: 1), check);
         }
 
         [Fact]
         public void ZlatestrankyBringsEveryListingOfItsPagesFromPage1AndFromStartPage3()
         {
-            AssertSite(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/", "ZS_PAGES", 3, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["phone"], row["Telephone1"]);
                 Assert.Equal(b["email"], row["EmailAddress"]);
                 Assert.Equal(b["website"], row["URL"]);
                 Assert.Equal(b["category"], row["Category"]);
-                Assert.Equal(b["street"] + ", " + b["zip"] + " " + b["city"], row["Address"]);
-                Assert.Equal(b["zip"], row["Zip"]);
-                Assert.Equal(b["city"], row["City"]);
-            });
+                Assert.Equal(b["street"] + ", " + (b["zip"] + " " + b["city"]).Trim(), row["Address"]);
+                // An address without a postal code gives neither zip nor city.
+                Assert.Equal(b["zip"], row["Zip"].ToString());
+                Assert.Equal(b["zip"] == "" ? "" : b["city"], row["City"].ToString());
+            };
+            AssertSite(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/", "ZS_PAGES", 3, check);
+            // The last page, without a next link, alone.
+            AssertRows(Listings("ZS_PAGES", 3), Harness.ExtractInNewWindow(Harness.Zlatestranky, "http://www.zlatestranky.cz/firmy/remesla/strana-3", currentPageOnly: true), check);
         }
 
         [Fact]
@@ -95,7 +102,8 @@ namespace VelteNex.Tests
                 Assert.Equal(b["fax"], row["Fax"]);
                 Assert.Equal(b["email"], row["EmailAddress"]);
                 Assert.Equal(b["website"], row["URL"]);
-                Assert.Equal(b["website"], row["NoteAboutContact"]);
+                // The note is the listing's description, which these pages do not give.
+                Assert.Equal("", row["NoteAboutContact"]);
                 Assert.Equal(b["category"], row["ServiceOrProductDescription"]);
                 // The category is the search's, read once from the first page.
                 Assert.Equal("artisans", row["Category"]);

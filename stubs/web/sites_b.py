@@ -135,6 +135,7 @@ def yellowpages_ua(method, url, query, body):
 # ---------------------------------------------------------------------------------------------
 
 ZS_PAGES = chunks(listings(60), 25)
+ZS_PAGES[0][18]["zip"] = ""  # an address without a postal code: "<street>, Bonn"
 
 
 def zlatestranky(method, url, query, body):
@@ -147,7 +148,7 @@ def zlatestranky(method, url, query, body):
         items.append(f"""<li class="firma">
   <h3 class="nazev"><a href="/firma/{esc(b['company'].lower().replace(' ', '-'))}">{esc(b['company'])}</a></h3>
   <p class="obor">{esc(b['category'])}</p>
-  <p class="adresa">{esc(b['street'])}, {esc(b['zip'])} {esc(b['city'])}</p>
+  <p class="adresa">{esc(b['street'])}, {esc((b['zip'] + ' ' + b['city']).strip())}</p>
   <p>Tel.: <span class="telefon">{esc(b['phone'])}</span></p>
   <p>E-mail: <a class="email" href="mailto:{esc(b['email'])}">{esc(b['email'])}</a></p>
   <p>Web: <a class="web" href="{esc(b['website'])}" rel="nofollow">{esc(b['website'])}</a></p>

@@ -129,8 +129,7 @@ namespace VelteNex
                 bool isLastPage = false;
                 // If the start page typed by the user equals the page already shown, the first
                 // pass skips navigation and parses the loaded source. Otherwise lastPageToCheck
-                // takes the start page, so the two are equal here and the first pass still parses
-                // what is loaded.
+                // takes the start page, and the first pass navigates there.
                 if (currentPage == lastPageToCheck)
                     isLastPage = true;
                 else
@@ -143,8 +142,7 @@ namespace VelteNex
                 if (this.mySetting.EnableWebPageVisitCustomDelayInSec)
                 {
                     // The custom delay is the most time the wait loop below spends on one
-                    // navigation, in milliseconds. After the first page it is reset to 20000, so
-                    // the custom value counts for the first navigation only.
+                    // navigation, in milliseconds. It is set again after every page.
                     webPageVisitDelay = 1000 * this.mySetting.WebPageVisitCustomDelayInSec;
                 }
 
@@ -255,15 +253,15 @@ namespace VelteNex
                             // The source is read again after navigation. In current-page mode this
                             // block is skipped and the source read at the start is parsed.
                             pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
-                            webPageVisitDelay = 20000;
+                            webPageVisitDelay = this.mySetting.EnableWebPageVisitCustomDelayInSec ? 1000 * this.mySetting.WebPageVisitCustomDelayInSec : 20000;
                         }
                     }
                     catch (Exception ex)
                     {
-                        // A failed navigation is only logged. The page counter still moves on, and
-                        // the old source may be parsed again, which can import the same contacts
-                        // twice.
+                        // A failed navigation is logged and its page skipped: the page counter
+                        // still moves on, but the old source is not parsed again.
                         WriteLogLine(ex.Message);
+                        pageStrSource = "";
                     }
 
                     this.totalPagesVisited++;
@@ -330,8 +328,9 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteLogLine(ex.Message);
                 return false;
             }
 
@@ -382,9 +381,7 @@ namespace VelteNex
                     firms = "компаній";
                     category = "Діяльність";
                     tel = "Телефон";
-                    // In the Ukrainian branch the fax label holds the same word as the category
-                    // label, so the fax pattern built from it looks for the category field.
-                    fax = "Діяльність";
+                    fax = "Факс";
                     business = "Адреса";
                 }
 
@@ -587,12 +584,13 @@ namespace VelteNex
 
                             }
                             pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
-                            webPageVisitDelay = 20000;
+                            webPageVisitDelay = this.mySetting.EnableWebPageVisitCustomDelayInSec ? 1000 * this.mySetting.WebPageVisitCustomDelayInSec : 20000;
                         }
                     }
                     catch (Exception ex)
                     {
                         WriteLogLine(ex.Message);
+                        pageStrSource = "";
                     }
 
                     this.totalPagesVisited++;
@@ -668,8 +666,9 @@ namespace VelteNex
                 }
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteLogLine(ex.Message);
                 return false;
             }
         }
@@ -810,12 +809,12 @@ namespace VelteNex
 
                     try
                     {
-                        // The next-page link comes from the current source. When it is missing,
-                        // the search ends with false even in current-page mode, before that page
-                        // is parsed.
+                        // The next-page link comes from the current source. When it is missing
+                        // and a navigation is due, the search ends with false; a page read without
+                        // navigation (current-page mode, or the start page shown) is still parsed.
                         string URLPost = GetContactItem(reURL, ref pageStrSource, 1).Trim();
 
-                        if (URLPost == "")
+                        if (URLPost == "" && !exractOnlyCurrentPage && currentPage != lastPageToCheck)
                             return false;
 
                         // The link is treated as relative to the site root. There is no
@@ -865,7 +864,7 @@ namespace VelteNex
 
                             }
 
-                            webPageVisitDelay = 20000;
+                            webPageVisitDelay = this.mySetting.EnableWebPageVisitCustomDelayInSec ? 1000 * this.mySetting.WebPageVisitCustomDelayInSec : 20000;
                         }
 
                         // Unlike the other two searches, the source is read again after every
@@ -921,15 +920,15 @@ namespace VelteNex
                                         // The second comma part is expected to start with a
                                         // five-character postal code followed by the city. For
                                         // example, "11000 Praha" gives ZipCode "11000" and City
-                                        // "Praha". Text shorter than five characters makes
-                                        // Substring throw, and the outer catch ends the whole
-                                        // search with false.
+                                        // "Praha". Text shorter than five characters holds no
+                                        // postal code: neither field is set then.
                                         String CityCodeInfo = Adarr[1].Trim();
 
-                                        contactIInfo.ZipCode = CityCodeInfo.Substring(0, 5);
+                                        if (CityCodeInfo.Length >= 5)
+                                            contactIInfo.ZipCode = CityCodeInfo.Substring(0, 5);
                                         // Replace removes every copy of the code from the text,
                                         // not only the leading one.
-                                        if (contactIInfo.ZipCode != null)
+                                        if (!string.IsNullOrEmpty(contactIInfo.ZipCode))
                                             contactIInfo.City = CityCodeInfo.Replace(contactIInfo.ZipCode, "").Trim();
 
 
@@ -960,8 +959,9 @@ namespace VelteNex
                 }
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteLogLine(ex.Message);
                 return false;
             }
         }

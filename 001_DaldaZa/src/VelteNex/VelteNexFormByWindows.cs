@@ -218,7 +218,7 @@ namespace VelteNex
                             // The source is re-read after navigation, so extraction below works on
                             // the newly loaded page.
                             RegexSource = this.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
-                            MyPageLoadingDelay = 20000;
+                            MyPageLoadingDelay = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
 
                         }
                     }
@@ -277,7 +277,7 @@ namespace VelteNex
                         contactIInfo.Email = GetContactItem(RegexEmail, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         contactIInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
-                        contactIInfo.NoteAboutContact = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactIInfo.NoteAboutContact = GetContactItem(RegexServicesDescription2, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
                         string Address1 = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         string CityStateZip1 = GetContactItem(RegexCityStateZip, ref RegexSource2, 1);
@@ -339,9 +339,10 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any unexpected exception is reported to the caller as a failed search.
+                // Any unexpected exception is logged and reported to the caller as a failed search.
+                WriteLogLine(ex.Message);
                 return false;
             }
 
@@ -563,7 +564,7 @@ namespace VelteNex
                                     break;
                             }
                             RegexSource = this.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
-                            MyPageLoadingDelay = 20000;
+                            MyPageLoadingDelay = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
 
 
                         }
@@ -571,6 +572,7 @@ namespace VelteNex
                     catch (Exception ex)
                     {
                         WriteLogLine(ex.Message);
+                        RegexSource = "";
                     }
 
                     #endregion
@@ -674,8 +676,9 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteLogLine(ex.Message);
                 return false;
             }
 
