@@ -23,7 +23,7 @@ namespace VelteNex.Tests
         private const string PaginebiancheUrl = "http://www.paginebianche.it/ricerca?qs=tutti&dv=italia";
         private const string InfobelUrl = "http://www.infobel.com/en/germany/people.aspx";
 
-        /// <summary>The contacts a site pages through (listName: GS, PT, JS, PB or IB of sites_a), in page order.</summary>
+        /// <summary>The contacts a site pages through (listName: GS, PT, JS, PB or IB of sites_a, or a gs_list or pt_list call), in page order.</summary>
         private static List<Dictionary<string, string>> Contacts(string listName)
         {
             return Harness.Listings("sites_a." + listName);
@@ -43,7 +43,7 @@ namespace VelteNex.Tests
         [Fact]
         public void GelbeseitenBringsEveryContactOfItsPagesFromTheStartPage()
         {
-            AssertSite(Harness.Gelbeseiten, GelbeseitenUrl, "GS", 15, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["company"], row["Company"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
@@ -56,7 +56,11 @@ namespace VelteNex.Tests
                 Assert.Equal(b["zip"], row["Zip"]);
                 Assert.Equal(b["city"], row["City"]);
                 Assert.Equal("Deutschland", row["Country"]);
-            });
+            };
+            AssertSite(Harness.Gelbeseiten, GelbeseitenUrl, "GS", 15, check);
+            // A list of one page, whose counter gives no total; the last page of two, part full, as the page shown.
+            Harness.AssertRows(Contacts("gs_list('berlin')"), Harness.ExtractInNewWindow(Harness.Gelbeseiten, "http://www.gelbeseiten.de/suche/handwerk/berlin"), check);
+            Harness.AssertRows(Contacts("gs_list('nrw')").Skip(15).ToList(), Harness.ExtractInNewWindow(Harness.Gelbeseiten, "http://www.gelbeseiten.de/suche/handwerk/nrw?position=16"), check);
 
             // A predefined category replaces the one of the page.
             AppSettings settings = new AppSettings();
@@ -75,7 +79,7 @@ namespace VelteNex.Tests
         public void PsychologytodayBringsEveryContactOfItsPagesWithItsProfileFromTheStartPage()
         {
             string nl = Environment.NewLine;
-            AssertSite(Harness.Psychologytoday, PsychologytodayUrl, "PT", 20, (b, row) =>
+            Action<Dictionary<string, string>, DataRow> check = (b, row) =>
             {
                 Assert.Equal(b["company"], row["Company"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
@@ -96,7 +100,10 @@ namespace VelteNex.Tests
                 Assert.Equal(b["category"] + nl + "Stress & Anxiety", row["Department"]);
                 Assert.Equal(b["state"], row["County"]);
                 Assert.Equal(b["first"] + " " + b["last"], row["MarketingResponsableName"]);
-            });
+            };
+            AssertSite(Harness.Psychologytoday, PsychologytodayUrl, "PT", 20, check);
+            // A list of one page: no page links.
+            Harness.AssertRows(Contacts("pt_list('Berlin')"), Harness.ExtractInNewWindow(Harness.Psychologytoday, PsychologytodayUrl + "?city=Berlin"), check);
         }
 
         [Fact]

@@ -43,16 +43,23 @@ def pages_of(items, size):
 
 
 # --- Gelbeseiten: 15 per page, ?position=<first record>, counter "Treffer a - b von n" ----------
-GS_PATH = "/suche/handwerk/deutschland"
+# /suche/handwerk/<where>: all of GS for "deutschland", else those whose city or state is <where>;
+# a list of one page shows only its count, "n Treffer".
+GS_SEARCH = "/suche/handwerk/"
 GS = contacts(45)
 
 
+def gs_list(where):
+    return GS if where == "deutschland" else [b for b in GS if where in (b["city"].lower(), b["state"].lower())]
+
+
 def gelbeseiten(method, url, query, body):
-    if url.path != GS_PATH:
+    if not url.path.startswith(GS_SEARCH):
         return NOT_FOUND
+    items = gs_list(url.path[len(GS_SEARCH):])
     p = (max(1, arg(query, "position", 1)) - 1) // 15 + 1
-    rows = GS[(p - 1) * 15:p * 15]
-    link = f"http://www.gelbeseiten.de{GS_PATH}?position="
+    rows = items[(p - 1) * 15:p * 15]
+    link = f"http://www.gelbeseiten.de{url.path}?position="
     entries = "".join(f"""<article class="entry">
  <h2 class="name">{b['company']}</h2>
  <div class="branche">{b['category']}</div>
@@ -62,9 +69,10 @@ def gelbeseiten(method, url, query, body):
  <div class="services">{b['category']}<BR>Beratung vor Ort</div>
 </article>
 """ for b in rows)
-    counter = f"Treffer {(p - 1) * 15 + 1} - {(p - 1) * 15 + len(rows)} von {len(GS)}" if rows else "Keine Treffer"
+    counter = "Keine Treffer" if not rows else f"{len(items)} Treffer" if len(items) <= 15 else \
+        f"Treffer {(p - 1) * 15 + 1} - {(p - 1) * 15 + len(rows)} von {len(items)}"
     pager = (f'<a class="prev" href="{link}{(p - 2) * 15 + 1}">Zur&uuml;ck</a> ' if p > 1 else "") + \
-            (f'<a class="next" href="{link}{p * 15 + 1}">Weiter</a>' if p * 15 < len(GS) else "")
+            (f'<a class="next" href="{link}{p * 15 + 1}">Weiter</a>' if p * 15 < len(items) else "")
     return page("Handwerk in Deutschland - Gelbe Seiten", f"""<h1>Handwerk in Deutschland</h1>
 <div class="counter">{counter}</div>
 <div class="results">
@@ -73,8 +81,13 @@ def gelbeseiten(method, url, query, body):
 
 
 # --- Psychologytoday: 20 per page, ?...&rec_next=<first record>, profile page per contact -------
+# ?city=<city> keeps the contacts of that city only.
 PT_PATH = "/us/therapists/germany"
 PT = contacts(45)
+
+
+def pt_list(city):
+    return [b for b in PT if b["city"] == city] if city else PT
 
 
 def psychologytoday(method, url, query, body):
@@ -83,8 +96,10 @@ def psychologytoday(method, url, query, body):
         return psychology_profile(b) if b else NOT_FOUND
     if url.path != PT_PATH:
         return NOT_FOUND
+    city = query.get("city", [""])[0]
+    items = pt_list(city)
     p = (max(1, arg(query, "rec_next", 1)) - 1) // 20 + 1
-    rows = PT[(p - 1) * 20:p * 20]
+    rows = items[(p - 1) * 20:p * 20]
     entries = "".join(f"""<article class="result">
  <h2 class="result-name"><a class="profile-link" href="{PT_PATH}/{slug(b)}/{b['id']}">{b['company']}</a></h2>
  <span class="profession">{b['category']}</span>
@@ -93,10 +108,11 @@ def psychologytoday(method, url, query, body):
  <span class="phone">{b['phone']}</span> <span class="fax">{b['fax']}</span>
 </article>
 """ for b in rows)
-    pager = " ".join(f'<a class="page-link" href="{PT_PATH}?category=counseling&amp;rec_next={20 * (n - 1) + 1}">{n}</a>'
-                     if n != p else f'<span class="page-current">{n}</span>' for n in range(1, pages_of(PT, 20) + 1))
+    search = f"{PT_PATH}?category=counseling&amp;" + (f"city={city}&amp;" if city else "")
+    pager = " ".join(f'<a class="page-link" href="{search}rec_next={20 * (n - 1) + 1}">{n}</a>'
+                     if n != p else f'<span class="page-current">{n}</span>' for n in range(1, pages_of(items, 20) + 1))
     return page("Therapists in Germany - Psychology Today", f"""<h1>Therapists in Germany</h1>
-<div class="results-count">{len(PT)} results</div>
+<div class="results-count">{len(items)} results</div>
 {entries or '<p>No therapists found.</p>'}
 <nav class="pager">{pager}</nav>""")
 

@@ -81,13 +81,14 @@ namespace VelteNex
                 int currentPage = 1;
                 int.TryParse(currentPageMatch.Groups[1].Value, out currentPage);
                 if (currentPage > 1)
-                    currentPage /= 15;
+                    currentPage = (currentPage + 14) / 15;
                 if (currentPage <= 0)
                     currentPage = 1;
 
                 NumPages = maxPages;
-                if (NumPages <= 0)
-                    NumPages = 0;
+                // Without a total the page shown is still read.
+                if (NumPages < currentPage)
+                    NumPages = currentPage;
                 if (maxPages <= 0)
                     maxPages = 1;
 
@@ -176,6 +177,8 @@ namespace VelteNex
                                 
                                  // Wait till navigation
                                 delayCounter = 1500;
+                                if (mySetting.EnableWebPageVisitCustomDelayInSec)
+                                    delayCounter = mySetting.WebPageVisitCustomDelayInSec * 1000;
                                 while (NavigationISInProgress)
                                 {
                                     delayCounter -= 250;
@@ -291,10 +294,11 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception outside the per-page try block ends the search with false, and no
+                // Any exception outside the per-page try block ends the search with false, and its
                 // message is logged.
+                WriteLogLine(ex.Message);
                 return false;
             }
         }
@@ -465,7 +469,7 @@ namespace VelteNex
                         {
                             // A missing next-page link is tolerated once, so the current page is
                             // still processed. A second miss in a row ends the run.
-                            if (isCompletedByCurrentPage) return false;
+                            if (isCompletedByCurrentPage) return true;
                             isCompletedByCurrentPage = true;
                         }
                         string nextLinks = nextPagesMatching.Groups[1].Value;
@@ -482,7 +486,8 @@ namespace VelteNex
 
                         
 
-                        if(!exractOnlyCurrentPage)
+                        // Without a next-page link the page shown is read as it is.
+                        if(!exractOnlyCurrentPage && nextPagesMatching.Success)
                         {
                             
                             // Both branches navigate to the next link. firstPageLoaded only
@@ -521,9 +526,11 @@ namespace VelteNex
                             NavigationISInProgress = false;
                             
                             content = this.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
-                            // The 20 second budget is restored after each page, and it replaces
-                            // any custom delay from the settings.
+                            // The budget is restored after each page: 20 seconds, or the custom
+                            // delay from the settings.
                             delayCounter = 20000;
+                            if (mySetting.EnableWebPageVisitCustomDelayInSec)
+                                delayCounter = mySetting.WebPageVisitCustomDelayInSec * 1000;
                         }
                     }
                     catch (Exception ex)
@@ -709,8 +716,9 @@ namespace VelteNex
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteLogLine(ex.Message);
                 return false;
             }
         }
