@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using DrasaFen;
 using Xunit;
 
@@ -26,12 +27,12 @@ namespace VelteNex.Tests
         }
 
         /// <summary>
-        /// The first contacts of page 1 with "get details" on, the contact limit ending the run
-        /// (each details page takes some seconds).
+        /// The first contacts of the start page with "get details" on, the contact limit ending the
+        /// run (each details page takes some seconds).
         /// </summary>
-        private static DataTable ExtractWithDetails(int site, string url, int contacts)
+        private static DataTable ExtractWithDetails(int site, string url, int contacts, int startPage = 1)
         {
-            return Harness.ExtractInNewWindow(site, url, getDetails: true, settings: new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = contacts });
+            return Harness.ExtractInNewWindow(site, url, startPage, getDetails: true, settings: new AppSettings { enableMaximunSearchPerKeyword = true, MaximumSearchPerKeyword = contacts });
         }
 
         /// <summary>
@@ -140,6 +141,15 @@ namespace VelteNex.Tests
                 Assert.StartsWith(b["street"] + ", ", (string)row["Address"]);
                 Assert.Equal(b["phone"], row["Telephone1"]);
             });
+            // The branches' people (page 2) work in Toronto: "street, Toronto ON M5V3L9, Canada",
+            // then with a comma after the city; the address is split into its parts.
+            DataTable toronto = ExtractWithDetails(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl, 2, 2);
+            Func<int, string[]> parts = i => new[] { "Address", "City", "State", "Zip", "Country" }.Select(c => (string)toronto.Rows[i][c]).ToArray();
+            List<Dictionary<string, string>> branches = Listings("ZI_PAGES", 2);
+            Assert.Equal(new[] { branches[0]["street"], "", "Toronto ON", "M5V3L9", "Canada" }, parts(0));
+            Assert.Equal(new[] { branches[1]["street"], "Toronto", "ON", "M5V3L9", "Canada" }, parts(1));
+            // 75 people fill three pages: from start page 3, the third page only, once.
+            AssertRows(Listings("zi_pages(75)", 3), Harness.ExtractInNewWindow(Harness.ZoomInfoPeople, ZoomInfoPeopleUrl + "&results=75", 3), check);
         }
 
         [Fact]
@@ -164,6 +174,8 @@ namespace VelteNex.Tests
                 Assert.Equal(b["fax"], row["Fax"]);
                 Assert.Equal(new[] { b["street"], b["city"], b["phone"] }, new[] { row["Address"], row["City"], row["Telephone1"] });
             });
+            // 75 companies fill three pages: from start page 3, the third page only, once.
+            AssertRows(Listings("zi_pages(75)", 3), Harness.ExtractInNewWindow(Harness.ZoomInfoCompanies, ZoomInfoCompaniesUrl + "&results=75", 3), check);
         }
     }
 }

@@ -248,17 +248,23 @@ def paginegialle(method, url, query, body):
 # ZoomInfo: SearchZoomInfoPages (people, YellowPagesRegexes[86] and [19].TotalContactReg) and
 # SearchZoomInfoPagesCompany (companies, [19]), VelteNexForm.2.cs, read in the Chromium browser.
 # Result pages: http://subscriber.zoominfo.com/search/person?page=<n> and .../search/company?page=<n>.
+# A search finds 40 listings (ZI_PAGES), or with &results=<n> the first n (at most 99).
 # The "next" button, found by the start of its class, goes to the next page when clicked; on the
 # last page it is disabled. The details links point at the app, https://app.zoominfo.com/ (below).
 # ---------------------------------------------------------------------------------------------
 
-ZI_PAGES = chunks(listings(40), 25)
+
+def zi_pages(results=40):
+    return chunks(listings(results), 25)
 
 
-def zi_page(kind, number, rows):
-    total = count(ZI_PAGES)
-    if number < len(ZI_PAGES):
-        button = f"""<button class="pagination-next-btn" type="button" onclick="location.href='/search/{kind}?page={number + 1}'">Next</button>"""
+ZI_PAGES = zi_pages()
+
+
+def zi_page(kind, pages, number, rows):
+    total = count(pages)
+    if number < len(pages):
+        button = f"""<button class="pagination-next-btn" type="button" onclick="location.href='/search/{kind}?page={number + 1}&results={total}'">Next</button>"""
     else:
         button = '<button class="pagination-next-btn" type="button" disabled="">Next</button>'
     body = f"""<div class="search-header"><span class="total-count">{total}</span> results</div>
@@ -275,8 +281,9 @@ def zoominfo(method, url, query, body):
         return not_found()
     kind = m.group(1)
     number = number_arg(query, "page")
+    pages = zi_pages(number_arg(query, "results")) if "results" in query else ZI_PAGES
     rows = []
-    for key, b in enumerate(page_of(ZI_PAGES, number), count(ZI_PAGES[:number - 1]) + 1):
+    for key, b in enumerate(page_of(pages, number), count(pages[:number - 1]) + 1):
         if kind == "person":
             rows.append(f"""<li class="result-row">
   <a class="person-name" href="https://app.zoominfo.com/#/apps/profile/person/{1000 + key}">{esc(b['first'])} {esc(b['last'])}</a>
@@ -296,14 +303,16 @@ def zoominfo(method, url, query, body):
   <div class="hours">Mon-Fri 08:00-18:00</div>
   <div class="company-contact">Phone: <span class="phone">{esc(b['phone'])}</span> Fax: <span class="fax">{esc(b['fax'])}</span></div>
 </li>""")
-    return zi_page(kind, number, rows)
+    return zi_page(kind, pages, number, rows)
 
 
 # ZoomInfo's app, https://app.zoominfo.com/, reached through the stand-in's TLS tunnel (server.py):
 # one page, as the real one is, the profile being after "#", which no request carries. Its script
 # shows, from location.hash (#/apps/profile/person/<1000 + n> or .../company/<2000 + n>, n counting
-# the listings of ZI_PAGES from 1), that listing's details in the markup that the details patterns
-# of entries 86 (people) and 19 (companies) read, anew whenever the hash changes.
+# the listings from 1), that listing's details in the markup that the details patterns of entries
+# 86 (people) and 19 (companies) read, anew whenever the hash changes. The people of the branches
+# (listings past the first 25) work in Toronto, their address written with a comma after the city
+# or, for every other one, without.
 # ---------------------------------------------------------------------------------------------
 
 ZI_APP_SCRIPT = """var PROFILES = %s;
@@ -316,7 +325,7 @@ function show() {
   var common = `<div class="company-description">${esc(b.description)}</div>
 <p>Founded <span class="founded">${b.founded}</span></p>`;
   profile.innerHTML = m[1] == "person" ? `<h1 class="profile-name">${esc(b.first)} ${esc(b.last)}</h1>
-<div class="hq-address">${esc(b.street)}, ${esc(b.zip)} ${esc(b.city)}, Germany</div>
+<div class="hq-address">${esc(b.address)}</div>
 <p>Direct <span class="direct-phone">${esc(b.phone)}</span> HQ <span class="hq-phone">${esc(b.hq_phone)}</span> Mobile <span class="mobile-phone">${esc(b.mobile)}</span></p>
 <a class="email-address" href="mailto:${esc(b.person_email)}">${esc(b.person_email)}</a>
 <a class="company-website" href="${esc(b.website)}">${esc(b.website)}</a>
@@ -334,7 +343,10 @@ show();"""
 def zi_profile(n, b):
     """The details of listing n (from 1): the listing's own record and what is made from it."""
     host = b["email"].split("@")[1]
-    return dict(b, hq_phone=b["phone"][:-2] + "00", mobile="0170 " + b["phone"].split()[-1],
+    address = f"{b['street']}, {b['zip']} {b['city']}, Germany"
+    if n > len(BUSINESSES):
+        address = f"{b['street']}, Toronto{',' if n % 2 else ''} ON M5V3L9, Canada"
+    return dict(b, address=address, hq_phone=b["phone"][:-2] + "00", mobile="0170 " + b["phone"].split()[-1],
                 person_email=f"{b['first']}.{b['last']}@{host}".lower(), description=f"{b['category']} in {b['city']}",
                 founded=1980 + n, notes=f"Owner of {b['company']} since {1980 + n}")
 
@@ -342,7 +354,7 @@ def zi_profile(n, b):
 def zoominfo_app(method, url, query, body):
     if url.path != "/":
         return not_found()
-    profiles = [zi_profile(n, b) for n, b in enumerate((b for page in ZI_PAGES for b in page), 1)]
+    profiles = [zi_profile(n, b) for n, b in enumerate(listings(99), 1)]
     return 200, HTML, document("ZoomInfo", f'<main id="profile"></main>\n<script>\n{ZI_APP_SCRIPT % json.dumps(profiles)}\n</script>')
 
 

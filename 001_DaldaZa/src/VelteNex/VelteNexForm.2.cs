@@ -123,10 +123,10 @@ namespace VelteNex
                     int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
-                        // Page count is contacts / 25 + 1. For example, 60 contacts gives 3 pages,
-                        // and 50 contacts also gives 3. With no counter match, or a count of 0, it
-                        // stays 1.
-                        currentPage = (noContacts / maxEntriesByPage) + 1;
+                        // Page count is contacts / 25, rounded up. For example, 60 contacts gives
+                        // 3 pages, and 50 contacts gives 2. With no counter match, or a count of 0,
+                        // it stays 1.
+                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -224,8 +224,8 @@ namespace VelteNex
                         {
 
                             // This branch runs at most once: isGoodPage is set inside it. It sets
-                            // the page number to the start page and clicks the next-page button a
-                            // single time.
+                            // the page number to the start page and clicks the next-page button
+                            // once for each page before it.
                             if (startpage != currentNumber && !isGoodPage)
                             {
                                 NavigationISInProgress = true;
@@ -237,14 +237,17 @@ namespace VelteNex
                                 // browser.
                                 var log = browserControl.browser.EvaluateScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].length(); })();").Result;
 
-                                browserControl.browser.ExecuteScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].click(); })();");
+                                for (int click = 1; click < startpage; click++)
+                                {
+                                    browserControl.browser.ExecuteScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].click(); })();");
 
-                                // DoEvents lets the form process messages while this thread waits
-                                // for the page to change.
-                                Application.DoEvents();
+                                    // DoEvents lets the form process messages while this thread
+                                    // waits for the page to change.
+                                    Application.DoEvents();
 
-                                int waitTime = 1000;
-                                System.Threading.Thread.Sleep(waitTime);
+                                    int waitTime = 1000;
+                                    System.Threading.Thread.Sleep(waitTime);
+                                }
 
                                 LogCurrentPage(currentNumber, currentPage);
 
@@ -408,12 +411,12 @@ namespace VelteNex
                                     {
                                         contactIInfo.Address1 = temp[0].Trim();
                                         contactIInfo.Country = temp[2].Trim();
-                                        // The last six characters of the middle part become the
-                                        // zip code and the text before them the state. A shorter
-                                        // part throws, the empty catch swallows it, and fields set
-                                        // before the throw are kept.
-                                        contactIInfo.State = temp[1].Trim().Substring(0, temp[1].Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[1].Trim().Substring(temp[1].Length - 6).Trim();
+                                        // The last six characters of the trimmed middle part
+                                        // become the zip code and the text before them the
+                                        // state. A shorter part throws, the empty catch swallows
+                                        // it, and fields set before the throw are kept.
+                                        contactIInfo.State = temp[1].Trim().Substring(0, temp[1].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = temp[1].Trim().Substring(temp[1].Trim().Length - 6).Trim();
                                     }
                                     catch { }
 
@@ -427,8 +430,8 @@ namespace VelteNex
                                         contactIInfo.City = temp[1].Trim();
                                         contactIInfo.Address1 = temp[0].Trim();
                                         contactIInfo.Country = temp[3].Trim();
-                                        contactIInfo.State = temp[2].Trim().Substring(0, temp[2].Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[2].Trim().Substring(temp[2].Length - 6).Trim();
+                                        contactIInfo.State = temp[2].Trim().Substring(0, temp[2].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = temp[2].Trim().Substring(temp[2].Trim().Length - 6).Trim();
 
                                         tempc = contactIInfo.Country;
                                     }
@@ -471,11 +474,11 @@ namespace VelteNex
 
                 }//for number
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
-                // Any unexpected error ends the search with false, the same result as a cancel or
-                // a page with no listings.
+                // Any unexpected error is logged and ends the search with false.
+                WriteLogLine(ex.Message);
                 return false;
             }
             return true;
@@ -559,7 +562,7 @@ namespace VelteNex
                     int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
-                        currentPage = (noContacts / maxEntriesByPage) + 1;
+                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -651,12 +654,15 @@ namespace VelteNex
 
                                 var log = browserControl.browser.EvaluateScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].length(); })();").Result;
 
-                                browserControl.browser.ExecuteScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].click(); })();");
+                                for (int click = 1; click < startpage; click++)
+                                {
+                                    browserControl.browser.ExecuteScriptAsync(@"(function() { var x = document.querySelectorAll('button[class^=""" + nextpageClass + @"""]'); x[0].click(); })();");
 
-                                Application.DoEvents();
+                                    Application.DoEvents();
 
-                                int waitTime = 1000;
-                                System.Threading.Thread.Sleep(waitTime);
+                                    int waitTime = 1000;
+                                    System.Threading.Thread.Sleep(waitTime);
+                                }
 
                                 LogCurrentPage(currentNumber, currentPage);
 
@@ -809,9 +815,10 @@ namespace VelteNex
 
                 }//for number
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
+                WriteLogLine(ex.Message);
                 return false;
             }
             return true;
