@@ -75,7 +75,7 @@ namespace VelteNex.Tests
             Harness.Answer(f =>
             {
                 dlgProxyServerEdit edit = (dlgProxyServerEdit)f;
-                edit.txtProxyServer.Text = "10.0.0.5";
+                edit.txtProxyServer.Text = "127.0.0.5";
                 edit.txtProxyPort.Text = "8080";
                 edit.txtConnection.Text = "30";
                 Ok(f);
@@ -93,7 +93,7 @@ namespace VelteNex.Tests
             Assert.Equal(new object[] { "noreply" }, loaded.EmailAddressPhraseList.ToArray());
             Assert.Equal(new object[] { "Plumbers" }, loaded.CustomCategoriesList.ToArray());
             Assert.True(loaded.UseProxyServerList);
-            Assert.Equal("10.0.0.5:8080:30", string.Join(":", loaded.ProxyServers.Select(p => p.ProxyServerName + ":" + p.Port + ":" + p.TimeOut)));
+            Assert.Equal("127.0.0.5:8080:30", string.Join(":", loaded.ProxyServers.Select(p => p.ProxyServerName + ":" + p.Port + ":" + p.TimeOut)));
             Assert.True(loaded.MakeApauseAfterVisited && loaded.CheckForDuplicates && loaded.CheckDuplicateWithTelephone);
             Assert.Equal(9, loaded.MakePauseAfterTotalPages);
             Assert.Equal(12, loaded.AutoSaveEvery);
@@ -155,7 +155,7 @@ namespace VelteNex.Tests
             Harness.Answer(f =>
             {
                 dlgProxyServerEdit edit = (dlgProxyServerEdit)f;
-                edit.txtProxyServer.Text = "10.0.0.6";
+                edit.txtProxyServer.Text = "127.0.0.6";
                 edit.txtProxyPort.Text = "3128";
                 edit.txtPassword.Text = "row-secret";
                 Ok(f);
@@ -175,13 +175,13 @@ namespace VelteNex.Tests
             AppSettings stored = new AppSettings { SMTPServerPassword = "not encrypted" };
             stored.EmailAddressPhraseList.Add("noreply");
             stored.CustomCategoriesList.Add("Plumbers");
-            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "10.0.0.7", "3128", "", "not encrypted", "30", false));
-            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "10.0.0.8", "3128", "", null, "30", false));
+            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "127.0.0.7", "3128", "", "not encrypted", "30", false));
+            stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "127.0.0.8", "3128", "", null, "30", false));
             Call(Open(stored), "btnButton_Click");
             AppSettings kept = new ReadAndWriteSettings().LoadSettings(SettingsFile);
             Assert.Equal(new object[] { "noreply" }, kept.EmailAddressPhraseList.ToArray());
             Assert.Equal(new object[] { "Plumbers" }, kept.CustomCategoriesList.ToArray());
-            Assert.Equal("10.0.0.7 10.0.0.8", string.Join(" ", kept.ProxyServers.Select(p => p.ProxyServerName)));
+            Assert.Equal("127.0.0.7 127.0.0.8", string.Join(" ", kept.ProxyServers.Select(p => p.ProxyServerName)));
         }
 
         [Fact]

@@ -94,10 +94,10 @@ namespace VelteNex
                     int.TryParse(totalFound.Groups[1].Value.ToString().Replace(",", "").Trim(), out total);
 
 
-                    // Example: 450 contacts at 200 per page gives 450 / 200 + 1 = 3 pages. With no
-                    // total match, totalPages stays 1.
+                    // Example: 450 contacts at 200 per page gives 450 / 200, rounded up, = 3 pages,
+                    // and 400 gives 2. With no total match, totalPages stays 1.
                     if (total >= 1)
-                        totalPages = (total / ContactToShowPerPage) + 1;
+                        totalPages = (total + ContactToShowPerPage - 1) / ContactToShowPerPage;
 
 
                 }
@@ -260,7 +260,7 @@ namespace VelteNex
                     }
 
                     catch (Exception exp)
-                    { WriteLogLine(exp.Message); }
+                    { WriteLogLine(exp.Message); pageContentNext = ""; }
 
                     // Counters advance even when navigation threw, so a failed page is not
                     // retried.
@@ -597,7 +597,7 @@ namespace VelteNex
                     }
 
                     catch (Exception exp)
-                    { WriteLogLine(exp.Message); }
+                    { WriteLogLine(exp.Message); pageContentNext = ""; }
 
                     totalPagesVisited++;
                     NubmerPageAsk++;

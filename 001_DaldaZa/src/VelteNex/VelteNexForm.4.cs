@@ -435,8 +435,8 @@ namespace VelteNex
                     if (totalContact >= 1)
                     {
                         // The page size is fixed at 15 here and in the offset below. For example,
-                        // 31 firms gives 31/15+1 = 3 pages.
-                        pageloop = totalContact / 15 + 1;
+                        // 31 firms gives 31/15, rounded up, = 3 pages, and 30 gives 2.
+                        pageloop = (totalContact + 14) / 15;
                     }
 
                 }
@@ -450,7 +450,7 @@ namespace VelteNex
                         int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
                         if (totalContact >= 1)
                         {
-                            pageloop = totalContact / 15 + 1;
+                            pageloop = (totalContact + 14) / 15;
                         }
 
                     }
@@ -717,8 +717,8 @@ namespace VelteNex
                     int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
                     if (totalContact >= 1)
                     {
-                        // For example, 60 records gives 60/25+1 = 3 pages.
-                        pageloop = totalContact / 25 + 1;
+                        // For example, 60 records gives 60/25, rounded up, = 3 pages, and 50 gives 2.
+                        pageloop = (totalContact + 24) / 25;
                     }
 
                 }
@@ -732,7 +732,7 @@ namespace VelteNex
                         int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
                         if (totalContact >= 1)
                         {
-                            pageloop = totalContact / 25 + 1;
+                            pageloop = (totalContact + 24) / 25;
                         }
 
                     }

@@ -399,11 +399,11 @@ namespace VelteNex
                 if (MatchRegexPagesfound.Success)
                 {
                     // Pages are derived from the contact count at 30 per page. For example, 95
-                    // contacts give 95 / 30 + 1 = 4 pages, and 90 contacts also give 4. A failed
+                    // contacts give 95 / 30, rounded up, = 4 pages, and 90 contacts give 3. A failed
                     // match leaves 1 page.
                     int.TryParse(MatchRegexPagesfound.Groups[1].Value.ToString(), out TotalContactFound);
                     if (TotalContactFound >= 1)
-                        TotalPagesFound = (TotalContactFound / 30) + 1;
+                        TotalPagesFound = (TotalContactFound + 29) / 30;
                 }
 
                 int startpage = 1;
