@@ -103,8 +103,8 @@ namespace VelteNex.Tests
                 Assert.Equal(b["fax"], row["Fax"]);
                 Assert.Equal(b["email"], row["EmailAddress"]);
                 Assert.Equal(b["website"], row["URL"]);
-                // The note is the listing's description, which these pages do not give.
-                Assert.Equal("", row["NoteAboutContact"]);
+                // The note is the listing's description.
+                Assert.Equal(b["category"] + " à " + b["city"], row["NoteAboutContact"]);
                 Assert.Equal(b["category"], row["ServiceOrProductDescription"]);
                 // The category is the search's, read once from the first page.
                 Assert.Equal("artisans", row["Category"]);

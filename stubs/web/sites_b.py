@@ -188,6 +188,7 @@ def pagespro(method, url, query, body):
         items.append(f"""<section class="pro">
   <h2 class="raison-sociale">{esc(b['company'])}</h2>
   <p class="activite">{esc(b['category'])}</p>
+  <p class="description">{esc(b['category'])} à {esc(b['city'])}</p>
   <p class="coordonnees"><span class="adresse">{esc(b['street'])}</span>, <span class="cp">{esc(b['zip'])}</span> <span class="ville">{esc(b['city'])}</span></p>
   <p>Tél. <span class="tel">{esc(b['phone'])}</span> - Fax <span class="fax">{esc(b['fax'])}</span></p>
   <p><a class="mail" href="mailto:{esc(b['email'])}">{esc(b['email'])}</a> <a class="site" href="{esc(b['website'])}" rel="nofollow">{esc(b['website'])}</a></p>
