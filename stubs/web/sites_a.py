@@ -248,7 +248,7 @@ ROUTES = {
 }
 
 YELLOW = {
-    # SearchGelbeseiten (VelteNexForm.cs): CurrentPages is the last record shown (15 a page).
+    # SearchGelbeseiten (VelteNexForm.GelbeseitenAndPsychologytoday.cs): CurrentPages is the last record shown (15 a page).
     28: dict(
         Items=r'<article class="entry">(.*?)</article>',
         Pages=r'<a class="next" href="([^"]+)"',
@@ -263,7 +263,7 @@ YELLOW = {
         ServicesDescriptionPossibility_1=r'<div class="services">(.*?)</div>',
         WebSiteReg=r'<a class="website" href="([^"]+)"',
     ),
-    # SearchPsychologytodayCom (VelteNexForm.cs): Pages is the search path before "rec_next=";
+    # SearchPsychologytodayCom (VelteNexForm.GelbeseitenAndPsychologytoday.cs): Pages is the search path before "rec_next=";
     # AddressReg, Company3Reg, URLPrefix and the sections read the profile page.
     29: dict(
         Items=r'<article class="result">(.*?)</article>',
@@ -287,7 +287,7 @@ YELLOW = {
         URLLocationByAlphabetical=r'<section class="staff">.*?</section>',
         URLLocation3=r'<li>(.*?)</li>',
     ),
-    # SearchJigSawPages (VelteNexForm.3.cs): Pages is the page size, URLLocation4 the link that
+    # SearchJigSawPages (VelteNexForm.JigsawAndPaginebianche.cs): Pages is the page size, URLLocation4 the link that
     # carries "&rpage=<current page>"; the contact fields read the contact page.
     23: dict(
         Items=r'<a class="contact-link" href="([^"]+)"',
@@ -312,7 +312,7 @@ YELLOW = {
 }
 
 WHITE = {
-    # SearchPaginebianchePages (VelteNexForm.3.cs): NextPage is a pager link ending in "p=<n>",
+    # SearchPaginebianchePages (VelteNexForm.JigsawAndPaginebianche.cs): NextPage is a pager link ending in "p=<n>",
     # Other3 the page size; Other1 reads a name written as a link.
     4: dict(
         AllContactsSection=r'<section class="results">(.*?)</section>',
@@ -331,7 +331,7 @@ WHITE = {
         Other3=r'Risultati per pagina: <b>(\d+)</b>',
         NextPage=r'<div class="pager">.*?<a href="/([^"]+)"',
     ),
-    # SearchInfobelPages (VelteNexForm.4.cs): Other3 gives language (1) and country (2), NextPage
+    # SearchInfobelPages (VelteNexForm.InfobelYellowPagesUaAndZlatestranky.cs): Other3 gives language (1) and country (2), NextPage
     # the current page's pager link after "FirstRec=", CurrentPages reads the URL built from it;
     # Other1 fills Website and Other2 Category.
     5: dict(

@@ -65,7 +65,7 @@ def not_found():
 
 
 # ---------------------------------------------------------------------------------------------
-# Yellow Pages UA: SearchYellowPagesUa (VelteNexForm.4.cs), YellowPagesRegexes[21].
+# Yellow Pages UA: SearchYellowPagesUa (VelteNexForm.InfobelYellowPagesUaAndZlatestranky.cs), YellowPagesRegexes[21].
 # Result page: http://www.yellowpages.ua/<lang>/uk/<city>/[index.php?company&p=<record>&ri=2]
 # where <record> = (page - 1) * 15 + 1 (the method's offset). The labels are in the language the
 # method reads from the address: "en/uk/" English, "ru/uk" Russian, otherwise Ukrainian
@@ -129,7 +129,7 @@ def yellowpages_ua(method, url, query, body):
 
 
 # ---------------------------------------------------------------------------------------------
-# Zlatestranky: SearchZlatestrankyCz (VelteNexForm.4.cs), YellowPagesRegexes[22].
+# Zlatestranky: SearchZlatestrankyCz (VelteNexForm.InfobelYellowPagesUaAndZlatestranky.cs), YellowPagesRegexes[22].
 # Result page: http://www.zlatestranky.cz/firmy/<what>/strana-<n> (also /firmy/<what>/ for page 1).
 # The "next" link is root-relative; the method puts it after the hard-coded host.
 # ---------------------------------------------------------------------------------------------
@@ -169,7 +169,7 @@ def zlatestranky(method, url, query, body):
 
 
 # ---------------------------------------------------------------------------------------------
-# Pages Pro: SearchPageProPages (VelteNexFormByWindows.cs), YellowPagesRegexes[ProPages32 = 32].
+# Pages Pro: SearchPageProPages (VelteNexForm.PagesProAndPaginegialle.cs), YellowPagesRegexes[ProPages32 = 32].
 # Result page: http://www.pagespro.com/recherche/<what>/<where>/<n>. The method hands GetNextPage
 # a bare page number: the pager's links carry the page number as their text and, as relative
 # addresses, the number itself, so following "2" from .../1 leads to .../2.
@@ -206,7 +206,7 @@ def pagespro(method, url, query, body):
 
 
 # ---------------------------------------------------------------------------------------------
-# Pagine Gialle: SearchPaginegiallePages (VelteNexFormByWindows.cs), YellowPagesRegexes[33].
+# Pagine Gialle: SearchPaginegiallePages (VelteNexForm.PagesProAndPaginegialle.cs), YellowPagesRegexes[33].
 # Result page: http://www.paginegialle.it/pgol/<what>/<where>/p-<n>?mr=30, and the address the
 # method builds from it, .../pgol/<what>/<where>/pg/jsman/-1m_V20101201.1229.js/p-<n>?mr=30.
 # The method reads the page number from the "next" link (p-<n+1>) and lowers it by one.
@@ -248,7 +248,7 @@ def paginegialle(method, url, query, body):
 
 # ---------------------------------------------------------------------------------------------
 # ZoomInfo: SearchZoomInfoPages (people, YellowPagesRegexes[86] and [19].TotalContactReg) and
-# SearchZoomInfoPagesCompany (companies, [19]), VelteNexForm.2.cs, read in the Chromium browser.
+# SearchZoomInfoPagesCompany (companies, [19]), VelteNexForm.ZoomInfo.cs, read in the Chromium browser.
 # Result pages: http://subscriber.zoominfo.com/search/person?page=<n> and .../search/company?page=<n>.
 # A search finds 40 listings (ZI_PAGES), or with &results=<n> the first n (at most 99).
 # The "next" button, found by the start of its class, goes to the next page when clicked; on the
