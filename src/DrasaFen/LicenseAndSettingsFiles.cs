@@ -187,7 +187,6 @@ namespace DrasaFen
                 tw = new StreamWriter(fileName);
                 settingsFileSerializer.Serialize(tw, mySetting);
                 tw.Close();
-                return  ;
             }
             catch (Exception ex)
             {
