@@ -40,7 +40,7 @@ namespace DrasaFen
         
         public static string CanadaEditionDemo = Properties.Resources.ProductEditionCanadaDemo;
 
-        public static string UsACanadaEdition = Properties.Resources.ProductEditionUSACanada;
+        public static string USACanadaEdition = Properties.Resources.ProductEditionUSACanada;
 
        
         public static string USACanadaEditionDemo = Properties.Resources.ProductEditionUSACanadaDemo;
@@ -49,12 +49,12 @@ namespace DrasaFen
 
         public static string FacebookEdition = Properties.Resources.ProductEditionFacebook;
 
-        public static string LinkedinEditionDemo = Properties.Resources.ProductEditioninkedin;
+        public static string LinkedinEditionDemo = Properties.Resources.ProductEditioninkedinDemo;
 
-        public static string LinkedinEdition = Properties.Resources.ProductEditioninkedinDemo;
+        public static string LinkedinEdition = Properties.Resources.ProductEditioninkedin;
 
 
-        public static string UsAIndiaEdition = Properties.Resources.ProductEditionUSAIndia;
+        public static string USAIndiaEdition = Properties.Resources.ProductEditionUSAIndia;
         
         public static string USAIndiaEditionDemo = Properties.Resources.ProductEditionUSAIndiaDemo;
         
