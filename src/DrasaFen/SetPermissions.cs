@@ -39,7 +39,7 @@ namespace DrasaFen
 	        return true;
 	    }
 
-	    public static bool GrantAccess2(string fullPath, bool readOnly)
+	    public static bool GrantUsersModifyAccess(string fullPath, bool readOnly)
 	    {
 	        DirectoryInfo dInfo = new DirectoryInfo(fullPath);
 	        var dSecurity = dInfo.GetAccessControl();
@@ -60,9 +60,8 @@ namespace DrasaFen
 	    }
 
 
-	    public static void SetFullControlPermissionsToEveryone(string path)
+	    public static void SetFullControlPermissionsToUsers(string path)
 	    {
-	        // Despite the method name, the rule targets the built-in Users group.
 	        var securityIdentifier = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
 	 
 	        //Permission to folder:
@@ -97,11 +96,11 @@ namespace DrasaFen
 	    {
 	        // Makes the current Windows user the owner; throws if the process may not assign that
 	        // owner.
-	        NTAccount networkAccount = new NTAccount(WindowsIdentity.GetCurrent().Name);
+	        NTAccount currentUserAccount = new NTAccount(WindowsIdentity.GetCurrent().Name);
 
 	        DirectoryInfo directoryInfo = new DirectoryInfo(directory);
 	        DirectorySecurity directorySecurity = directoryInfo.GetAccessControl();
-	        directorySecurity.SetOwner(networkAccount);
+	        directorySecurity.SetOwner(currentUserAccount);
 	        directoryInfo.SetAccessControl(directorySecurity);
 	    }
         public static void GiveFullControl(string target, string username)
