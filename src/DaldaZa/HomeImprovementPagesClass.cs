@@ -16,7 +16,7 @@ namespace DaldaZa
         /// selectedItemIndex indexes the raw pair array, which lines up with GetCategories only
         /// because every non-empty pair has two fields. An index outside the array throws.
         /// </summary>
-        public int GetSeletectedCategory(int selectedItemIndex)
+        public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] categotries = theCategories();
             int selectedCategoryIndex = 0;

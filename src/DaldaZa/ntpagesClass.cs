@@ -14,7 +14,7 @@ namespace DaldaZa
         /// "6,Acupressure" and so 6. An index outside 0 to entry count minus 1 throws
         /// IndexOutOfRangeException.
         /// </summary>
-        public int GetSeletectedCategory(int selectedItemIndex)
+        public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] allCategory = theCategories();
             int intTempVar = 0;
@@ -42,7 +42,7 @@ namespace DaldaZa
                 string[] tempCategory = aCategory.Split(',');
                 // Entries that do not split into exactly two parts are left out, for example a
                 // name containing a comma. Later names then move up one position against
-                // GetSeletectedCategory.
+                // GetSelectedCategory.
                 if (tempCategory.Length == 2)
                     arrList.Add(tempCategory[1].Trim());
             }

@@ -13,7 +13,7 @@ namespace DaldaZa
         /// Returns the id of the entry at selectedItemIndex, for example index 1 gives
         /// "3,Acupuncture" and so 3. Out-of-range indexes throw, and an unparsable id yields 0.
         /// </summary>
-        public int GetSeletectedCategory(int selectedItemIndex)
+        public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] allCategory = theCategories();
             int intTempVar = 0;
@@ -36,7 +36,7 @@ namespace DaldaZa
                 string aCategory = allCategory[i];
                 string[] tempCategory = aCategory.Split(',');
                 // A skipped entry shifts every later name, so list positions would no longer match
-                // GetSeletectedCategory.
+                // GetSelectedCategory.
                 if (tempCategory.Length == 2)
                     arrList.Add(tempCategory[1].Trim());
             }
