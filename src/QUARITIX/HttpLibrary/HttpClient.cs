@@ -7,7 +7,7 @@ namespace QUARITIX.HttpLibrary
 {
     public class HttpClient
     {
-        public static bool SoketConnect(string host, int port)
+        public static bool SocketConnect(string host, int port)
         {
             var result = false;
 
@@ -25,9 +25,9 @@ namespace QUARITIX.HttpLibrary
 
                     System.Threading.Thread.Sleep(500);
 
-                    var ipadress = System.Net.IPAddress.Parse(host);
-                    var ednPoint = new System.Net.IPEndPoint(ipadress, port);
-                    socket.Connect(ednPoint);
+                    var ipAddress = System.Net.IPAddress.Parse(host);
+                    var endPoint = new System.Net.IPEndPoint(ipAddress, port);
+                    socket.Connect(endPoint);
 
                     if (socket.Connected)
                     {
@@ -244,7 +244,7 @@ namespace QUARITIX.HttpLibrary
 
                 webResponse = (HttpWebResponse) webRequest.GetResponse();
 
-                var chaeset = webResponse.CharacterSet.ToString();
+                var charset = webResponse.CharacterSet.ToString();
                 var contentType = webResponse.ContentType.ToString();
 
                 var encode = Encoding.GetEncoding("ISO-8859-1");
