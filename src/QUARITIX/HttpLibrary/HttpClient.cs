@@ -251,9 +251,8 @@ namespace QUARITIX.HttpLibrary
                 using (var readStream = new StreamReader(webResponse.GetResponseStream(), encode, true))
                 {
                     var strImg = readStream.ReadToEnd();
-                    var bytesImagex = encode.GetBytes(strImg);
-                    var memoryStream = new MemoryStream(bytesImagex);
-                    return memoryStream;
+                    var imageBytes = encode.GetBytes(strImg);
+                    return new MemoryStream(imageBytes);
                 }
             }
             catch (Exception ex)
@@ -380,8 +379,7 @@ namespace QUARITIX.HttpLibrary
                 var imageStream = new MemoryStream();
                 webResponse.GetResponseStream().CopyTo(imageStream);
                 imageStream.Position = 0;
-                var imgReturn = System.Drawing.Image.FromStream(imageStream);
-                return imgReturn;
+                return System.Drawing.Image.FromStream(imageStream);
             }
             catch (Exception)
             {
