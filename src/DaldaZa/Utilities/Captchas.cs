@@ -40,9 +40,9 @@ namespace DaldaZa.Utilities
             using (var client = new System.Net.WebClient())
             {
                 var jsonResult = client.DownloadString(string.Format("https://www.google.com/recaptcha/api/siteverify?secret={0}&response={1}", PrivateKey, EncodedResponse));
-                var Results = (ReCaptchaClass)JsonConvert.DeserializeObject<ReCaptchaClass>(jsonResult);
+                var result = JsonConvert.DeserializeObject<ReCaptchaClass>(jsonResult);
 
-                return Results.Success;
+                return result.Success;
             }
         }
 
