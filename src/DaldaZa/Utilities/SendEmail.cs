@@ -141,12 +141,12 @@ namespace DaldaZa.Utilities
 
                 return true;
             }
-            catch (MailBeeException casted)
+            catch (MailBeeException ex)
             {
-                errorMessage = casted.Message;
+                errorMessage = ex.Message;
 
                 // Replaces the library message with a hint about a port and SSL mode mismatch.
-                if (casted is MailBee.Security.MailBeeSslWin32Exception)
+                if (ex is MailBee.Security.MailBeeSslWin32Exception)
                 {
                     errorMessage = "This error often means you're attempting to connect to a regular port as it was SSL port.\r\nTo connect to regular port 25 in SSL mode, use TLS Over Regular Port option.";
                 }
