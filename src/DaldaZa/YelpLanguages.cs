@@ -61,7 +61,7 @@ namespace DaldaZa
 "www.yelp.ie;en-ie|" +
 "www.yelp.de;de-de|" +
 "www.yelp.com.mx;es-mx|" +
-"sv.yelp.fi;sv-fi").Split(char.Parse("|"));
+"sv.yelp.fi;sv-fi").Split('|');
 
             string _yelpURL = "https://www.yelp.com/";
 
@@ -78,7 +78,7 @@ namespace DaldaZa
 
 
 
-                string[] splitted = thisLang.Split(char.Parse(";"));
+                string[] splitted = thisLang.Split(';');
 
                 // The loop does not stop at a match, so if a code were listed twice, the later
                 // host would win.

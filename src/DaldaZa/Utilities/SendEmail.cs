@@ -50,7 +50,7 @@ namespace DaldaZa.Utilities
                 MailBee.Global.LicenseKey = "YOUR-MAILBEE-LICENSE-KEY";
 
 
-                string[] sendToEmails = sendEMailTO.Split(char.Parse(";"));
+                string[] sendToEmails = sendEMailTO.Split(';');
 
 
                 foreach (string mailTo in sendToEmails)
