@@ -54,9 +54,7 @@ namespace DaldaZa.Utilities
 
             try
             {
-                string x = "";
-
-                return SetBrowserFeatureControl(out x, false, IEEmulationMode);
+                return SetBrowserFeatureControl(out _, false, IEEmulationMode);
             }
             catch (Exception ex)
             {
