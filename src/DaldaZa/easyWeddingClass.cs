@@ -213,9 +213,9 @@ namespace DaldaZa
 
 			for (int i = 0; i < theCities.Length; i++)
 			{
-				string theCategory = theCities[i];
+				string theCity = theCities[i];
 
-				string[] theSplit = theCategory.Split(new char[] { ',' });
+				string[] theSplit = theCity.Split(new char[] { ',' });
 
 				// Same two-part rule as GetCategories. A dropped entry would shift the indices
 				// used by GetSelectedCity.
