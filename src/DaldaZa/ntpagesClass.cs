@@ -17,14 +17,14 @@ namespace DaldaZa
         public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] allCategory = theCategories();
-            int intTempVar = 0;
+            int categoryId = 0;
             // The index is applied to the raw entries, so it matches a GetCategories position only
             // while every entry has exactly two comma-separated parts.
             string[] tempArray = allCategory[selectedItemIndex].Split(',');
-            // If the id part does not parse as an int, TryParse sets intTempVar to 0, so the
+            // If the id part does not parse as an int, TryParse sets categoryId to 0, so the
             // method returns 0 instead of throwing.
-            int.TryParse(tempArray[0], out intTempVar);
-            return intTempVar;
+            int.TryParse(tempArray[0], out categoryId);
+            return categoryId;
 
         }
 

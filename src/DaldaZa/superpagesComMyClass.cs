@@ -16,10 +16,10 @@ namespace DaldaZa
         public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] allCategory = theCategories();
-            int intTempVar = 0;
+            int categoryId = 0;
             string[] tempArray = allCategory[selectedItemIndex].Split(',');
-            int.TryParse(tempArray[0], out intTempVar);
-            return intTempVar;
+            int.TryParse(tempArray[0], out categoryId);
+            return categoryId;
 
         }
 
