@@ -14,17 +14,17 @@ namespace DaldaZa
         /// "6,Acupressure" and so 6. An index outside 0 to entry count minus 1 throws
         /// IndexOutOfRangeException.
         /// </summary>
-        public int GetSeletectedCategory(int selectedItemIndex)
+        public int GetSelectedCategory(int selectedItemIndex)
         {
             string[] allCategory = theCategories();
-            int intTempVar = 0;
+            int categoryId = 0;
             // The index is applied to the raw entries, so it matches a GetCategories position only
             // while every entry has exactly two comma-separated parts.
             string[] tempArray = allCategory[selectedItemIndex].Split(',');
-            // If the id part does not parse as an int, TryParse sets intTempVar to 0, so the
+            // If the id part does not parse as an int, TryParse sets categoryId to 0, so the
             // method returns 0 instead of throwing.
-            int.TryParse(tempArray[0], out intTempVar);
-            return intTempVar;
+            int.TryParse(tempArray[0], out categoryId);
+            return categoryId;
 
         }
 
@@ -42,7 +42,7 @@ namespace DaldaZa
                 string[] tempCategory = aCategory.Split(',');
                 // Entries that do not split into exactly two parts are left out, for example a
                 // name containing a comma. Later names then move up one position against
-                // GetSeletectedCategory.
+                // GetSelectedCategory.
                 if (tempCategory.Length == 2)
                     arrList.Add(tempCategory[1].Trim());
             }

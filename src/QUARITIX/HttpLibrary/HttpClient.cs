@@ -7,7 +7,7 @@ namespace QUARITIX.HttpLibrary
 {
     public class HttpClient
     {
-        public static bool SoketConnect(string host, int port)
+        public static bool SocketConnect(string host, int port)
         {
             var result = false;
 
@@ -25,9 +25,9 @@ namespace QUARITIX.HttpLibrary
 
                     System.Threading.Thread.Sleep(500);
 
-                    var ipadress = System.Net.IPAddress.Parse(host);
-                    var ednPoint = new System.Net.IPEndPoint(ipadress, port);
-                    socket.Connect(ednPoint);
+                    var ipAddress = System.Net.IPAddress.Parse(host);
+                    var endPoint = new System.Net.IPEndPoint(ipAddress, port);
+                    socket.Connect(endPoint);
 
                     if (socket.Connected)
                     {
@@ -244,16 +244,15 @@ namespace QUARITIX.HttpLibrary
 
                 webResponse = (HttpWebResponse) webRequest.GetResponse();
 
-                var chaeset = webResponse.CharacterSet.ToString();
+                var charset = webResponse.CharacterSet.ToString();
                 var contentType = webResponse.ContentType.ToString();
 
                 var encode = Encoding.GetEncoding("ISO-8859-1");
                 using (var readStream = new StreamReader(webResponse.GetResponseStream(), encode, true))
                 {
                     var strImg = readStream.ReadToEnd();
-                    var bytesImagex = encode.GetBytes(strImg);
-                    var memoryStream = new MemoryStream(bytesImagex);
-                    return memoryStream;
+                    var imageBytes = encode.GetBytes(strImg);
+                    return new MemoryStream(imageBytes);
                 }
             }
             catch (Exception ex)
@@ -380,8 +379,7 @@ namespace QUARITIX.HttpLibrary
                 var imageStream = new MemoryStream();
                 webResponse.GetResponseStream().CopyTo(imageStream);
                 imageStream.Position = 0;
-                var imgReturn = System.Drawing.Image.FromStream(imageStream);
-                return imgReturn;
+                return System.Drawing.Image.FromStream(imageStream);
             }
             catch (Exception)
             {
