@@ -325,11 +325,11 @@ namespace DaldaZa {
         }
 
         /// <summary>
-        /// Copies every control into mySetting and serializes it as XML. With useDetaultPath the
+        /// Copies every control into mySetting and serializes it as XML. With useDefaultPath the
         /// target is the per-user app data file; otherwise it is fileName. A non-numeric spin or
         /// text value makes int.Parse throw. The catch shows the message and no file is written.
         /// </summary>
-        private void SaveSettings(bool useDetaultPath,string fileName) {
+        private void SaveSettings(bool useDefaultPath,string fileName) {
             StreamWriter myWriter = null;
             try {
                 mySetting.ProxyServerRequiredAuth = checkEditProxyRequiredPass.Checked;
@@ -448,7 +448,7 @@ namespace DaldaZa {
 
                 }
                 string path = "";
-                if (useDetaultPath){
+                if (useDefaultPath){
                     // The file name is joined with no separator, so AppLocalSettingsXMLFileName
                     // must begin with one.
                     path = Application.UserAppDataPath + Settings.Default.AppLocalSettingsXMLFileName;
