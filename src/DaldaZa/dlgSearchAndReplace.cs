@@ -19,7 +19,7 @@ namespace DaldaZa
         private Label label4;
         private Label label5;
         private DevExpress.XtraEditors.TextEdit txtReplaceBy;
-        private bool seachOnlySelectedContacts = false;
+        private bool searchOnlySelectedContacts = false;
         public string SelectedSeachColumnName = "Address";
 
         private System.ComponentModel.IContainer components = null;
@@ -49,11 +49,11 @@ namespace DaldaZa
         {
             get
             {
-                return this.seachOnlySelectedContacts;
+                return this.searchOnlySelectedContacts;
             }
             set
             {
-                this.seachOnlySelectedContacts = value;
+                this.searchOnlySelectedContacts = value;
             }
         }
 
