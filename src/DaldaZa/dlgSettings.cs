@@ -257,10 +257,10 @@ namespace DaldaZa {
                 txtPort.Text = mySetting.SMTPPort.ToString();
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null){
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095); 
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default; 
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = mySetting.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = mySetting.SSLMode;
                 checkEditRequiredAuthentication.Checked = mySetting.ServerRequiredAuthentication;
@@ -385,10 +385,10 @@ namespace DaldaZa {
                 mySetting.SMTPPort = Int32.Parse(txtPort.Text);
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null) {
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095);
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
                 // The lookups hold the enum value as an int, so the text of EditValue parses
                 // straight back to it.
                 mySetting.SMTPSecurityProtocol = Int32.Parse(cbSecurityProtocol.EditValue.ToString());
@@ -971,10 +971,10 @@ namespace DaldaZa {
                 txtPort.Text = importedSettings.SMTPPort.ToString();
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null) {
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095);
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = importedSettings.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = importedSettings.SSLMode;
                 checkEditRequiredAuthentication.Checked = importedSettings.ServerRequiredAuthentication;
