@@ -272,8 +272,7 @@ namespace DaldaZa {
                 // stopping the rest of the load.
                 if (!string.IsNullOrEmpty(mySetting.SMTPServerPassword)) {
                     try {
-                        var pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
-                        txtEmailPassword.Text = pass;
+                        txtEmailPassword.Text = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
                     }
                     catch {
                     }
@@ -315,8 +314,7 @@ namespace DaldaZa {
                 // Its own try, so a proxy password that fails to decrypt leaves the box blank
                 // without stopping the rest of the load.
                 try {
-                    string pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxyServerPassword, Properties.Settings.Default.SettingsPasswordPass);
-                    txtPassword.EditValue = pass;
+                    txtPassword.EditValue = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxyServerPassword, Properties.Settings.Default.SettingsPasswordPass);
                 }
                 catch {
                 }
@@ -342,8 +340,7 @@ namespace DaldaZa {
                 if (this.txtPassword.Text == null) this.txtPassword.Text = "";
                 // An empty password is saved as null, and a non-empty one only in encrypted form.
                 if (txtPassword.Text != "") {
-                    string pass = QUARITIXStringAndFileCrypto.Encrypt(txtPassword.Text, Settings.Default.SettingsPasswordPass);
-                    mySetting.ProxyServerPassword = pass;
+                    mySetting.ProxyServerPassword = QUARITIXStringAndFileCrypto.Encrypt(txtPassword.Text, Settings.Default.SettingsPasswordPass);
                 }
                 else mySetting.ProxyServerPassword = null;
                 // Same rule as the timeout: an empty port box keeps the earlier ProxyServerPort.
@@ -399,8 +396,7 @@ namespace DaldaZa {
                 // An empty SMTP password is stored as string.Empty, not null. LoadSettings and
                 // ImportSettings treat both as "no password".
                 if (!string.IsNullOrEmpty(txtEmailPassword.Text)) {
-                    var pass = QUARITIXStringAndFileCrypto.Encrypt(txtEmailPassword.Text, Settings.Default.SettingsPasswordPass);
-                    mySetting.SMTPServerPassword = pass;
+                    mySetting.SMTPServerPassword = QUARITIXStringAndFileCrypto.Encrypt(txtEmailPassword.Text, Settings.Default.SettingsPasswordPass);
                 }
                 else {
                     mySetting.SMTPServerPassword = string.Empty;
@@ -983,8 +979,7 @@ namespace DaldaZa {
                 // An imported password is decrypted with the same key, so it must have been saved
                 // by a build using the same SettingsPasswordPass.
                 if (!string.IsNullOrEmpty(importedSettings.SMTPServerPassword)) {
-                    var pass = QUARITIXStringAndFileCrypto.Decrypt(importedSettings.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
-                    txtEmailPassword.Text = pass;
+                    txtEmailPassword.Text = QUARITIXStringAndFileCrypto.Decrypt(importedSettings.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
                 }
                 else {
                     txtEmailPassword.Text = string.Empty;
