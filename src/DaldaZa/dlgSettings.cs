@@ -648,8 +648,7 @@ namespace DaldaZa {
                         // Convert.ToChar accepts only a one-character string. A longer delimiter
                         // throws here.
                         char[] seps = { System.Convert.ToChar(sep) };
-                        string[] columns = new string[1];
-                        columns = file.Split(seps);
+                        string[] columns = file.Split(seps);
 
                         foreach (string col in columns) {
                             if (!this.listBoxControlUseCategories.Items.Contains(col) && col != null) {
