@@ -453,10 +453,10 @@ namespace DaldaZa {
                     path = fileName;
                 }
 
-                System.Xml.Serialization.XmlSerializer myWrite = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
+                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
                 // StreamWriter creates the file or overwrites an existing one.
                 myWriter = new System.IO.StreamWriter(path);
-                myWrite.Serialize(myWriter, mySetting);
+                serializer.Serialize(myWriter, mySetting);
                 myWriter.Close();
 
             }
