@@ -92,7 +92,7 @@ namespace DaldaZa {
         private GridColumn colColumnUserName;
         private GridColumn colColumnPassword;
         private GridColumn colColumnTimeOut;
-        private SpinEdit spinEditDelayBewtweenRequest;
+        private SpinEdit spinEditDelayBetweenRequest;
         private Label label15;
         private Label label16;
         private CheckEdit checkEdit1UseQUARITIXProxy;
@@ -237,7 +237,7 @@ namespace DaldaZa {
                 txtVisitedDelay.Text = mySetting.MakePauseDelayInSecond.ToString();
                 checkEditDONotShowMSG.Checked = mySetting.ShowRequiredLocationAgain;
                 checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
-                spinEditDelayBewtweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
+                spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
                 checkEdit1UseQUARITIXProxy.Checked = mySetting.UseProxyQUARITIXServerList;
                 checkEditMaxContactPerSearch.Checked = mySetting.enableMaximunSearchPerKeyword;
                 // The spin editor has a MinValue of 1, so a stored 0 is raised to 1 here. This
@@ -359,11 +359,11 @@ namespace DaldaZa {
                 mySetting.ShowRequiredLocationAgain = checkEditDONotShowMSG.Checked;
 
                 mySetting.UseProxyServerList = checkEditUSeRandomProxy.Checked;
-                mySetting.DelayBetweenRequest = int.Parse(spinEditDelayBewtweenRequest.Text);
+                mySetting.DelayBetweenRequest = int.Parse(spinEditDelayBetweenRequest.Text);
                 mySetting.UseProxyQUARITIXServerList = checkEdit1UseQUARITIXProxy.Checked;
 
                 checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
-                spinEditDelayBewtweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
+                spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
 
                 mySetting.enableMaximunSearchPerKeyword = checkEditMaxContactPerSearch.Checked;
                 mySetting.MaximumSearchPerKeyword = int.Parse(txtMaxContactPerSearch.Text);
@@ -1054,7 +1054,7 @@ namespace DaldaZa {
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.checkEdit1UseQUARITIXProxy = new DevExpress.XtraEditors.CheckEdit();
-            this.spinEditDelayBewtweenRequest = new DevExpress.XtraEditors.SpinEdit();
+            this.spinEditDelayBetweenRequest = new DevExpress.XtraEditors.SpinEdit();
             this.label15 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.checkEditUSeRandomProxy = new DevExpress.XtraEditors.CheckEdit();
@@ -1212,7 +1212,7 @@ namespace DaldaZa {
             this.xtraTabControl1.SuspendLayout();
             this.xtraTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBewtweenRequest.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).BeginInit();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
@@ -1309,7 +1309,7 @@ namespace DaldaZa {
             this.xtraTabPage1.Appearance.PageClient.Options.UseBackColor = true;
             this.xtraTabPage1.Controls.Add(this.linkLabel1);
             this.xtraTabPage1.Controls.Add(this.checkEdit1UseQUARITIXProxy);
-            this.xtraTabPage1.Controls.Add(this.spinEditDelayBewtweenRequest);
+            this.xtraTabPage1.Controls.Add(this.spinEditDelayBetweenRequest);
             this.xtraTabPage1.Controls.Add(this.label15);
             this.xtraTabPage1.Controls.Add(this.label16);
             this.xtraTabPage1.Controls.Add(this.checkEditUSeRandomProxy);
@@ -1342,25 +1342,25 @@ namespace DaldaZa {
             this.checkEdit1UseQUARITIXProxy.TabIndex = 19;
             this.checkEdit1UseQUARITIXProxy.CheckedChanged += new System.EventHandler(this.checkEdit1UseQUARITIXProxy_CheckedChanged);
             // 
-            // spinEditDelayBewtweenRequest
+            // spinEditDelayBetweenRequest
             // 
-            this.spinEditDelayBewtweenRequest.EditValue = new decimal(new int[] {
+            this.spinEditDelayBetweenRequest.EditValue = new decimal(new int[] {
             10,
             0,
             0,
             0});
-            this.spinEditDelayBewtweenRequest.Location = new System.Drawing.Point(182, 378);
-            this.spinEditDelayBewtweenRequest.Name = "spinEditDelayBewtweenRequest";
-            this.spinEditDelayBewtweenRequest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.spinEditDelayBetweenRequest.Location = new System.Drawing.Point(182, 378);
+            this.spinEditDelayBetweenRequest.Name = "spinEditDelayBetweenRequest";
+            this.spinEditDelayBetweenRequest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.spinEditDelayBewtweenRequest.Properties.Mask.EditMask = "f0";
-            this.spinEditDelayBewtweenRequest.Properties.MaxValue = new decimal(new int[] {
+            this.spinEditDelayBetweenRequest.Properties.Mask.EditMask = "f0";
+            this.spinEditDelayBetweenRequest.Properties.MaxValue = new decimal(new int[] {
             300,
             0,
             0,
             0});
-            this.spinEditDelayBewtweenRequest.Size = new System.Drawing.Size(78, 20);
-            this.spinEditDelayBewtweenRequest.TabIndex = 6;
+            this.spinEditDelayBetweenRequest.Size = new System.Drawing.Size(78, 20);
+            this.spinEditDelayBetweenRequest.TabIndex = 6;
             // 
             // label15
             // 
@@ -3021,7 +3021,7 @@ namespace DaldaZa {
             this.xtraTabPage1.ResumeLayout(false);
             this.xtraTabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBewtweenRequest.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).EndInit();
             this.groupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
