@@ -57,7 +57,7 @@ namespace DaldaZa {
         private ListBoxControl listBoxControlUseCategories;
         private Label label7;
         private Label label8;
-        private CheckEdit checkEditEnablWebPageVisitDelay;
+        private CheckEdit checkEditEnableWebPageVisitDelay;
         private GroupBox groupBoxTimeOut;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private Label label11;
@@ -225,7 +225,7 @@ namespace DaldaZa {
                 checkEditUsePhrase.Checked = mySetting.UseEmailAddressPhrases;
                 checkEditUseProxyServer.Checked = mySetting.UseProxyServer;
                 txtConnection.EditValue = mySetting.ProxyServerConnectionTimeOut;
-                checkEditEnablWebPageVisitDelay.Checked = mySetting.EnableWebPageVisitCustomDelayInSec;
+                checkEditEnableWebPageVisitDelay.Checked = mySetting.EnableWebPageVisitCustomDelayInSec;
                 txtCustomDelay.Text = mySetting.WebPageVisitCustomDelayInSec.ToString();
                 checkEditAddAdressFieldInOneLine.Checked = mySetting.AddAddressFieldInOneLine;
                 txtSearchDuration.EditValue = mySetting.MaximunMinutes;
@@ -349,7 +349,7 @@ namespace DaldaZa {
                 mySetting.ProxyServerName = txtProxyServer.Text;
                 mySetting.ProxyServerUserName = txtProxyUserName.Text;
                 mySetting.MaximunMinutes = int.Parse(this.txtSearchDuration.Text);
-                mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnablWebPageVisitDelay.Checked;
+                mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnableWebPageVisitDelay.Checked;
                 mySetting.WebPageVisitCustomDelayInSec = int.Parse(this.txtCustomDelay.Text);
                 mySetting.AddAddressFieldInOneLine = checkEditAddAdressFieldInOneLine.Checked;
                 mySetting.MakeApauseAfterVisited = checkEditMakePause.Checked;
@@ -613,8 +613,8 @@ namespace DaldaZa {
             }
         }
 
-        private void checkEditEnablWebPageVisitDelay_CheckedChanged(object sender, System.EventArgs e) {
-            if (checkEditEnablWebPageVisitDelay.Checked) {
+        private void checkEditEnableWebPageVisitDelay_CheckedChanged(object sender, System.EventArgs e) {
+            if (checkEditEnableWebPageVisitDelay.Checked) {
                 groupBoxTimeOut.Enabled = true;                
             }
             else
@@ -1094,7 +1094,7 @@ namespace DaldaZa {
             this.colColumnPassword = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colColumnTimeOut = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.checkEditEnablWebPageVisitDelay = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditEnableWebPageVisitDelay = new DevExpress.XtraEditors.CheckEdit();
             this.groupBoxTimeOut = new System.Windows.Forms.GroupBox();
             this.txtCustomDelay = new DevExpress.XtraEditors.SpinEdit();
             this.label8 = new System.Windows.Forms.Label();
@@ -1222,7 +1222,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnablWebPageVisitDelay.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnableWebPageVisitDelay.Properties)).BeginInit();
             this.groupBoxTimeOut.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomDelay.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseProxyServer.Properties)).BeginInit();
@@ -1314,7 +1314,7 @@ namespace DaldaZa {
             this.xtraTabPage1.Controls.Add(this.label16);
             this.xtraTabPage1.Controls.Add(this.checkEditUSeRandomProxy);
             this.xtraTabPage1.Controls.Add(this.groupBox2);
-            this.xtraTabPage1.Controls.Add(this.checkEditEnablWebPageVisitDelay);
+            this.xtraTabPage1.Controls.Add(this.checkEditEnableWebPageVisitDelay);
             this.xtraTabPage1.Controls.Add(this.groupBoxTimeOut);
             this.xtraTabPage1.Controls.Add(this.checkEditUseProxyServer);
             this.xtraTabPage1.Controls.Add(this.groupBoxProxy);
@@ -1695,14 +1695,14 @@ namespace DaldaZa {
             this.gridView2.GridControl = this.gridControl1;
             this.gridView2.Name = "gridView2";
             // 
-            // checkEditEnablWebPageVisitDelay
+            // checkEditEnableWebPageVisitDelay
             // 
-            this.checkEditEnablWebPageVisitDelay.Location = new System.Drawing.Point(16, 404);
-            this.checkEditEnablWebPageVisitDelay.Name = "checkEditEnablWebPageVisitDelay";
-            this.checkEditEnablWebPageVisitDelay.Properties.Caption = "Change web page visiting default time out delay";
-            this.checkEditEnablWebPageVisitDelay.Size = new System.Drawing.Size(274, 19);
-            this.checkEditEnablWebPageVisitDelay.TabIndex = 2;
-            this.checkEditEnablWebPageVisitDelay.CheckedChanged += new System.EventHandler(this.checkEditEnablWebPageVisitDelay_CheckedChanged);
+            this.checkEditEnableWebPageVisitDelay.Location = new System.Drawing.Point(16, 404);
+            this.checkEditEnableWebPageVisitDelay.Name = "checkEditEnableWebPageVisitDelay";
+            this.checkEditEnableWebPageVisitDelay.Properties.Caption = "Change web page visiting default time out delay";
+            this.checkEditEnableWebPageVisitDelay.Size = new System.Drawing.Size(274, 19);
+            this.checkEditEnableWebPageVisitDelay.TabIndex = 2;
+            this.checkEditEnableWebPageVisitDelay.CheckedChanged += new System.EventHandler(this.checkEditEnableWebPageVisitDelay_CheckedChanged);
             // 
             // groupBoxTimeOut
             // 
@@ -3031,7 +3031,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnablWebPageVisitDelay.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnableWebPageVisitDelay.Properties)).EndInit();
             this.groupBoxTimeOut.ResumeLayout(false);
             this.groupBoxTimeOut.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomDelay.Properties)).EndInit();
