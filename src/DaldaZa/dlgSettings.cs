@@ -75,7 +75,7 @@ namespace DaldaZa {
         private CheckEdit checkEditMakePause;
         private SpinEdit txtTotalVisitedPages;
         private Label label14;
-        private CheckEdit checkEditAddAdressFieldInOneLine;
+        private CheckEdit checkEditAddAddressFieldInOneLine;
         public CheckEdit checkEditDONotShowMSG;
         private CheckEdit checkEditProxyRequiredPass;
         private CheckEdit checkEditUSeRandomProxy;
@@ -227,7 +227,7 @@ namespace DaldaZa {
                 txtConnection.EditValue = mySetting.ProxyServerConnectionTimeOut;
                 checkEditEnableWebPageVisitDelay.Checked = mySetting.EnableWebPageVisitCustomDelayInSec;
                 txtCustomDelay.Text = mySetting.WebPageVisitCustomDelayInSec.ToString();
-                checkEditAddAdressFieldInOneLine.Checked = mySetting.AddAddressFieldInOneLine;
+                checkEditAddAddressFieldInOneLine.Checked = mySetting.AddAddressFieldInOneLine;
                 txtSearchDuration.EditValue = mySetting.MaximunMinutes;
                 txtProxyPort.EditValue = mySetting.ProxyServerPort;
                 txtProxyServer.EditValue = mySetting.ProxyServerName;
@@ -351,7 +351,7 @@ namespace DaldaZa {
                 mySetting.MaximunMinutes = int.Parse(this.txtSearchDuration.Text);
                 mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnableWebPageVisitDelay.Checked;
                 mySetting.WebPageVisitCustomDelayInSec = int.Parse(this.txtCustomDelay.Text);
-                mySetting.AddAddressFieldInOneLine = checkEditAddAdressFieldInOneLine.Checked;
+                mySetting.AddAddressFieldInOneLine = checkEditAddAddressFieldInOneLine.Checked;
                 mySetting.MakeApauseAfterVisited = checkEditMakePause.Checked;
                 mySetting.MakePauseAfterTotalPages = int.Parse(this.txtTotalVisitedPages.Text);
                 mySetting.MakePauseDelayInSecond = int.Parse(this.txtVisitedDelay.Text);
@@ -1134,7 +1134,7 @@ namespace DaldaZa {
             this.checkEditMaxContactPerSearch = new DevExpress.XtraEditors.CheckEdit();
             this.txtMaxContactPerSearch = new DevExpress.XtraEditors.SpinEdit();
             this.checkEditDONotShowMSG = new DevExpress.XtraEditors.CheckEdit();
-            this.checkEditAddAdressFieldInOneLine = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditAddAddressFieldInOneLine = new DevExpress.XtraEditors.CheckEdit();
             this.label14 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.txtVisitedDelay = new DevExpress.XtraEditors.SpinEdit();
@@ -1245,7 +1245,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMaxContactPerSearch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaxContactPerSearch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditDONotShowMSG.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAdressFieldInOneLine.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAddressFieldInOneLine.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVisitedDelay.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMakePause.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalVisitedPages.Properties)).BeginInit();
@@ -2064,7 +2064,7 @@ namespace DaldaZa {
             this.groupBox1.Controls.Add(this.checkEditMaxContactPerSearch);
             this.groupBox1.Controls.Add(this.txtMaxContactPerSearch);
             this.groupBox1.Controls.Add(this.checkEditDONotShowMSG);
-            this.groupBox1.Controls.Add(this.checkEditAddAdressFieldInOneLine);
+            this.groupBox1.Controls.Add(this.checkEditAddAddressFieldInOneLine);
             this.groupBox1.Controls.Add(this.label14);
             this.groupBox1.Controls.Add(this.label10);
             this.groupBox1.Controls.Add(this.txtVisitedDelay);
@@ -2137,14 +2137,14 @@ namespace DaldaZa {
             this.checkEditDONotShowMSG.ToolTip = "Check that box to specify the page to stop the extraction";
             this.checkEditDONotShowMSG.Visible = false;
             // 
-            // checkEditAddAdressFieldInOneLine
+            // checkEditAddAddressFieldInOneLine
             // 
-            this.checkEditAddAdressFieldInOneLine.Location = new System.Drawing.Point(9, 240);
-            this.checkEditAddAdressFieldInOneLine.Name = "checkEditAddAdressFieldInOneLine";
-            this.checkEditAddAdressFieldInOneLine.Properties.Caption = "Add Address field information in one line (By default Address Field is multi-line)";
-            this.checkEditAddAdressFieldInOneLine.Size = new System.Drawing.Size(410, 19);
-            this.checkEditAddAdressFieldInOneLine.TabIndex = 21;
-            this.checkEditAddAdressFieldInOneLine.Visible = false;
+            this.checkEditAddAddressFieldInOneLine.Location = new System.Drawing.Point(9, 240);
+            this.checkEditAddAddressFieldInOneLine.Name = "checkEditAddAddressFieldInOneLine";
+            this.checkEditAddAddressFieldInOneLine.Properties.Caption = "Add Address field information in one line (By default Address Field is multi-line)";
+            this.checkEditAddAddressFieldInOneLine.Size = new System.Drawing.Size(410, 19);
+            this.checkEditAddAddressFieldInOneLine.TabIndex = 21;
+            this.checkEditAddAddressFieldInOneLine.Visible = false;
             // 
             // label14
             // 
@@ -3057,7 +3057,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMaxContactPerSearch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaxContactPerSearch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditDONotShowMSG.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAdressFieldInOneLine.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAddressFieldInOneLine.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVisitedDelay.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMakePause.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalVisitedPages.Properties)).EndInit();
