@@ -177,7 +177,7 @@ namespace DaldaZa {
         private CheckEdit checkEditEnableEmailNotification;
         private GroupBox groupBoxEnableEmailNotification;
         private Label lblGetGmailHelp;
-        private DevExpress.XtraEditors.LookUpEdit cbAUthType;
+        private DevExpress.XtraEditors.LookUpEdit cbAuthType;
         private DevExpress.XtraEditors.LookUpEdit cbSSLMode;
         private DevExpress.XtraEditors.LookUpEdit cbSecurityProtocol;
         private TextEdit txtSenderName;
@@ -260,11 +260,11 @@ namespace DaldaZa {
                     cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default; 
                 }
                 if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = mySetting.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = mySetting.SSLMode;
                 checkEditRequiredAuthentication.Checked = mySetting.ServerRequiredAuthentication;
-                cbAUthType.EditValue = mySetting.AuthenticationMethods;
+                cbAuthType.EditValue = mySetting.AuthenticationMethods;
                 txtEmailUserName.Text = mySetting.SMTPServerUserName;
                 // Passwords are kept encrypted with Settings.Default.SettingsPasswordPass. Only a
                 // non-empty value is decrypted, so an empty stored value loads as an empty box.
@@ -385,13 +385,13 @@ namespace DaldaZa {
                     cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
                 if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 // The lookups hold the enum value as an int, so the text of EditValue parses
                 // straight back to it.
                 mySetting.SMTPSecurityProtocol = Int32.Parse(cbSecurityProtocol.EditValue.ToString());
                 mySetting.SSLMode = Int32.Parse(cbSSLMode.EditValue.ToString());
                 mySetting.ServerRequiredAuthentication = checkEditRequiredAuthentication.Checked;
-                mySetting.AuthenticationMethods = Int32.Parse(cbAUthType.EditValue.ToString());
+                mySetting.AuthenticationMethods = Int32.Parse(cbAuthType.EditValue.ToString());
                 mySetting.SMTPServerUserName = txtEmailUserName.Text;
                 // An empty SMTP password is stored as string.Empty, not null. LoadSettings and
                 // ImportSettings treat both as "no password".
@@ -525,9 +525,9 @@ namespace DaldaZa {
         // EditValue given to these editors must therefore be an int to select a row.
         var methods = Enum.GetNames(typeof(AuthenticationMethods))
     .Select(x => new { text = x, value = (int)Enum.Parse(typeof(AuthenticationMethods), x) });
-            this.cbAUthType.Properties.DataSource = methods;
-            this.cbAUthType.Properties.DisplayMember = "text";
-            this.cbAUthType.Properties.ValueMember = "value";
+            this.cbAuthType.Properties.DataSource = methods;
+            this.cbAuthType.Properties.DisplayMember = "text";
+            this.cbAuthType.Properties.ValueMember = "value";
                 var sslModes = Enum.GetNames(typeof(SslStartupMode))
      .Select(x => new { text = x, value = (int)Enum.Parse(typeof(SslStartupMode), x) });
                  this.cbSSLMode.Properties.DataSource = sslModes;
@@ -894,7 +894,7 @@ namespace DaldaZa {
             this.cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
             this.cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls;
             this.checkEditRequiredAuthentication.Checked = true;
-            cbAUthType.EditValue = (int)AuthenticationMethods.Any;
+            cbAuthType.EditValue = (int)AuthenticationMethods.Any;
             this.txtEmailUserName.Text = "your gmail email address";
             this.txtEmailPassword.Text = "";
         }
@@ -912,7 +912,7 @@ namespace DaldaZa {
         /// Auth type, user name and password are editable only while authentication is required.
         /// </summary>
         private void checkEditRequiredAuthentication_CheckedChanged(object sender, EventArgs e) {
-            cbAUthType.Enabled = checkEditRequiredAuthentication.Checked;
+            cbAuthType.Enabled = checkEditRequiredAuthentication.Checked;
             txtEmailUserName.Enabled = checkEditRequiredAuthentication.Checked;
             txtEmailPassword.Enabled = checkEditRequiredAuthentication.Checked;
         }
@@ -969,11 +969,11 @@ namespace DaldaZa {
                     cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
                 if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = (int)AuthenticationMethods.Any; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = importedSettings.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = importedSettings.SSLMode;
                 checkEditRequiredAuthentication.Checked = importedSettings.ServerRequiredAuthentication;
-                cbAUthType.EditValue = importedSettings.AuthenticationMethods;
+                cbAuthType.EditValue = importedSettings.AuthenticationMethods;
                 txtEmailUserName.Text = importedSettings.SMTPServerUserName;
                 // An imported password is decrypted with the same key, so it must have been saved
                 // by a build using the same SettingsPasswordPass.
@@ -1013,7 +1013,7 @@ namespace DaldaZa {
             bool sent = SendEmail.SendEmailMessage(txtEmailSubject.Text, message, checkEditIsHtmlMSG.Checked,
                 txtEmailAddresses.Text,txtSenderEmail.Text,txtSenderName.Text,
                 txtSMTPServerAddress.Text, checkEditUseSSL.Checked, int.Parse(txtPort.Text),
-                (SecurityProtocol)this.cbSecurityProtocol.EditValue, (AuthenticationMethods)cbAUthType.EditValue,
+                (SecurityProtocol)this.cbSecurityProtocol.EditValue, (AuthenticationMethods)cbAuthType.EditValue,
                 (SslStartupMode)cbSSLMode.EditValue, checkEditRequiredAuthentication.Checked,
                 txtEmailUserName.Text, txtEmailPassword.Text, out errorMSG);
             // errorMSG is filled by SendEmailMessage and shown only when sending fails.
@@ -1199,7 +1199,7 @@ namespace DaldaZa {
             this.label33 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
             this.lblGetGmailHelp = new System.Windows.Forms.Label();
-            this.cbAUthType = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbAuthType = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSSLMode = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSecurityProtocol = new DevExpress.XtraEditors.LookUpEdit();
             this.linkLabelCOntactUs = new System.Windows.Forms.LinkLabel();
@@ -1277,7 +1277,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.txtPort.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseSSL.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSMTPServerAddress.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbAUthType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbAuthType.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSSLMode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSecurityProtocol.Properties)).BeginInit();
             this.SuspendLayout();
@@ -2578,7 +2578,7 @@ namespace DaldaZa {
             this.groupBoxEnableEmailNotification.Controls.Add(this.label33);
             this.groupBoxEnableEmailNotification.Controls.Add(this.label31);
             this.groupBoxEnableEmailNotification.Controls.Add(this.lblGetGmailHelp);
-            this.groupBoxEnableEmailNotification.Controls.Add(this.cbAUthType);
+            this.groupBoxEnableEmailNotification.Controls.Add(this.cbAuthType);
             this.groupBoxEnableEmailNotification.Controls.Add(this.cbSSLMode);
             this.groupBoxEnableEmailNotification.Controls.Add(this.cbSecurityProtocol);
             this.groupBoxEnableEmailNotification.Enabled = false;
@@ -2871,25 +2871,25 @@ namespace DaldaZa {
             this.lblGetGmailHelp.Text = "Click here to use Gmail SMTP server";
             this.lblGetGmailHelp.Click += new System.EventHandler(this.lblGetGmailHelp_Click);
             // 
-            // cbAUthType
+            // cbAuthType
             // 
-            this.cbAUthType.EditValue = "0";
-            this.cbAUthType.Enabled = false;
-            this.cbAUthType.Location = new System.Drawing.Point(167, 124);
-            this.cbAUthType.Name = "cbAUthType";
-            this.cbAUthType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.cbAuthType.EditValue = "0";
+            this.cbAuthType.Enabled = false;
+            this.cbAuthType.Location = new System.Drawing.Point(167, 124);
+            this.cbAuthType.Name = "cbAuthType";
+            this.cbAuthType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cbAUthType.Properties.NullText = "";
-            this.cbAUthType.Properties.PopupSizeable = false;
-            this.cbAUthType.Properties.ValueMember = "ServerChallengeEncoding";
-            this.cbAUthType.Size = new System.Drawing.Size(429, 20);
+            this.cbAuthType.Properties.NullText = "";
+            this.cbAuthType.Properties.PopupSizeable = false;
+            this.cbAuthType.Properties.ValueMember = "ServerChallengeEncoding";
+            this.cbAuthType.Size = new System.Drawing.Size(429, 20);
             superToolTip2.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
             toolTipTitleItem2.Text = "Internet Explorer versions";
             toolTipItem2.LeftIndent = 6;
             superToolTip2.Items.Add(toolTipTitleItem2);
             superToolTip2.Items.Add(toolTipItem2);
-            this.cbAUthType.SuperTip = superToolTip2;
-            this.cbAUthType.TabIndex = 7;
+            this.cbAuthType.SuperTip = superToolTip2;
+            this.cbAuthType.TabIndex = 7;
             // 
             // cbSSLMode
             // 
@@ -3092,7 +3092,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.txtPort.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseSSL.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSMTPServerAddress.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbAUthType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbAuthType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSSLMode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSecurityProtocol.Properties)).EndInit();
             this.ResumeLayout(false);
