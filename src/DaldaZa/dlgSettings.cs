@@ -169,7 +169,7 @@ namespace DaldaZa {
         private TextEdit txtEmailPassword;
         private TextEdit txtEmailUserName;
         private Label label31;
-        private LinkLabel linkLabelCOntactUs;
+        private LinkLabel linkLabelContactUs;
         private DevExpress.XtraEditors.MemoEdit txtEmailMSG;
 
         private Label label22;
@@ -874,7 +874,7 @@ namespace DaldaZa {
             btnExportEmailSettings.Visible = xtraTabControl1.SelectedTabPage == xtraTabPageEmailNotification;
         }
 
-        private void linkLabelCOntactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+        private void linkLabelContactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 Process.Start("https://www.vendor.example/shop/support.php");
                 this.SaveSettings(true, null);
@@ -1202,7 +1202,7 @@ namespace DaldaZa {
             this.cbAuthType = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSSLMode = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSecurityProtocol = new DevExpress.XtraEditors.LookUpEdit();
-            this.linkLabelCOntactUs = new System.Windows.Forms.LinkLabel();
+            this.linkLabelContactUs = new System.Windows.Forms.LinkLabel();
             this.label22 = new System.Windows.Forms.Label();
             this.btnButton = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -2528,7 +2528,7 @@ namespace DaldaZa {
             // 
             this.xtraTabPageEmailNotification.Controls.Add(this.checkEditEnableEmailNotification);
             this.xtraTabPageEmailNotification.Controls.Add(this.groupBoxEnableEmailNotification);
-            this.xtraTabPageEmailNotification.Controls.Add(this.linkLabelCOntactUs);
+            this.xtraTabPageEmailNotification.Controls.Add(this.linkLabelContactUs);
             this.xtraTabPageEmailNotification.Controls.Add(this.label22);
             this.xtraTabPageEmailNotification.Name = "xtraTabPageEmailNotification";
             this.xtraTabPageEmailNotification.PageVisible = false;
@@ -2929,17 +2929,17 @@ namespace DaldaZa {
             this.cbSecurityProtocol.SuperTip = superToolTip4;
             this.cbSecurityProtocol.TabIndex = 3;
             // 
-            // linkLabelCOntactUs
+            // linkLabelContactUs
             // 
-            this.linkLabelCOntactUs.AutoSize = true;
-            this.linkLabelCOntactUs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.linkLabelCOntactUs.Location = new System.Drawing.Point(287, 39);
-            this.linkLabelCOntactUs.Name = "linkLabelCOntactUs";
-            this.linkLabelCOntactUs.Size = new System.Drawing.Size(120, 13);
-            this.linkLabelCOntactUs.TabIndex = 52;
-            this.linkLabelCOntactUs.TabStop = true;
-            this.linkLabelCOntactUs.Text = "Contact us for support.";
-            this.linkLabelCOntactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelCOntactUs_LinkClicked);
+            this.linkLabelContactUs.AutoSize = true;
+            this.linkLabelContactUs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.linkLabelContactUs.Location = new System.Drawing.Point(287, 39);
+            this.linkLabelContactUs.Name = "linkLabelContactUs";
+            this.linkLabelContactUs.Size = new System.Drawing.Size(120, 13);
+            this.linkLabelContactUs.TabIndex = 52;
+            this.linkLabelContactUs.TabStop = true;
+            this.linkLabelContactUs.Text = "Contact us for support.";
+            this.linkLabelContactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelContactUs_LinkClicked);
             // 
             // label22
             // 
