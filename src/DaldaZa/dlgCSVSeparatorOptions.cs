@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DaldaZa {
     /// <summary>
     /// Asks which character separates the pieces of a file being imported. After OK,
-    /// DelimitedByA holds that one character, or null for "one piece a line".
+    /// Delimiter holds that one character, or null for "one piece a line".
     /// </summary>
     public class dlgCSVSeparatorOptions : Form {
         private RadioButton rbNewLine, rbComma, rbSemicolon, rbTab, rbOther;
@@ -13,7 +13,7 @@ namespace DaldaZa {
         /// <summary>
         /// The chosen separator as a one-character string; null means a new line.
         /// </summary>
-        public string DelimitedByA { get; private set; }
+        public string Delimiter { get; private set; }
 
         public dlgCSVSeparatorOptions() {
             rbNewLine = new RadioButton { Text = "New line (one a line)", Checked = true, Location = new Point(12, 12), AutoSize = true };
@@ -26,7 +26,7 @@ namespace DaldaZa {
             Button btnOk = new Button { Text = "Ok", DialogResult = DialogResult.OK, Location = new Point(52, 140), Size = new Size(75, 23) };
             Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(133, 140), Size = new Size(75, 23) };
             btnOk.Click += (s, e) => {
-                DelimitedByA = rbComma.Checked ? "," : rbSemicolon.Checked ? ";" : rbTab.Checked ? "\t"
+                Delimiter = rbComma.Checked ? "," : rbSemicolon.Checked ? ";" : rbTab.Checked ? "\t"
                     : rbOther.Checked && txtOther.Text != "" ? txtOther.Text : null;
             };
             Controls.AddRange(new Control[] { txtOther, rbNewLine, rbComma, rbSemicolon, rbTab, rbOther, btnOk, btnCancel });

@@ -643,8 +643,8 @@ namespace DaldaZa {
                         string file = sr.ReadToEnd();
                         // Newline is used when the separator dialog gives no delimiter.
                         string sep = "\n";
-                        if (frm.DelimitedByA != null)
-                            sep = frm.DelimitedByA;
+                        if (frm.Delimiter != null)
+                            sep = frm.Delimiter;
                         // Convert.ToChar accepts only a one-character string. A longer delimiter
                         // throws here.
                         char[] seps = { System.Convert.ToChar(sep) };
