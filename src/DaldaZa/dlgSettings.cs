@@ -57,7 +57,7 @@ namespace DaldaZa {
         private ListBoxControl listBoxControlUseCategories;
         private Label label7;
         private Label label8;
-        private CheckEdit checkEditEnablWebPageVisitDelay;
+        private CheckEdit checkEditEnableWebPageVisitDelay;
         private GroupBox groupBoxTimeOut;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private Label label11;
@@ -75,7 +75,7 @@ namespace DaldaZa {
         private CheckEdit checkEditMakePause;
         private SpinEdit txtTotalVisitedPages;
         private Label label14;
-        private CheckEdit checkEditAddAdressFieldInOneLine;
+        private CheckEdit checkEditAddAddressFieldInOneLine;
         public CheckEdit checkEditDONotShowMSG;
         private CheckEdit checkEditProxyRequiredPass;
         private CheckEdit checkEditUSeRandomProxy;
@@ -92,7 +92,7 @@ namespace DaldaZa {
         private GridColumn colColumnUserName;
         private GridColumn colColumnPassword;
         private GridColumn colColumnTimeOut;
-        private SpinEdit spinEditDelayBewtweenRequest;
+        private SpinEdit spinEditDelayBetweenRequest;
         private Label label15;
         private Label label16;
         private CheckEdit checkEdit1UseQUARITIXProxy;
@@ -169,7 +169,7 @@ namespace DaldaZa {
         private TextEdit txtEmailPassword;
         private TextEdit txtEmailUserName;
         private Label label31;
-        private LinkLabel linkLabelCOntactUs;
+        private LinkLabel linkLabelContactUs;
         private DevExpress.XtraEditors.MemoEdit txtEmailMSG;
 
         private Label label22;
@@ -177,7 +177,7 @@ namespace DaldaZa {
         private CheckEdit checkEditEnableEmailNotification;
         private GroupBox groupBoxEnableEmailNotification;
         private Label lblGetGmailHelp;
-        private DevExpress.XtraEditors.LookUpEdit cbAUthType;
+        private DevExpress.XtraEditors.LookUpEdit cbAuthType;
         private DevExpress.XtraEditors.LookUpEdit cbSSLMode;
         private DevExpress.XtraEditors.LookUpEdit cbSecurityProtocol;
         private TextEdit txtSenderName;
@@ -225,9 +225,9 @@ namespace DaldaZa {
                 checkEditUsePhrase.Checked = mySetting.UseEmailAddressPhrases;
                 checkEditUseProxyServer.Checked = mySetting.UseProxyServer;
                 txtConnection.EditValue = mySetting.ProxyServerConnectionTimeOut;
-                checkEditEnablWebPageVisitDelay.Checked = mySetting.EnableWebPageVisitCustomDelayInSec;
+                checkEditEnableWebPageVisitDelay.Checked = mySetting.EnableWebPageVisitCustomDelayInSec;
                 txtCustomDelay.Text = mySetting.WebPageVisitCustomDelayInSec.ToString();
-                checkEditAddAdressFieldInOneLine.Checked = mySetting.AddAddressFieldInOneLine;
+                checkEditAddAddressFieldInOneLine.Checked = mySetting.AddAddressFieldInOneLine;
                 txtSearchDuration.EditValue = mySetting.MaximunMinutes;
                 txtProxyPort.EditValue = mySetting.ProxyServerPort;
                 txtProxyServer.EditValue = mySetting.ProxyServerName;
@@ -237,7 +237,7 @@ namespace DaldaZa {
                 txtVisitedDelay.Text = mySetting.MakePauseDelayInSecond.ToString();
                 checkEditDONotShowMSG.Checked = mySetting.ShowRequiredLocationAgain;
                 checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
-                spinEditDelayBewtweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
+                spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
                 checkEdit1UseQUARITIXProxy.Checked = mySetting.UseProxyQUARITIXServerList;
                 checkEditMaxContactPerSearch.Checked = mySetting.enableMaximunSearchPerKeyword;
                 // The spin editor has a MinValue of 1, so a stored 0 is raised to 1 here. This
@@ -257,14 +257,14 @@ namespace DaldaZa {
                 txtPort.Text = mySetting.SMTPPort.ToString();
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null){
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095); 
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default; 
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = mySetting.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = mySetting.SSLMode;
                 checkEditRequiredAuthentication.Checked = mySetting.ServerRequiredAuthentication;
-                cbAUthType.EditValue = mySetting.AuthenticationMethods;
+                cbAuthType.EditValue = mySetting.AuthenticationMethods;
                 txtEmailUserName.Text = mySetting.SMTPServerUserName;
                 // Passwords are kept encrypted with Settings.Default.SettingsPasswordPass. Only a
                 // non-empty value is decrypted, so an empty stored value loads as an empty box.
@@ -272,8 +272,7 @@ namespace DaldaZa {
                 // stopping the rest of the load.
                 if (!string.IsNullOrEmpty(mySetting.SMTPServerPassword)) {
                     try {
-                        var pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
-                        txtEmailPassword.Text = pass;
+                        txtEmailPassword.Text = QUARITIXStringAndFileCrypto.Decrypt(mySetting.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
                     }
                     catch {
                     }
@@ -315,8 +314,7 @@ namespace DaldaZa {
                 // Its own try, so a proxy password that fails to decrypt leaves the box blank
                 // without stopping the rest of the load.
                 try {
-                    string pass = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxyServerPassword, Properties.Settings.Default.SettingsPasswordPass);
-                    txtPassword.EditValue = pass;
+                    txtPassword.EditValue = QUARITIXStringAndFileCrypto.Decrypt(mySetting.ProxyServerPassword, Properties.Settings.Default.SettingsPasswordPass);
                 }
                 catch {
                 }
@@ -325,11 +323,11 @@ namespace DaldaZa {
         }
 
         /// <summary>
-        /// Copies every control into mySetting and serializes it as XML. With useDetaultPath the
+        /// Copies every control into mySetting and serializes it as XML. With useDefaultPath the
         /// target is the per-user app data file; otherwise it is fileName. A non-numeric spin or
         /// text value makes int.Parse throw. The catch shows the message and no file is written.
         /// </summary>
-        private void SaveSettings(bool useDetaultPath,string fileName) {
+        private void SaveSettings(bool useDefaultPath,string fileName) {
             StreamWriter myWriter = null;
             try {
                 mySetting.ProxyServerRequiredAuth = checkEditProxyRequiredPass.Checked;
@@ -342,8 +340,7 @@ namespace DaldaZa {
                 if (this.txtPassword.Text == null) this.txtPassword.Text = "";
                 // An empty password is saved as null, and a non-empty one only in encrypted form.
                 if (txtPassword.Text != "") {
-                    string pass = QUARITIXStringAndFileCrypto.Encrypt(txtPassword.Text, Settings.Default.SettingsPasswordPass);
-                    mySetting.ProxyServerPassword = pass;
+                    mySetting.ProxyServerPassword = QUARITIXStringAndFileCrypto.Encrypt(txtPassword.Text, Settings.Default.SettingsPasswordPass);
                 }
                 else mySetting.ProxyServerPassword = null;
                 // Same rule as the timeout: an empty port box keeps the earlier ProxyServerPort.
@@ -352,9 +349,9 @@ namespace DaldaZa {
                 mySetting.ProxyServerName = txtProxyServer.Text;
                 mySetting.ProxyServerUserName = txtProxyUserName.Text;
                 mySetting.MaximunMinutes = int.Parse(this.txtSearchDuration.Text);
-                mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnablWebPageVisitDelay.Checked;
+                mySetting.EnableWebPageVisitCustomDelayInSec = checkEditEnableWebPageVisitDelay.Checked;
                 mySetting.WebPageVisitCustomDelayInSec = int.Parse(this.txtCustomDelay.Text);
-                mySetting.AddAddressFieldInOneLine = checkEditAddAdressFieldInOneLine.Checked;
+                mySetting.AddAddressFieldInOneLine = checkEditAddAddressFieldInOneLine.Checked;
                 mySetting.MakeApauseAfterVisited = checkEditMakePause.Checked;
                 mySetting.MakePauseAfterTotalPages = int.Parse(this.txtTotalVisitedPages.Text);
                 mySetting.MakePauseDelayInSecond = int.Parse(this.txtVisitedDelay.Text);
@@ -362,11 +359,11 @@ namespace DaldaZa {
                 mySetting.ShowRequiredLocationAgain = checkEditDONotShowMSG.Checked;
 
                 mySetting.UseProxyServerList = checkEditUSeRandomProxy.Checked;
-                mySetting.DelayBetweenRequest = int.Parse(spinEditDelayBewtweenRequest.Text);
+                mySetting.DelayBetweenRequest = int.Parse(spinEditDelayBetweenRequest.Text);
                 mySetting.UseProxyQUARITIXServerList = checkEdit1UseQUARITIXProxy.Checked;
 
                 checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
-                spinEditDelayBewtweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
+                spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
 
                 mySetting.enableMaximunSearchPerKeyword = checkEditMaxContactPerSearch.Checked;
                 mySetting.MaximumSearchPerKeyword = int.Parse(txtMaxContactPerSearch.Text);
@@ -385,22 +382,21 @@ namespace DaldaZa {
                 mySetting.SMTPPort = Int32.Parse(txtPort.Text);
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null) {
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095);
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 // The lookups hold the enum value as an int, so the text of EditValue parses
                 // straight back to it.
                 mySetting.SMTPSecurityProtocol = Int32.Parse(cbSecurityProtocol.EditValue.ToString());
                 mySetting.SSLMode = Int32.Parse(cbSSLMode.EditValue.ToString());
                 mySetting.ServerRequiredAuthentication = checkEditRequiredAuthentication.Checked;
-                mySetting.AuthenticationMethods = Int32.Parse(cbAUthType.EditValue.ToString());
+                mySetting.AuthenticationMethods = Int32.Parse(cbAuthType.EditValue.ToString());
                 mySetting.SMTPServerUserName = txtEmailUserName.Text;
                 // An empty SMTP password is stored as string.Empty, not null. LoadSettings and
                 // ImportSettings treat both as "no password".
                 if (!string.IsNullOrEmpty(txtEmailPassword.Text)) {
-                    var pass = QUARITIXStringAndFileCrypto.Encrypt(txtEmailPassword.Text, Settings.Default.SettingsPasswordPass);
-                    mySetting.SMTPServerPassword = pass;
+                    mySetting.SMTPServerPassword = QUARITIXStringAndFileCrypto.Encrypt(txtEmailPassword.Text, Settings.Default.SettingsPasswordPass);
                 }
                 else {
                     mySetting.SMTPServerPassword = string.Empty;
@@ -448,7 +444,7 @@ namespace DaldaZa {
 
                 }
                 string path = "";
-                if (useDetaultPath){
+                if (useDefaultPath){
                     // The file name is joined with no separator, so AppLocalSettingsXMLFileName
                     // must begin with one.
                     path = Application.UserAppDataPath + Settings.Default.AppLocalSettingsXMLFileName;
@@ -457,10 +453,10 @@ namespace DaldaZa {
                     path = fileName;
                 }
 
-                System.Xml.Serialization.XmlSerializer myWrite = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
+                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(AppSettings));
                 // StreamWriter creates the file or overwrites an existing one.
                 myWriter = new System.IO.StreamWriter(path);
-                myWrite.Serialize(myWriter, mySetting);
+                serializer.Serialize(myWriter, mySetting);
                 myWriter.Close();
 
             }
@@ -529,9 +525,9 @@ namespace DaldaZa {
         // EditValue given to these editors must therefore be an int to select a row.
         var methods = Enum.GetNames(typeof(AuthenticationMethods))
     .Select(x => new { text = x, value = (int)Enum.Parse(typeof(AuthenticationMethods), x) });
-            this.cbAUthType.Properties.DataSource = methods;
-            this.cbAUthType.Properties.DisplayMember = "text";
-            this.cbAUthType.Properties.ValueMember = "value";
+            this.cbAuthType.Properties.DataSource = methods;
+            this.cbAuthType.Properties.DisplayMember = "text";
+            this.cbAuthType.Properties.ValueMember = "value";
                 var sslModes = Enum.GetNames(typeof(SslStartupMode))
      .Select(x => new { text = x, value = (int)Enum.Parse(typeof(SslStartupMode), x) });
                  this.cbSSLMode.Properties.DataSource = sslModes;
@@ -617,8 +613,8 @@ namespace DaldaZa {
             }
         }
 
-        private void checkEditEnablWebPageVisitDelay_CheckedChanged(object sender, System.EventArgs e) {
-            if (checkEditEnablWebPageVisitDelay.Checked) {
+        private void checkEditEnableWebPageVisitDelay_CheckedChanged(object sender, System.EventArgs e) {
+            if (checkEditEnableWebPageVisitDelay.Checked) {
                 groupBoxTimeOut.Enabled = true;                
             }
             else
@@ -647,13 +643,12 @@ namespace DaldaZa {
                         string file = sr.ReadToEnd();
                         // Newline is used when the separator dialog gives no delimiter.
                         string sep = "\n";
-                        if (frm.DelimitedByA != null)
-                            sep = frm.DelimitedByA;
+                        if (frm.Delimiter != null)
+                            sep = frm.Delimiter;
                         // Convert.ToChar accepts only a one-character string. A longer delimiter
                         // throws here.
                         char[] seps = { System.Convert.ToChar(sep) };
-                        string[] columns = new string[1];
-                        columns = file.Split(seps);
+                        string[] columns = file.Split(seps);
 
                         foreach (string col in columns) {
                             if (!this.listBoxControlUseCategories.Items.Contains(col) && col != null) {
@@ -879,7 +874,7 @@ namespace DaldaZa {
             btnExportEmailSettings.Visible = xtraTabControl1.SelectedTabPage == xtraTabPageEmailNotification;
         }
 
-        private void linkLabelCOntactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+        private void linkLabelContactUs_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             try {
                 Process.Start("https://www.vendor.example/shop/support.php");
                 this.SaveSettings(true, null);
@@ -899,7 +894,7 @@ namespace DaldaZa {
             this.cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
             this.cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls;
             this.checkEditRequiredAuthentication.Checked = true;
-            cbAUthType.EditValue = (int)AuthenticationMethods.Any;
+            cbAuthType.EditValue = (int)AuthenticationMethods.Any;
             this.txtEmailUserName.Text = "your gmail email address";
             this.txtEmailPassword.Text = "";
         }
@@ -917,7 +912,7 @@ namespace DaldaZa {
         /// Auth type, user name and password are editable only while authentication is required.
         /// </summary>
         private void checkEditRequiredAuthentication_CheckedChanged(object sender, EventArgs e) {
-            cbAUthType.Enabled = checkEditRequiredAuthentication.Checked;
+            cbAuthType.Enabled = checkEditRequiredAuthentication.Checked;
             txtEmailUserName.Enabled = checkEditRequiredAuthentication.Checked;
             txtEmailPassword.Enabled = checkEditRequiredAuthentication.Checked;
         }
@@ -971,20 +966,19 @@ namespace DaldaZa {
                 txtPort.Text = importedSettings.SMTPPort.ToString();
                 //--fix for the conversion error from int to int4 on some windows os
                 if (cbSecurityProtocol.EditValue == null) {
-                    cbSecurityProtocol.EditValue = Convert.ToInt32(4095);
+                    cbSecurityProtocol.EditValue = (int)SecurityProtocol.Default;
                 }
-                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = Convert.ToInt32(1); }
-                if (cbAUthType.EditValue == null) { cbAUthType.EditValue = Convert.ToInt32(4095); }
+                if (cbSSLMode.EditValue == null) { cbSSLMode.EditValue = (int)SslStartupMode.UseStartTls; }
+                if (cbAuthType.EditValue == null) { cbAuthType.EditValue = (int)AuthenticationMethods.Any; }
                 cbSecurityProtocol.EditValue = importedSettings.SMTPSecurityProtocol;
                 cbSSLMode.EditValue = importedSettings.SSLMode;
                 checkEditRequiredAuthentication.Checked = importedSettings.ServerRequiredAuthentication;
-                cbAUthType.EditValue = importedSettings.AuthenticationMethods;
+                cbAuthType.EditValue = importedSettings.AuthenticationMethods;
                 txtEmailUserName.Text = importedSettings.SMTPServerUserName;
                 // An imported password is decrypted with the same key, so it must have been saved
                 // by a build using the same SettingsPasswordPass.
                 if (!string.IsNullOrEmpty(importedSettings.SMTPServerPassword)) {
-                    var pass = QUARITIXStringAndFileCrypto.Decrypt(importedSettings.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
-                    txtEmailPassword.Text = pass;
+                    txtEmailPassword.Text = QUARITIXStringAndFileCrypto.Decrypt(importedSettings.SMTPServerPassword, Settings.Default.SettingsPasswordPass);
                 }
                 else {
                     txtEmailPassword.Text = string.Empty;
@@ -1019,7 +1013,7 @@ namespace DaldaZa {
             bool sent = SendEmail.SendEmailMessage(txtEmailSubject.Text, message, checkEditIsHtmlMSG.Checked,
                 txtEmailAddresses.Text,txtSenderEmail.Text,txtSenderName.Text,
                 txtSMTPServerAddress.Text, checkEditUseSSL.Checked, int.Parse(txtPort.Text),
-                (SecurityProtocol)this.cbSecurityProtocol.EditValue, (AuthenticationMethods)cbAUthType.EditValue,
+                (SecurityProtocol)this.cbSecurityProtocol.EditValue, (AuthenticationMethods)cbAuthType.EditValue,
                 (SslStartupMode)cbSSLMode.EditValue, checkEditRequiredAuthentication.Checked,
                 txtEmailUserName.Text, txtEmailPassword.Text, out errorMSG);
             // errorMSG is filled by SendEmailMessage and shown only when sending fails.
@@ -1060,7 +1054,7 @@ namespace DaldaZa {
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.checkEdit1UseQUARITIXProxy = new DevExpress.XtraEditors.CheckEdit();
-            this.spinEditDelayBewtweenRequest = new DevExpress.XtraEditors.SpinEdit();
+            this.spinEditDelayBetweenRequest = new DevExpress.XtraEditors.SpinEdit();
             this.label15 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.checkEditUSeRandomProxy = new DevExpress.XtraEditors.CheckEdit();
@@ -1100,7 +1094,7 @@ namespace DaldaZa {
             this.colColumnPassword = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colColumnTimeOut = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.checkEditEnablWebPageVisitDelay = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditEnableWebPageVisitDelay = new DevExpress.XtraEditors.CheckEdit();
             this.groupBoxTimeOut = new System.Windows.Forms.GroupBox();
             this.txtCustomDelay = new DevExpress.XtraEditors.SpinEdit();
             this.label8 = new System.Windows.Forms.Label();
@@ -1140,7 +1134,7 @@ namespace DaldaZa {
             this.checkEditMaxContactPerSearch = new DevExpress.XtraEditors.CheckEdit();
             this.txtMaxContactPerSearch = new DevExpress.XtraEditors.SpinEdit();
             this.checkEditDONotShowMSG = new DevExpress.XtraEditors.CheckEdit();
-            this.checkEditAddAdressFieldInOneLine = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditAddAddressFieldInOneLine = new DevExpress.XtraEditors.CheckEdit();
             this.label14 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.txtVisitedDelay = new DevExpress.XtraEditors.SpinEdit();
@@ -1205,10 +1199,10 @@ namespace DaldaZa {
             this.label33 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
             this.lblGetGmailHelp = new System.Windows.Forms.Label();
-            this.cbAUthType = new DevExpress.XtraEditors.LookUpEdit();
+            this.cbAuthType = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSSLMode = new DevExpress.XtraEditors.LookUpEdit();
             this.cbSecurityProtocol = new DevExpress.XtraEditors.LookUpEdit();
-            this.linkLabelCOntactUs = new System.Windows.Forms.LinkLabel();
+            this.linkLabelContactUs = new System.Windows.Forms.LinkLabel();
             this.label22 = new System.Windows.Forms.Label();
             this.btnButton = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -1218,7 +1212,7 @@ namespace DaldaZa {
             this.xtraTabControl1.SuspendLayout();
             this.xtraTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBewtweenRequest.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).BeginInit();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
@@ -1228,7 +1222,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnablWebPageVisitDelay.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnableWebPageVisitDelay.Properties)).BeginInit();
             this.groupBoxTimeOut.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomDelay.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseProxyServer.Properties)).BeginInit();
@@ -1251,7 +1245,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMaxContactPerSearch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaxContactPerSearch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditDONotShowMSG.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAdressFieldInOneLine.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAddressFieldInOneLine.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVisitedDelay.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMakePause.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalVisitedPages.Properties)).BeginInit();
@@ -1283,7 +1277,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.txtPort.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseSSL.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSMTPServerAddress.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbAUthType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbAuthType.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSSLMode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSecurityProtocol.Properties)).BeginInit();
             this.SuspendLayout();
@@ -1315,12 +1309,12 @@ namespace DaldaZa {
             this.xtraTabPage1.Appearance.PageClient.Options.UseBackColor = true;
             this.xtraTabPage1.Controls.Add(this.linkLabel1);
             this.xtraTabPage1.Controls.Add(this.checkEdit1UseQUARITIXProxy);
-            this.xtraTabPage1.Controls.Add(this.spinEditDelayBewtweenRequest);
+            this.xtraTabPage1.Controls.Add(this.spinEditDelayBetweenRequest);
             this.xtraTabPage1.Controls.Add(this.label15);
             this.xtraTabPage1.Controls.Add(this.label16);
             this.xtraTabPage1.Controls.Add(this.checkEditUSeRandomProxy);
             this.xtraTabPage1.Controls.Add(this.groupBox2);
-            this.xtraTabPage1.Controls.Add(this.checkEditEnablWebPageVisitDelay);
+            this.xtraTabPage1.Controls.Add(this.checkEditEnableWebPageVisitDelay);
             this.xtraTabPage1.Controls.Add(this.groupBoxTimeOut);
             this.xtraTabPage1.Controls.Add(this.checkEditUseProxyServer);
             this.xtraTabPage1.Controls.Add(this.groupBoxProxy);
@@ -1348,25 +1342,25 @@ namespace DaldaZa {
             this.checkEdit1UseQUARITIXProxy.TabIndex = 19;
             this.checkEdit1UseQUARITIXProxy.CheckedChanged += new System.EventHandler(this.checkEdit1UseQUARITIXProxy_CheckedChanged);
             // 
-            // spinEditDelayBewtweenRequest
+            // spinEditDelayBetweenRequest
             // 
-            this.spinEditDelayBewtweenRequest.EditValue = new decimal(new int[] {
+            this.spinEditDelayBetweenRequest.EditValue = new decimal(new int[] {
             10,
             0,
             0,
             0});
-            this.spinEditDelayBewtweenRequest.Location = new System.Drawing.Point(182, 378);
-            this.spinEditDelayBewtweenRequest.Name = "spinEditDelayBewtweenRequest";
-            this.spinEditDelayBewtweenRequest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.spinEditDelayBetweenRequest.Location = new System.Drawing.Point(182, 378);
+            this.spinEditDelayBetweenRequest.Name = "spinEditDelayBetweenRequest";
+            this.spinEditDelayBetweenRequest.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.spinEditDelayBewtweenRequest.Properties.Mask.EditMask = "f0";
-            this.spinEditDelayBewtweenRequest.Properties.MaxValue = new decimal(new int[] {
+            this.spinEditDelayBetweenRequest.Properties.Mask.EditMask = "f0";
+            this.spinEditDelayBetweenRequest.Properties.MaxValue = new decimal(new int[] {
             300,
             0,
             0,
             0});
-            this.spinEditDelayBewtweenRequest.Size = new System.Drawing.Size(78, 20);
-            this.spinEditDelayBewtweenRequest.TabIndex = 6;
+            this.spinEditDelayBetweenRequest.Size = new System.Drawing.Size(78, 20);
+            this.spinEditDelayBetweenRequest.TabIndex = 6;
             // 
             // label15
             // 
@@ -1701,14 +1695,14 @@ namespace DaldaZa {
             this.gridView2.GridControl = this.gridControl1;
             this.gridView2.Name = "gridView2";
             // 
-            // checkEditEnablWebPageVisitDelay
+            // checkEditEnableWebPageVisitDelay
             // 
-            this.checkEditEnablWebPageVisitDelay.Location = new System.Drawing.Point(16, 404);
-            this.checkEditEnablWebPageVisitDelay.Name = "checkEditEnablWebPageVisitDelay";
-            this.checkEditEnablWebPageVisitDelay.Properties.Caption = "Change web page visiting default time out delay";
-            this.checkEditEnablWebPageVisitDelay.Size = new System.Drawing.Size(274, 19);
-            this.checkEditEnablWebPageVisitDelay.TabIndex = 2;
-            this.checkEditEnablWebPageVisitDelay.CheckedChanged += new System.EventHandler(this.checkEditEnablWebPageVisitDelay_CheckedChanged);
+            this.checkEditEnableWebPageVisitDelay.Location = new System.Drawing.Point(16, 404);
+            this.checkEditEnableWebPageVisitDelay.Name = "checkEditEnableWebPageVisitDelay";
+            this.checkEditEnableWebPageVisitDelay.Properties.Caption = "Change web page visiting default time out delay";
+            this.checkEditEnableWebPageVisitDelay.Size = new System.Drawing.Size(274, 19);
+            this.checkEditEnableWebPageVisitDelay.TabIndex = 2;
+            this.checkEditEnableWebPageVisitDelay.CheckedChanged += new System.EventHandler(this.checkEditEnableWebPageVisitDelay_CheckedChanged);
             // 
             // groupBoxTimeOut
             // 
@@ -2070,7 +2064,7 @@ namespace DaldaZa {
             this.groupBox1.Controls.Add(this.checkEditMaxContactPerSearch);
             this.groupBox1.Controls.Add(this.txtMaxContactPerSearch);
             this.groupBox1.Controls.Add(this.checkEditDONotShowMSG);
-            this.groupBox1.Controls.Add(this.checkEditAddAdressFieldInOneLine);
+            this.groupBox1.Controls.Add(this.checkEditAddAddressFieldInOneLine);
             this.groupBox1.Controls.Add(this.label14);
             this.groupBox1.Controls.Add(this.label10);
             this.groupBox1.Controls.Add(this.txtVisitedDelay);
@@ -2143,14 +2137,14 @@ namespace DaldaZa {
             this.checkEditDONotShowMSG.ToolTip = "Check that box to specify the page to stop the extraction";
             this.checkEditDONotShowMSG.Visible = false;
             // 
-            // checkEditAddAdressFieldInOneLine
+            // checkEditAddAddressFieldInOneLine
             // 
-            this.checkEditAddAdressFieldInOneLine.Location = new System.Drawing.Point(9, 240);
-            this.checkEditAddAdressFieldInOneLine.Name = "checkEditAddAdressFieldInOneLine";
-            this.checkEditAddAdressFieldInOneLine.Properties.Caption = "Add Address field information in one line (By default Address Field is multi-line)";
-            this.checkEditAddAdressFieldInOneLine.Size = new System.Drawing.Size(410, 19);
-            this.checkEditAddAdressFieldInOneLine.TabIndex = 21;
-            this.checkEditAddAdressFieldInOneLine.Visible = false;
+            this.checkEditAddAddressFieldInOneLine.Location = new System.Drawing.Point(9, 240);
+            this.checkEditAddAddressFieldInOneLine.Name = "checkEditAddAddressFieldInOneLine";
+            this.checkEditAddAddressFieldInOneLine.Properties.Caption = "Add Address field information in one line (By default Address Field is multi-line)";
+            this.checkEditAddAddressFieldInOneLine.Size = new System.Drawing.Size(410, 19);
+            this.checkEditAddAddressFieldInOneLine.TabIndex = 21;
+            this.checkEditAddAddressFieldInOneLine.Visible = false;
             // 
             // label14
             // 
@@ -2534,7 +2528,7 @@ namespace DaldaZa {
             // 
             this.xtraTabPageEmailNotification.Controls.Add(this.checkEditEnableEmailNotification);
             this.xtraTabPageEmailNotification.Controls.Add(this.groupBoxEnableEmailNotification);
-            this.xtraTabPageEmailNotification.Controls.Add(this.linkLabelCOntactUs);
+            this.xtraTabPageEmailNotification.Controls.Add(this.linkLabelContactUs);
             this.xtraTabPageEmailNotification.Controls.Add(this.label22);
             this.xtraTabPageEmailNotification.Name = "xtraTabPageEmailNotification";
             this.xtraTabPageEmailNotification.PageVisible = false;
@@ -2584,7 +2578,7 @@ namespace DaldaZa {
             this.groupBoxEnableEmailNotification.Controls.Add(this.label33);
             this.groupBoxEnableEmailNotification.Controls.Add(this.label31);
             this.groupBoxEnableEmailNotification.Controls.Add(this.lblGetGmailHelp);
-            this.groupBoxEnableEmailNotification.Controls.Add(this.cbAUthType);
+            this.groupBoxEnableEmailNotification.Controls.Add(this.cbAuthType);
             this.groupBoxEnableEmailNotification.Controls.Add(this.cbSSLMode);
             this.groupBoxEnableEmailNotification.Controls.Add(this.cbSecurityProtocol);
             this.groupBoxEnableEmailNotification.Enabled = false;
@@ -2877,25 +2871,25 @@ namespace DaldaZa {
             this.lblGetGmailHelp.Text = "Click here to use Gmail SMTP server";
             this.lblGetGmailHelp.Click += new System.EventHandler(this.lblGetGmailHelp_Click);
             // 
-            // cbAUthType
+            // cbAuthType
             // 
-            this.cbAUthType.EditValue = "0";
-            this.cbAUthType.Enabled = false;
-            this.cbAUthType.Location = new System.Drawing.Point(167, 124);
-            this.cbAUthType.Name = "cbAUthType";
-            this.cbAUthType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.cbAuthType.EditValue = "0";
+            this.cbAuthType.Enabled = false;
+            this.cbAuthType.Location = new System.Drawing.Point(167, 124);
+            this.cbAuthType.Name = "cbAuthType";
+            this.cbAuthType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cbAUthType.Properties.NullText = "";
-            this.cbAUthType.Properties.PopupSizeable = false;
-            this.cbAUthType.Properties.ValueMember = "ServerChallengeEncoding";
-            this.cbAUthType.Size = new System.Drawing.Size(429, 20);
+            this.cbAuthType.Properties.NullText = "";
+            this.cbAuthType.Properties.PopupSizeable = false;
+            this.cbAuthType.Properties.ValueMember = "ServerChallengeEncoding";
+            this.cbAuthType.Size = new System.Drawing.Size(429, 20);
             superToolTip2.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
             toolTipTitleItem2.Text = "Internet Explorer versions";
             toolTipItem2.LeftIndent = 6;
             superToolTip2.Items.Add(toolTipTitleItem2);
             superToolTip2.Items.Add(toolTipItem2);
-            this.cbAUthType.SuperTip = superToolTip2;
-            this.cbAUthType.TabIndex = 7;
+            this.cbAuthType.SuperTip = superToolTip2;
+            this.cbAuthType.TabIndex = 7;
             // 
             // cbSSLMode
             // 
@@ -2935,17 +2929,17 @@ namespace DaldaZa {
             this.cbSecurityProtocol.SuperTip = superToolTip4;
             this.cbSecurityProtocol.TabIndex = 3;
             // 
-            // linkLabelCOntactUs
+            // linkLabelContactUs
             // 
-            this.linkLabelCOntactUs.AutoSize = true;
-            this.linkLabelCOntactUs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.linkLabelCOntactUs.Location = new System.Drawing.Point(287, 39);
-            this.linkLabelCOntactUs.Name = "linkLabelCOntactUs";
-            this.linkLabelCOntactUs.Size = new System.Drawing.Size(120, 13);
-            this.linkLabelCOntactUs.TabIndex = 52;
-            this.linkLabelCOntactUs.TabStop = true;
-            this.linkLabelCOntactUs.Text = "Contact us for support.";
-            this.linkLabelCOntactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelCOntactUs_LinkClicked);
+            this.linkLabelContactUs.AutoSize = true;
+            this.linkLabelContactUs.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.linkLabelContactUs.Location = new System.Drawing.Point(287, 39);
+            this.linkLabelContactUs.Name = "linkLabelContactUs";
+            this.linkLabelContactUs.Size = new System.Drawing.Size(120, 13);
+            this.linkLabelContactUs.TabIndex = 52;
+            this.linkLabelContactUs.TabStop = true;
+            this.linkLabelContactUs.Text = "Contact us for support.";
+            this.linkLabelContactUs.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelContactUs_LinkClicked);
             // 
             // label22
             // 
@@ -3027,7 +3021,7 @@ namespace DaldaZa {
             this.xtraTabPage1.ResumeLayout(false);
             this.xtraTabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBewtweenRequest.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).EndInit();
             this.groupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
@@ -3037,7 +3031,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.dataTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnablWebPageVisitDelay.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditEnableWebPageVisitDelay.Properties)).EndInit();
             this.groupBoxTimeOut.ResumeLayout(false);
             this.groupBoxTimeOut.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCustomDelay.Properties)).EndInit();
@@ -3063,7 +3057,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMaxContactPerSearch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaxContactPerSearch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditDONotShowMSG.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAdressFieldInOneLine.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditAddAddressFieldInOneLine.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVisitedDelay.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditMakePause.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalVisitedPages.Properties)).EndInit();
@@ -3098,7 +3092,7 @@ namespace DaldaZa {
             ((System.ComponentModel.ISupportInitialize)(this.txtPort.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEditUseSSL.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSMTPServerAddress.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbAUthType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbAuthType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSSLMode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbSecurityProtocol.Properties)).EndInit();
             this.ResumeLayout(false);
