@@ -34,7 +34,7 @@ namespace VelteNex
     {
         #region Search
 
-        private bool SearchZoomInfoPages(bool exractOnlyCurrentPage)
+        private bool SearchZoomInfoPages(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -178,7 +178,7 @@ namespace VelteNex
                 {
                     if (currentNumber > MaxPage)
                     {
-                        if (!exractOnlyCurrentPage) return true;
+                        if (!extractOnlyCurrentPage) return true;
                     }
 
 
@@ -220,7 +220,7 @@ namespace VelteNex
                     try
                     {
                         int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
 
                             // This branch runs at most once: isGoodPage is set inside it. It sets
@@ -469,7 +469,7 @@ namespace VelteNex
                         #endregion
                     }
                     // In single page mode the loop ends after the first page's listings.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
 
 
                 }//for number
@@ -488,7 +488,7 @@ namespace VelteNex
         /// This is the company variant. Every field pattern comes from entry 19, and most fields
         /// are read from the listing itself rather than from the detail page.
         /// </summary>
-        private bool SearchZoomInfoPagesCompany(bool exractOnlyCurrentPage)
+        private bool SearchZoomInfoPagesCompany(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -606,7 +606,7 @@ namespace VelteNex
                 {
                     if (currentNumber > MaxPage)
                     {
-                        if (!exractOnlyCurrentPage) return true;
+                        if (!extractOnlyCurrentPage) return true;
                     }
 
 
@@ -642,7 +642,7 @@ namespace VelteNex
                     try
                     {
                         int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
 
                             if (startpage != currentNumber && !isGoodPage)
@@ -810,7 +810,7 @@ namespace VelteNex
 
                         #endregion
                     }
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
 
 
                 }//for number
