@@ -22,7 +22,7 @@ namespace VelteNex
         /// ResultItemEventArgs per list item. Returns true when the pages run out or when
         /// single-page mode is done. Returns false on cancel, end page, contact limit or error.
         /// </summary>
-        private bool SearchGelbeseiten(bool exractOnlyCurrentPage)
+        private bool SearchGelbeseiten(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -121,7 +121,7 @@ namespace VelteNex
                 {
                     // Stops once the page counter passes the page count taken from the contact
                     // total. In single-page mode the limit does not apply.
-                    if (currentPage > max)if(!exractOnlyCurrentPage)return true;
+                    if (currentPage > max)if(!extractOnlyCurrentPage)return true;
                     if (checkEditUseEndPage.Checked && EndPage < currentPage)
                     {
                         LogEndPageReach();
@@ -161,7 +161,7 @@ namespace VelteNex
                         string nextLinks = nextPagesMatching.Groups[1].Value;
 
 
-                        if(!exractOnlyCurrentPage)
+                        if(!extractOnlyCurrentPage)
                         {
 
                             // No navigation happens on the first pass, because startPage was set
@@ -211,7 +211,7 @@ namespace VelteNex
                     // The counters advance even when navigation threw, so a failed page is skipped
                     // rather than retried.
                     currentPage++;
-                    if (currentPage <= firstPageToRead && !exractOnlyCurrentPage) continue;
+                    if (currentPage <= firstPageToRead && !extractOnlyCurrentPage) continue;
                     // Empty content skips parsing but still uses up one loop iteration.
                     if (string.IsNullOrEmpty(content)) continue;
 
@@ -287,7 +287,7 @@ namespace VelteNex
                     }
                     // In single-page mode only the page already loaded is parsed, and no
                     // navigation occurs.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
                 }
 
                 
@@ -312,7 +312,7 @@ namespace VelteNex
         /// its details page, fetched over HTTP with a random user agent, and extra fields are read
         /// from that page.
         /// </summary>
-        private bool SearchPsychologytodayCom(bool exractOnlyCurrentPage)
+        private bool SearchPsychologytodayCom(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -487,7 +487,7 @@ namespace VelteNex
                         
 
                         // Without a next-page link the page shown is read as it is.
-                        if(!exractOnlyCurrentPage && nextPagesMatching.Success)
+                        if(!extractOnlyCurrentPage && nextPagesMatching.Success)
                         {
                             
                             // Both branches navigate to the next link. firstPageLoaded only
@@ -711,7 +711,7 @@ namespace VelteNex
                     }                      
                     // In single-page mode the method returns after parsing, but navigation has
                     // already happened above only when this flag was false.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
                 }
 
                 return true;
