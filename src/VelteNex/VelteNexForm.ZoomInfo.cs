@@ -154,7 +154,7 @@ namespace VelteNex
                 if (!(MaxPage > 0)) MaxPage = 0;
                 if (!(currentPage > 0)) currentPage = 1;
 
-                int totalContachFound = 0;
+                int totalContactFound = 0;
 
 
                 LogTotalPagesAndContactsFound(currentPage, noContacts);
@@ -443,7 +443,7 @@ namespace VelteNex
                         // The contact is counted as added once it is logged. Fields that could not
                         // be found stay as empty strings.
                         LogImportInfo(contactIInfo.Tel);
-                        totalContachFound++;
+                        totalContactFound++;
                         NewContactAdded = true;
 
 
@@ -457,7 +457,7 @@ namespace VelteNex
 
                         // The limit sets both flags, so the caller and any later call stop as
                         // well.
-                        if (totalContachFound >= MaxContactToExtract)
+                        if (totalContactFound >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -587,7 +587,7 @@ namespace VelteNex
                 if (!(MaxPage > 0)) MaxPage = 0;
                 if (!(currentPage > 0)) currentPage = 1;
 
-                int totalContachFound = 0;
+                int totalContactFound = 0;
 
 
                 LogTotalPagesAndContactsFound(currentPage, noContacts);
@@ -789,7 +789,7 @@ namespace VelteNex
 
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContachFound++;
+                        totalContactFound++;
                         NewContactAdded = true;
 
 
@@ -799,7 +799,7 @@ namespace VelteNex
                             return false;
                         }
 
-                        if (totalContachFound >= MaxContactToExtract)
+                        if (totalContactFound >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
