@@ -115,7 +115,7 @@ namespace VelteNex
                 string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
-                int currentPage = 1;
+                int pageCount = 1;
                 int maxEntriesByPage = 25;
                 int noContacts = 0;
                 if (match.Success)
@@ -126,7 +126,7 @@ namespace VelteNex
                         // Page count is contacts / 25, rounded up. For example, 60 contacts gives
                         // 3 pages, and 50 contacts gives 2. With no counter match, or a count of 0,
                         // it stays 1.
-                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
+                        pageCount = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -150,14 +150,14 @@ namespace VelteNex
 
                 // The default of 30 is replaced by the computed page count, so the loop bound
                 // follows the result total.
-                MaxPage = currentPage;
+                MaxPage = pageCount;
                 if (!(MaxPage > 0)) MaxPage = 0;
-                if (!(currentPage > 0)) currentPage = 1;
+                if (!(pageCount > 0)) pageCount = 1;
 
                 int totalContactFound = 0;
 
 
-                LogTotalPagesAndContactsFound(currentPage, noContacts);
+                LogTotalPagesAndContactsFound(pageCount, noContacts);
 
                 bool isGoodPage = false;
 
@@ -249,7 +249,7 @@ namespace VelteNex
                                     System.Threading.Thread.Sleep(waitTime);
                                 }
 
-                                LogCurrentPage(currentNumber, currentPage);
+                                LogCurrentPage(currentNumber, pageCount);
 
 
                             }
@@ -271,7 +271,7 @@ namespace VelteNex
                                     Application.DoEvents();
 
                                     RandomPause();
-                                    LogCurrentPage(currentNumber, currentPage);
+                                    LogCurrentPage(currentNumber, pageCount);
 
                                 }
 
@@ -554,7 +554,7 @@ namespace VelteNex
                 string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
-                int currentPage = 1;
+                int pageCount = 1;
                 int maxEntriesByPage = 25;
                 int noContacts = 0;
                 if (match.Success)
@@ -562,7 +562,7 @@ namespace VelteNex
                     int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
-                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
+                        pageCount = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -583,14 +583,14 @@ namespace VelteNex
                 if (!(currentNumber > 0)) currentNumber = 1;
 
 
-                MaxPage = currentPage;
+                MaxPage = pageCount;
                 if (!(MaxPage > 0)) MaxPage = 0;
-                if (!(currentPage > 0)) currentPage = 1;
+                if (!(pageCount > 0)) pageCount = 1;
 
                 int totalContactFound = 0;
 
 
-                LogTotalPagesAndContactsFound(currentPage, noContacts);
+                LogTotalPagesAndContactsFound(pageCount, noContacts);
 
                 bool isGoodPage = false;
 
@@ -664,7 +664,7 @@ namespace VelteNex
                                     System.Threading.Thread.Sleep(waitTime);
                                 }
 
-                                LogCurrentPage(currentNumber, currentPage);
+                                LogCurrentPage(currentNumber, pageCount);
 
 
                             }
@@ -685,7 +685,7 @@ namespace VelteNex
                                     System.Threading.Thread.Sleep(3500);
                                     Application.DoEvents();
 
-                                    LogCurrentPage(currentNumber, currentPage);
+                                    LogCurrentPage(currentNumber, pageCount);
                                 }
                             }
 
