@@ -353,13 +353,13 @@ namespace VelteNex
                         {
                             WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
 
-                            string temp = GetContactItem(detailsLink, ref liste, 1).Trim();
+                            string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
                             // The details link is taken as a relative path and prefixed with the
                             // app host.
-                            temp = "https://app.zoominfo.com/" + temp;
+                            detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { temp, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
@@ -751,11 +751,11 @@ namespace VelteNex
                         {
                             WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
 
-                            string temp = GetContactItem(detailsLink, ref liste, 1).Trim();
-                            temp = "https://app.zoominfo.com/" + temp;
+                            string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
+                            detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { temp, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
