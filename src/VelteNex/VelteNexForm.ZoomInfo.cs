@@ -401,37 +401,37 @@ namespace VelteNex
                             {
                                 // Only addresses naming Canada or the United States are split on
                                 // commas. One or two parts are left whole.
-                                string[] temp = contactIInfo.Address1.Split(',');
+                                string[] addressParts = contactIInfo.Address1.Split(',');
                                 string tempc = "";
-                                if (temp.Length == 1) { }
-                                if (temp.Length == 2) { }
-                                else if (temp.Length == 3)
+                                if (addressParts.Length == 1) { }
+                                if (addressParts.Length == 2) { }
+                                else if (addressParts.Length == 3)
                                 {
                                     try
                                     {
-                                        contactIInfo.Address1 = temp[0].Trim();
-                                        contactIInfo.Country = temp[2].Trim();
+                                        contactIInfo.Address1 = addressParts[0].Trim();
+                                        contactIInfo.Country = addressParts[2].Trim();
                                         // The last six characters of the trimmed middle part
                                         // become the zip code and the text before them the
                                         // state. A shorter part throws, the empty catch swallows
                                         // it, and fields set before the throw are kept.
-                                        contactIInfo.State = temp[1].Trim().Substring(0, temp[1].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[1].Trim().Substring(temp[1].Trim().Length - 6).Trim();
+                                        contactIInfo.State = addressParts[1].Trim().Substring(0, addressParts[1].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = addressParts[1].Trim().Substring(addressParts[1].Trim().Length - 6).Trim();
                                     }
                                     catch { }
 
                                 }
-                                else if (temp.Length == 4)
+                                else if (addressParts.Length == 4)
                                 {
                                     try
                                     {
                                         // With four parts the order taken is street, city, state
                                         // plus zip, country.
-                                        contactIInfo.City = temp[1].Trim();
-                                        contactIInfo.Address1 = temp[0].Trim();
-                                        contactIInfo.Country = temp[3].Trim();
-                                        contactIInfo.State = temp[2].Trim().Substring(0, temp[2].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[2].Trim().Substring(temp[2].Trim().Length - 6).Trim();
+                                        contactIInfo.City = addressParts[1].Trim();
+                                        contactIInfo.Address1 = addressParts[0].Trim();
+                                        contactIInfo.Country = addressParts[3].Trim();
+                                        contactIInfo.State = addressParts[2].Trim().Substring(0, addressParts[2].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = addressParts[2].Trim().Substring(addressParts[2].Trim().Length - 6).Trim();
 
                                         tempc = contactIInfo.Country;
                                     }
