@@ -120,7 +120,7 @@ namespace VelteNex
                 int noContacts = 0;
                 if (match.Success)
                 {
-                    int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
+                    int.TryParse(match.Groups[1].Value.Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
                         // Page count is contacts / 25, rounded up. For example, 60 contacts gives
@@ -245,8 +245,7 @@ namespace VelteNex
                                     // waits for the page to change.
                                     Application.DoEvents();
 
-                                    int waitTime = 1000;
-                                    System.Threading.Thread.Sleep(waitTime);
+                                    System.Threading.Thread.Sleep(1000);
                                 }
 
                                 LogCurrentPage(currentNumber, pageCount);
@@ -559,7 +558,7 @@ namespace VelteNex
                 int noContacts = 0;
                 if (match.Success)
                 {
-                    int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
+                    int.TryParse(match.Groups[1].Value.Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
                         pageCount = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
@@ -660,8 +659,7 @@ namespace VelteNex
 
                                     Application.DoEvents();
 
-                                    int waitTime = 1000;
-                                    System.Threading.Thread.Sleep(waitTime);
+                                    System.Threading.Thread.Sleep(1000);
                                 }
 
                                 LogCurrentPage(currentNumber, pageCount);
@@ -782,8 +780,7 @@ namespace VelteNex
                             contactIInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                            string temp2 = GetContactItem(Phone, ref pageDetails, 1).Trim();
-                            contactIInfo.Tel = temp2;
+                            contactIInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Trim();
 
                         }
 
