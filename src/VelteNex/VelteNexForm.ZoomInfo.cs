@@ -142,7 +142,6 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                currentNumber = 1;
                 string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
@@ -576,7 +575,6 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                currentNumber = 1;
                 string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
