@@ -41,7 +41,7 @@ namespace VelteNex
                 Regex nameItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].CompanyName, RegexOptions.Singleline);
                 Regex address1ItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].AddressReg, RegexOptions.Singleline);
                 Regex servicesItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].ServicesDescriptionPossibility_1, RegexOptions.Singleline);
-                Regex weborlItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].WebSiteReg, RegexOptions.Singleline);
+                Regex webSiteItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].WebSiteReg, RegexOptions.Singleline);
                 
 
                 // The category read from the list page is the default. The per-contact loop
@@ -51,14 +51,14 @@ namespace VelteNex
                 if (UsePredefinedCategory) predefinedCategory = PredefinedCategory;
 
                 Match currentPageMatch = currentPageItemReg.Match(content);
-                Match totalccontactMatch = totalContactFoundReg.Match(content);
+                Match totalContactMatch = totalContactFoundReg.Match(content);
                 //pagecounter
                 int maxPages = 0;
                 int totalContactFound = 0;
 
-                if (totalccontactMatch.Success)
+                if (totalContactMatch.Success)
                 {
-                    string totalContactString = totalccontactMatch.Groups[1].Value.ToString().Trim();
+                    string totalContactString = totalContactMatch.Groups[1].Value.ToString().Trim();
                     if (!string.IsNullOrEmpty(totalContactString))
                         totalContactString = totalContactString.Replace("'", "");
                     // If parsing fails, totalContactFound stays 0, so maxPages stays 0 and is
@@ -240,7 +240,7 @@ namespace VelteNex
                         else predefinedCategory = GetContactItem(categoryItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
                         contactIInfo.Category = predefinedCategory;
                         contactIInfo.Email = GetContactItem(emailItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                        contactIInfo.Website = GetContactItem(weborlItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactIInfo.Website = GetContactItem(webSiteItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         string address1 = GetContactItem(address1ItemReg, ref siteContent, 1).Replace("\n", "").Replace("\t", "").Trim();
 
                         contactIInfo.Address1 = address1;
