@@ -92,7 +92,7 @@ namespace VelteNex
                 if (maxPages <= 0)
                     maxPages = 1;
 
-                int totalContactToExtract = 0;
+                int contactsExtracted = 0;
                 LogTotalPagesAndContactsFound(maxPages, totalContactFound);
 
 
@@ -267,7 +267,7 @@ namespace VelteNex
                         contactIInfo.Fax = faxNumber;
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContactToExtract++;
+                        contactsExtracted++;
                         NewContactAdded = true;
                         // The limit flag is also checked when set by an earlier search, so a new
                         // contact after the limit cancels the job at once.
@@ -278,7 +278,7 @@ namespace VelteNex
                         }
                         // Reaching MaxContactToExtract cancels the job and returns false, which
                         // the caller sees the same way as a cancel.
-                        if (totalContactToExtract >= MaxContactToExtract)
+                        if (contactsExtracted >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -401,7 +401,7 @@ namespace VelteNex
                 if (maxPages <= 0)
                     maxPages = 1;
 
-                int totalContactToExtract = 0;
+                int contactsExtracted = 0;
                 LogTotalPagesAndContactsFound(maxPages, totalContactFound);
 
 
@@ -689,14 +689,14 @@ namespace VelteNex
 
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContactToExtract++;
+                        contactsExtracted++;
                         NewContactAdded = true;
                         if (maximunContactToExtractReach)
                         {
                             CancelJob = true;
                             return false;
                         }
-                        if (totalContactToExtract >= MaxContactToExtract)
+                        if (contactsExtracted >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
