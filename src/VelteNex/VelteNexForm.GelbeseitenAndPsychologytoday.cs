@@ -320,7 +320,7 @@ namespace VelteNex
 
                 
 
-                Random rndcounter = new Random();
+                Random random = new Random();
 
 
                 string currentUrl = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
@@ -585,7 +585,7 @@ namespace VelteNex
                         // A user agent is picked at random for each details request. useragents
                         // must be non-empty after InitUserAgents, or Next(0, 0) returns 0 and
                         // indexing fails.
-                        string ranUserAgent = useragents[rndcounter.Next(0, useragents.Count)];
+                        string ranUserAgent = useragents[random.Next(0, useragents.Count)];
                         // The details page is fetched directly with a 30 second timeout, outside
                         // the browser, so it does not disturb the list page being parsed.
                         string detailsPageContent = HttpClient.Get(linkDetailpage, null, null, null, ranUserAgent, 30000);
