@@ -58,7 +58,7 @@ namespace VelteNex
 
                 if (totalContactMatch.Success)
                 {
-                    string totalContactString = totalContactMatch.Groups[1].Value.ToString().Trim();
+                    string totalContactString = totalContactMatch.Groups[1].Value.Trim();
                     if (!string.IsNullOrEmpty(totalContactString))
                         totalContactString = totalContactString.Replace("'", "");
                     // If parsing fails, totalContactFound stays 0, so maxPages stays 0 and is
@@ -350,20 +350,15 @@ namespace VelteNex
                 Regex address2ItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].Address2Reg, RegexOptions.Singleline);
                 Regex servicesItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].ServicesDescriptionPossibility_1, RegexOptions.Singleline);
 
-                string urlPrefix = myRegexScript.YellowPagesRegexes[29].URLPrefix;
-                Regex urlItemReg = new Regex(urlPrefix, RegexOptions.Singleline);
+                Regex urlItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].URLPrefix, RegexOptions.Singleline);
 
-                string urlPrefix2 = myRegexScript.YellowPagesRegexes[29].URLLocation2;
-                Regex urlItemReg2 = new Regex(urlPrefix2, RegexOptions.Singleline);
+                Regex urlItemReg2 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation2, RegexOptions.Singleline);
 
-                string urlPrefix4 = myRegexScript.YellowPagesRegexes[29].URLLocation4;
-                Regex urlItemReg4 = new Regex(urlPrefix4, RegexOptions.Singleline);
+                Regex urlItemReg4 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation4, RegexOptions.Singleline);
 
-                string urlPrefix5 = myRegexScript.YellowPagesRegexes[29].URLLocation5;
-                Regex urlItemReg5 = new Regex(urlPrefix5, RegexOptions.Singleline);
+                Regex urlItemReg5 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation5, RegexOptions.Singleline);
 
-                string urlPrefix6 = myRegexScript.YellowPagesRegexes[29].URLLocationByAlphabetical;
-                Regex urlItemReg6 = new Regex(urlPrefix6, RegexOptions.Singleline);
+                Regex urlItemReg6 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocationByAlphabetical, RegexOptions.Singleline);
 
 
 
