@@ -22,7 +22,7 @@ namespace VelteNex
         /// ResultItemEventArgs per list item. Returns true when the pages run out or when
         /// single-page mode is done. Returns false on cancel, end page, contact limit or error.
         /// </summary>
-        private bool SearchGelbeseiten(bool exractOnlyCurrentPage)
+        private bool SearchGelbeseiten(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -41,7 +41,7 @@ namespace VelteNex
                 Regex nameItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].CompanyName, RegexOptions.Singleline);
                 Regex address1ItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].AddressReg, RegexOptions.Singleline);
                 Regex servicesItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].ServicesDescriptionPossibility_1, RegexOptions.Singleline);
-                Regex weborlItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].WebSiteReg, RegexOptions.Singleline);
+                Regex webSiteItemReg = new Regex(myRegexScript.YellowPagesRegexes[28].WebSiteReg, RegexOptions.Singleline);
                 
 
                 // The category read from the list page is the default. The per-contact loop
@@ -51,14 +51,14 @@ namespace VelteNex
                 if (UsePredefinedCategory) predefinedCategory = PredefinedCategory;
 
                 Match currentPageMatch = currentPageItemReg.Match(content);
-                Match totalccontactMatch = totalContactFoundReg.Match(content);
+                Match totalContactMatch = totalContactFoundReg.Match(content);
                 //pagecounter
                 int maxPages = 0;
                 int totalContactFound = 0;
 
-                if (totalccontactMatch.Success)
+                if (totalContactMatch.Success)
                 {
-                    string totalContactString = totalccontactMatch.Groups[1].Value.ToString().Trim();
+                    string totalContactString = totalContactMatch.Groups[1].Value.Trim();
                     if (!string.IsNullOrEmpty(totalContactString))
                         totalContactString = totalContactString.Replace("'", "");
                     // If parsing fails, totalContactFound stays 0, so maxPages stays 0 and is
@@ -92,7 +92,7 @@ namespace VelteNex
                 if (maxPages <= 0)
                     maxPages = 1;
 
-                int totalContactToExtract = 0;
+                int contactsExtracted = 0;
                 LogTotalPagesAndContactsFound(maxPages, totalContactFound);
 
 
@@ -121,7 +121,7 @@ namespace VelteNex
                 {
                     // Stops once the page counter passes the page count taken from the contact
                     // total. In single-page mode the limit does not apply.
-                    if (currentPage > max)if(!exractOnlyCurrentPage)return true;
+                    if (currentPage > max)if(!extractOnlyCurrentPage)return true;
                     if (checkEditUseEndPage.Checked && EndPage < currentPage)
                     {
                         LogEndPageReach();
@@ -161,7 +161,7 @@ namespace VelteNex
                         string nextLinks = nextPagesMatching.Groups[1].Value;
 
 
-                        if(!exractOnlyCurrentPage)
+                        if(!extractOnlyCurrentPage)
                         {
 
                             // No navigation happens on the first pass, because startPage was set
@@ -211,7 +211,7 @@ namespace VelteNex
                     // The counters advance even when navigation threw, so a failed page is skipped
                     // rather than retried.
                     currentPage++;
-                    if (currentPage <= firstPageToRead && !exractOnlyCurrentPage) continue;
+                    if (currentPage <= firstPageToRead && !extractOnlyCurrentPage) continue;
                     // Empty content skips parsing but still uses up one loop iteration.
                     if (string.IsNullOrEmpty(content)) continue;
 
@@ -240,7 +240,7 @@ namespace VelteNex
                         else predefinedCategory = GetContactItem(categoryItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
                         contactIInfo.Category = predefinedCategory;
                         contactIInfo.Email = GetContactItem(emailItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                        contactIInfo.Website = GetContactItem(weborlItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactIInfo.Website = GetContactItem(webSiteItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         string address1 = GetContactItem(address1ItemReg, ref siteContent, 1).Replace("\n", "").Replace("\t", "").Trim();
 
                         contactIInfo.Address1 = address1;
@@ -267,7 +267,7 @@ namespace VelteNex
                         contactIInfo.Fax = faxNumber;
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContactToExtract++;
+                        contactsExtracted++;
                         NewContactAdded = true;
                         // The limit flag is also checked when set by an earlier search, so a new
                         // contact after the limit cancels the job at once.
@@ -278,7 +278,7 @@ namespace VelteNex
                         }
                         // Reaching MaxContactToExtract cancels the job and returns false, which
                         // the caller sees the same way as a cancel.
-                        if (totalContactToExtract >= MaxContactToExtract)
+                        if (contactsExtracted >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -287,7 +287,7 @@ namespace VelteNex
                     }
                     // In single-page mode only the page already loaded is parsed, and no
                     // navigation occurs.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
                 }
 
                 
@@ -312,7 +312,7 @@ namespace VelteNex
         /// its details page, fetched over HTTP with a random user agent, and extra fields are read
         /// from that page.
         /// </summary>
-        private bool SearchPsychologytodayCom(bool exractOnlyCurrentPage)
+        private bool SearchPsychologytodayCom(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -320,7 +320,7 @@ namespace VelteNex
 
                 
 
-                Random rndcounter = new Random();
+                Random random = new Random();
 
 
                 string currentUrl = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
@@ -350,20 +350,15 @@ namespace VelteNex
                 Regex address2ItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].Address2Reg, RegexOptions.Singleline);
                 Regex servicesItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].ServicesDescriptionPossibility_1, RegexOptions.Singleline);
 
-                string urlPrefix = myRegexScript.YellowPagesRegexes[29].URLPrefix;
-                Regex urlItemReg = new Regex(urlPrefix, RegexOptions.Singleline);
+                Regex urlItemReg = new Regex(myRegexScript.YellowPagesRegexes[29].URLPrefix, RegexOptions.Singleline);
 
-                string urlPrefix2 = myRegexScript.YellowPagesRegexes[29].URLLocation2;
-                Regex urlItemReg2 = new Regex(urlPrefix2, RegexOptions.Singleline);
+                Regex urlItemReg2 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation2, RegexOptions.Singleline);
 
-                string urlPrefix4 = myRegexScript.YellowPagesRegexes[29].URLLocation4;
-                Regex urlItemReg4 = new Regex(urlPrefix4, RegexOptions.Singleline);
+                Regex urlItemReg4 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation4, RegexOptions.Singleline);
 
-                string urlPrefix5 = myRegexScript.YellowPagesRegexes[29].URLLocation5;
-                Regex urlItemReg5 = new Regex(urlPrefix5, RegexOptions.Singleline);
+                Regex urlItemReg5 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocation5, RegexOptions.Singleline);
 
-                string urlPrefix6 = myRegexScript.YellowPagesRegexes[29].URLLocationByAlphabetical;
-                Regex urlItemReg6 = new Regex(urlPrefix6, RegexOptions.Singleline);
+                Regex urlItemReg6 = new Regex(myRegexScript.YellowPagesRegexes[29].URLLocationByAlphabetical, RegexOptions.Singleline);
 
 
 
@@ -401,7 +396,7 @@ namespace VelteNex
                 if (maxPages <= 0)
                     maxPages = 1;
 
-                int totalContactToExtract = 0;
+                int contactsExtracted = 0;
                 LogTotalPagesAndContactsFound(maxPages, totalContactFound);
 
 
@@ -487,7 +482,7 @@ namespace VelteNex
                         
 
                         // Without a next-page link the page shown is read as it is.
-                        if(!exractOnlyCurrentPage && nextPagesMatching.Success)
+                        if(!extractOnlyCurrentPage && nextPagesMatching.Success)
                         {
                             
                             // Both branches navigate to the next link. firstPageLoaded only
@@ -585,7 +580,7 @@ namespace VelteNex
                         // A user agent is picked at random for each details request. useragents
                         // must be non-empty after InitUserAgents, or Next(0, 0) returns 0 and
                         // indexing fails.
-                        string ranUserAgent = useragents[rndcounter.Next(0, useragents.Count)];
+                        string ranUserAgent = useragents[random.Next(0, useragents.Count)];
                         // The details page is fetched directly with a 30 second timeout, outside
                         // the browser, so it does not disturb the list page being parsed.
                         string detailsPageContent = HttpClient.Get(linkDetailpage, null, null, null, ranUserAgent, 30000);
@@ -689,14 +684,14 @@ namespace VelteNex
 
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContactToExtract++;
+                        contactsExtracted++;
                         NewContactAdded = true;
                         if (maximunContactToExtractReach)
                         {
                             CancelJob = true;
                             return false;
                         }
-                        if (totalContactToExtract >= MaxContactToExtract)
+                        if (contactsExtracted >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -711,7 +706,7 @@ namespace VelteNex
                     }                      
                     // In single-page mode the method returns after parsing, but navigation has
                     // already happened above only when this flag was false.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
                 }
 
                 return true;

@@ -34,7 +34,7 @@ namespace VelteNex
     {
         #region Search
 
-        private bool SearchZoomInfoPages(bool exractOnlyCurrentPage)
+        private bool SearchZoomInfoPages(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -115,18 +115,18 @@ namespace VelteNex
                 string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
-                int currentPage = 1;
+                int pageCount = 1;
                 int maxEntriesByPage = 25;
                 int noContacts = 0;
                 if (match.Success)
                 {
-                    int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
+                    int.TryParse(match.Groups[1].Value.Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
                         // Page count is contacts / 25, rounded up. For example, 60 contacts gives
                         // 3 pages, and 50 contacts gives 2. With no counter match, or a count of 0,
                         // it stays 1.
-                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
+                        pageCount = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -142,7 +142,6 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                currentNumber = 1;
                 string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
@@ -150,14 +149,14 @@ namespace VelteNex
 
                 // The default of 30 is replaced by the computed page count, so the loop bound
                 // follows the result total.
-                MaxPage = currentPage;
+                MaxPage = pageCount;
                 if (!(MaxPage > 0)) MaxPage = 0;
-                if (!(currentPage > 0)) currentPage = 1;
+                if (!(pageCount > 0)) pageCount = 1;
 
-                int totalContachFound = 0;
+                int totalContactFound = 0;
 
 
-                LogTotalPagesAndContactsFound(currentPage, noContacts);
+                LogTotalPagesAndContactsFound(pageCount, noContacts);
 
                 bool isGoodPage = false;
 
@@ -178,7 +177,7 @@ namespace VelteNex
                 {
                     if (currentNumber > MaxPage)
                     {
-                        if (!exractOnlyCurrentPage) return true;
+                        if (!extractOnlyCurrentPage) return true;
                     }
 
 
@@ -220,7 +219,7 @@ namespace VelteNex
                     try
                     {
                         int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
 
                             // This branch runs at most once: isGoodPage is set inside it. It sets
@@ -245,11 +244,10 @@ namespace VelteNex
                                     // waits for the page to change.
                                     Application.DoEvents();
 
-                                    int waitTime = 1000;
-                                    System.Threading.Thread.Sleep(waitTime);
+                                    System.Threading.Thread.Sleep(1000);
                                 }
 
-                                LogCurrentPage(currentNumber, currentPage);
+                                LogCurrentPage(currentNumber, pageCount);
 
 
                             }
@@ -271,7 +269,7 @@ namespace VelteNex
                                     Application.DoEvents();
 
                                     RandomPause();
-                                    LogCurrentPage(currentNumber, currentPage);
+                                    LogCurrentPage(currentNumber, pageCount);
 
                                 }
 
@@ -353,13 +351,13 @@ namespace VelteNex
                         {
                             WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
 
-                            string temp = GetContactItem(detailsLink, ref liste, 1).Trim();
+                            string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
                             // The details link is taken as a relative path and prefixed with the
                             // app host.
-                            temp = "https://app.zoominfo.com/" + temp;
+                            detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { temp, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
@@ -401,37 +399,37 @@ namespace VelteNex
                             {
                                 // Only addresses naming Canada or the United States are split on
                                 // commas. One or two parts are left whole.
-                                string[] temp = contactIInfo.Address1.Split(',');
+                                string[] addressParts = contactIInfo.Address1.Split(',');
                                 string tempc = "";
-                                if (temp.Length == 1) { }
-                                if (temp.Length == 2) { }
-                                else if (temp.Length == 3)
+                                if (addressParts.Length == 1) { }
+                                if (addressParts.Length == 2) { }
+                                else if (addressParts.Length == 3)
                                 {
                                     try
                                     {
-                                        contactIInfo.Address1 = temp[0].Trim();
-                                        contactIInfo.Country = temp[2].Trim();
+                                        contactIInfo.Address1 = addressParts[0].Trim();
+                                        contactIInfo.Country = addressParts[2].Trim();
                                         // The last six characters of the trimmed middle part
                                         // become the zip code and the text before them the
                                         // state. A shorter part throws, the empty catch swallows
                                         // it, and fields set before the throw are kept.
-                                        contactIInfo.State = temp[1].Trim().Substring(0, temp[1].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[1].Trim().Substring(temp[1].Trim().Length - 6).Trim();
+                                        contactIInfo.State = addressParts[1].Trim().Substring(0, addressParts[1].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = addressParts[1].Trim().Substring(addressParts[1].Trim().Length - 6).Trim();
                                     }
                                     catch { }
 
                                 }
-                                else if (temp.Length == 4)
+                                else if (addressParts.Length == 4)
                                 {
                                     try
                                     {
                                         // With four parts the order taken is street, city, state
                                         // plus zip, country.
-                                        contactIInfo.City = temp[1].Trim();
-                                        contactIInfo.Address1 = temp[0].Trim();
-                                        contactIInfo.Country = temp[3].Trim();
-                                        contactIInfo.State = temp[2].Trim().Substring(0, temp[2].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = temp[2].Trim().Substring(temp[2].Trim().Length - 6).Trim();
+                                        contactIInfo.City = addressParts[1].Trim();
+                                        contactIInfo.Address1 = addressParts[0].Trim();
+                                        contactIInfo.Country = addressParts[3].Trim();
+                                        contactIInfo.State = addressParts[2].Trim().Substring(0, addressParts[2].Trim().Length - 6).Trim();
+                                        contactIInfo.ZipCode = addressParts[2].Trim().Substring(addressParts[2].Trim().Length - 6).Trim();
 
                                         tempc = contactIInfo.Country;
                                     }
@@ -443,7 +441,7 @@ namespace VelteNex
                         // The contact is counted as added once it is logged. Fields that could not
                         // be found stay as empty strings.
                         LogImportInfo(contactIInfo.Tel);
-                        totalContachFound++;
+                        totalContactFound++;
                         NewContactAdded = true;
 
 
@@ -457,7 +455,7 @@ namespace VelteNex
 
                         // The limit sets both flags, so the caller and any later call stop as
                         // well.
-                        if (totalContachFound >= MaxContactToExtract)
+                        if (totalContactFound >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -469,7 +467,7 @@ namespace VelteNex
                         #endregion
                     }
                     // In single page mode the loop ends after the first page's listings.
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
 
 
                 }//for number
@@ -488,7 +486,7 @@ namespace VelteNex
         /// This is the company variant. Every field pattern comes from entry 19, and most fields
         /// are read from the listing itself rather than from the detail page.
         /// </summary>
-        private bool SearchZoomInfoPagesCompany(bool exractOnlyCurrentPage)
+        private bool SearchZoomInfoPagesCompany(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -554,15 +552,15 @@ namespace VelteNex
                 string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
-                int currentPage = 1;
+                int pageCount = 1;
                 int maxEntriesByPage = 25;
                 int noContacts = 0;
                 if (match.Success)
                 {
-                    int.TryParse(match.Groups[1].Value.ToString().Replace(",", "").Trim(), out noContacts);
+                    int.TryParse(match.Groups[1].Value.Replace(",", "").Trim(), out noContacts);
                     if (noContacts >= 1)
                     {
-                        currentPage = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
+                        pageCount = (noContacts + maxEntriesByPage - 1) / maxEntriesByPage;
                     }
                 }
                 else
@@ -577,20 +575,19 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                currentNumber = 1;
                 string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
 
 
-                MaxPage = currentPage;
+                MaxPage = pageCount;
                 if (!(MaxPage > 0)) MaxPage = 0;
-                if (!(currentPage > 0)) currentPage = 1;
+                if (!(pageCount > 0)) pageCount = 1;
 
-                int totalContachFound = 0;
+                int totalContactFound = 0;
 
 
-                LogTotalPagesAndContactsFound(currentPage, noContacts);
+                LogTotalPagesAndContactsFound(pageCount, noContacts);
 
                 bool isGoodPage = false;
 
@@ -606,7 +603,7 @@ namespace VelteNex
                 {
                     if (currentNumber > MaxPage)
                     {
-                        if (!exractOnlyCurrentPage) return true;
+                        if (!extractOnlyCurrentPage) return true;
                     }
 
 
@@ -642,7 +639,7 @@ namespace VelteNex
                     try
                     {
                         int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
 
                             if (startpage != currentNumber && !isGoodPage)
@@ -660,11 +657,10 @@ namespace VelteNex
 
                                     Application.DoEvents();
 
-                                    int waitTime = 1000;
-                                    System.Threading.Thread.Sleep(waitTime);
+                                    System.Threading.Thread.Sleep(1000);
                                 }
 
-                                LogCurrentPage(currentNumber, currentPage);
+                                LogCurrentPage(currentNumber, pageCount);
 
 
                             }
@@ -685,7 +681,7 @@ namespace VelteNex
                                     System.Threading.Thread.Sleep(3500);
                                     Application.DoEvents();
 
-                                    LogCurrentPage(currentNumber, currentPage);
+                                    LogCurrentPage(currentNumber, pageCount);
                                 }
                             }
 
@@ -751,11 +747,11 @@ namespace VelteNex
                         {
                             WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
 
-                            string temp = GetContactItem(detailsLink, ref liste, 1).Trim();
-                            temp = "https://app.zoominfo.com/" + temp;
+                            string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
+                            detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { temp, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
@@ -782,14 +778,13 @@ namespace VelteNex
                             contactIInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                            string temp2 = GetContactItem(Phone, ref pageDetails, 1).Trim();
-                            contactIInfo.Tel = temp2;
+                            contactIInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Trim();
 
                         }
 
 
                         LogImportInfo(contactIInfo.Tel);
-                        totalContachFound++;
+                        totalContactFound++;
                         NewContactAdded = true;
 
 
@@ -799,7 +794,7 @@ namespace VelteNex
                             return false;
                         }
 
-                        if (totalContachFound >= MaxContactToExtract)
+                        if (totalContactFound >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -810,7 +805,7 @@ namespace VelteNex
 
                         #endregion
                     }
-                    if (exractOnlyCurrentPage) return true;
+                    if (extractOnlyCurrentPage) return true;
 
 
                 }//for number
