@@ -12,11 +12,11 @@ namespace VelteNex
     {
         /// <summary>
         /// Scrapes the listing pages of the directory built from WhitePagesRegexes[5], starting
-        /// from the page already loaded in the browser. With exractOnlyCurrentPage set it parses
+        /// from the page already loaded in the browser. With extractOnlyCurrentPage set it parses
         /// only the loaded page and returns true after it. It returns false on cancel, end page,
         /// contact limit or any exception that escapes, and true when the page range runs out.
         /// </summary>
-        private bool SearchInfobelPages(bool exractOnlyCurrentPage)
+        private bool SearchInfobelPages(bool extractOnlyCurrentPage)
         {
 
             try
@@ -161,7 +161,7 @@ namespace VelteNex
                     // count is still parsed once.
                     if (lastPageToCheck > inforBelNumberPage)
                     { 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
 
@@ -202,7 +202,7 @@ namespace VelteNex
                         int page = lastPageToCheck * totalContactByPage;
                         string str = String.Format(URLToParse, page);
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             // The first navigation goes to the user's start page instead of the
                             // next page and sets isLastPage, so later passes use only the else
@@ -321,7 +321,7 @@ namespace VelteNex
                         }
                         // In current-page mode only one page is parsed. Returning true means the
                         // run ended normally, not that contacts were found.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }
@@ -341,7 +341,7 @@ namespace VelteNex
         /// words for the counts and field patterns depend on the language path in the current URL.
         /// Returns follow the same rules as the other searches.
         /// </summary>
-        private bool SearchYellowPagesUa(bool exractOnlyCurrentPage)
+        private bool SearchYellowPagesUa(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -500,7 +500,7 @@ namespace VelteNex
                 {
                     if (lastPageToCheck > companies_per_page)
                     {
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
                     if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
@@ -542,7 +542,7 @@ namespace VelteNex
 
 
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             if (currentPage != lastPageToCheck && !isLastPage)
                             {
@@ -660,7 +660,7 @@ namespace VelteNex
                             }
 
                         }
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }
@@ -677,7 +677,7 @@ namespace VelteNex
         /// Scrapes the directory built from YellowPagesRegexes[22] at 25 records per page. The next
         /// page's link is taken from the current source, not built from a counter.
         /// </summary>
-        private bool SearchZlatestrankyCz(bool exractOnlyCurrentPage)
+        private bool SearchZlatestrankyCz(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -776,7 +776,7 @@ namespace VelteNex
                 {
                     if (lastPageToCheck > companies_per_page)
                     {
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
 
@@ -814,14 +814,14 @@ namespace VelteNex
                         // navigation (current-page mode, or the start page shown) is still parsed.
                         string URLPost = GetContactItem(reURL, ref pageStrSource, 1).Trim();
 
-                        if (URLPost == "" && !exractOnlyCurrentPage && currentPage != lastPageToCheck)
+                        if (URLPost == "" && !extractOnlyCurrentPage && currentPage != lastPageToCheck)
                             return false;
 
                         // The link is treated as relative to the site root. There is no
                         // start-page address: the jump to the start page follows these links.
                         transUrl = "http://www.zlatestranky.cz/" + URLPost;
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             if (currentPage != lastPageToCheck && !isLastPage)
                             {
@@ -871,7 +871,7 @@ namespace VelteNex
                         // pass, in current-page mode too.
                         pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
                         // Mended: the pages passed on the way to the start page are not read.
-                        if (!exractOnlyCurrentPage && !isLastPage) continue;
+                        if (!extractOnlyCurrentPage && !isLastPage) continue;
 
                     }
                     catch (Exception ex)
@@ -953,7 +953,7 @@ namespace VelteNex
                             }
 
                         }
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }

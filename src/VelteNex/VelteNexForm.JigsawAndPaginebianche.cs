@@ -18,7 +18,7 @@ namespace VelteNex
         /// <summary>
         /// Begin the Extraction of data from Jigsaw pages
         /// </summary>
-        private bool SearchJigSawPages(bool exractOnlyCurrentPage)
+        private bool SearchJigSawPages(bool extractOnlyCurrentPage)
         {
             // Returns true when the page range is exhausted or single-page mode finishes. Returns
             // false on cancel, end page, the contact cap or any exception.
@@ -159,7 +159,7 @@ namespace VelteNex
 
                     // Stops once the page number passes the page count. In single-page mode this
                     // check is skipped so the current page is still read.
-                    if (NubmerPageAsk > ExtractionDelay && !exractOnlyCurrentPage)
+                    if (NubmerPageAsk > ExtractionDelay && !extractOnlyCurrentPage)
                         return true;
 
                     // EndPage is compared against the page about to be requested. Passing it flags
@@ -206,7 +206,7 @@ namespace VelteNex
                             nextPageLocation = nextPageLocation.Replace("&rpage=" + (NubmerPageAsk - 1).ToString(), "&rpage={0}");
 
                         string nex = string.Format(nextPageLocation, NubmerPageAsk);
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             GetPageDetail = false;
                             // On the first pass, when the browser is not on the start page, it
@@ -367,7 +367,7 @@ namespace VelteNex
 
 
                         // In single-page mode, only the page already in the browser is read.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
 
@@ -392,7 +392,7 @@ namespace VelteNex
         /// Same flow as the Jigsaw search, but contacts are parsed from blocks inside the results
         /// page. No detail page is visited.
         /// </summary>
-        private bool SearchPaginebianchePages(bool exractOnlyCurrentPage)
+        private bool SearchPaginebianchePages(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -530,7 +530,7 @@ namespace VelteNex
                 {
 
 
-                    if (NubmerPageAsk > totalPages && !exractOnlyCurrentPage)
+                    if (NubmerPageAsk > totalPages && !extractOnlyCurrentPage)
                         return true;
 
                     if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
@@ -567,7 +567,7 @@ namespace VelteNex
                     {
 
                         string nex = string.Format(url_Str, NubmerPageAsk);
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                                 // Unlike the Jigsaw path, every pass navigates, including the
                                 // first.
@@ -676,7 +676,7 @@ namespace VelteNex
 
                         // In single-page mode, the page read at the top is parsed and the method
                         // returns.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
 

@@ -19,7 +19,7 @@ namespace VelteNex
         /// current page was asked for. Returns false on cancel, end page reached, maximum contacts
         /// reached or any exception.
         /// </summary>
-        private bool SearchPageProPages(bool exractOnlyCurrentPage)
+        private bool SearchPageProPages(bool extractOnlyCurrentPage)
         {
             #region  initialize
 
@@ -121,7 +121,7 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > _max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (NexPageN > MaxPage && !exractOnlyCurrentPage)
+                    if (NexPageN > MaxPage && !extractOnlyCurrentPage)
                         return true;
                     //End process if current page is > to Endpage
                     if (checkEditUseEndPage.Checked && EndPage < NexPageN)
@@ -175,7 +175,7 @@ namespace VelteNex
                         int numberOfthepage2 = 1;
                         int.TryParse(NumberPageconfigured2, out numberOfthepage2);
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
                             // Mended: was "startpage != NexPageN && MyPageIsChanging == false"; on
@@ -328,7 +328,7 @@ namespace VelteNex
 
                     // In single-page mode only one page is extracted, and no navigation took
                     // place.
-                    if (exractOnlyCurrentPage)
+                    if (extractOnlyCurrentPage)
                         return true;
 
                     #endregion
@@ -355,7 +355,7 @@ namespace VelteNex
         /// Same flow as the French search, but for the Italian directory. Here page numbers are
         /// read from and written into the results URL.
         /// </summary>
-        private bool SearchPaginegiallePages(bool exractOnlyCurrentPage)
+        private bool SearchPaginegiallePages(bool extractOnlyCurrentPage)
         {
             #region Search Pages Initializations
 
@@ -468,7 +468,7 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (MAX_result_per_Page > MaxPage && !exractOnlyCurrentPage)
+                    if (MAX_result_per_Page > MaxPage && !extractOnlyCurrentPage)
                         return true;
 
                     //End process if current page is > to Endpage
@@ -520,7 +520,7 @@ namespace VelteNex
                         string navigationURL = string.Format(NextURL, MAX_result_per_Page);
 
                         //CurrentPage
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
                             if (startpage != MAX_result_per_Page && MyPageIsChanging == false)
@@ -666,7 +666,7 @@ namespace VelteNex
 
                     }
 
-                    if (exractOnlyCurrentPage)
+                    if (extractOnlyCurrentPage)
                         return true;
 
                     #endregion
