@@ -72,15 +72,15 @@ namespace VelteNex
 
                 int ExtractionDelay = 30;
 
-                int NubmerPageAsk = 1;
+                int pageNumber = 1;
 
                 if (currentpagesFound.Success)
                 {
                     // Commas are stripped so that a grouped count like "1,234" parses as 1234. If
                     // parsing fails, TryParse leaves 0, which is raised to 1 further down.
-                    int.TryParse((currentpagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out NubmerPageAsk);
+                    int.TryParse((currentpagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out pageNumber);
                 }
-                else NubmerPageAsk = 1;
+                else pageNumber = 1;
 
                 if (pagesFound.Success)
                 {
@@ -109,7 +109,7 @@ namespace VelteNex
                 string nextPageLocation = "https://www.jigsaw.com/SearchAcrossCompanies.xhtml?opCode=refresh&rpage={0}&mode=0&order=0&orderby=0&cnTitle=" + NicheProductOrTitle + "&cnDead=false&cnExOwned=true&count=0&screenNameType=0&screenName=&omitScreenNameType=0&rowsPerPage=200";
 
 
-                int tmpNubmerPageAsk = NubmerPageAsk - 1;
+                int tmpNubmerPageAsk = pageNumber - 1;
                 if (tmpNubmerPageAsk == 0) tmpNubmerPageAsk = 1;
 
 
@@ -117,9 +117,9 @@ namespace VelteNex
                 // swapped for {0}, or "&rpage={0}" is appended when the link has none.
                 nextPageLocation = GetContactItem(rgnextPageRef, ref pageContentNext, 1).Trim();
                 if (!nextPageLocation.Contains("&rpage=") ) nextPageLocation += "&rpage={0}";
-                else  nextPageLocation = nextPageLocation.Replace("&rpage=" + NubmerPageAsk.ToString(), "&rpage={0}");
+                else  nextPageLocation = nextPageLocation.Replace("&rpage=" + pageNumber.ToString(), "&rpage={0}");
 
-                if (!(NubmerPageAsk > 0)) NubmerPageAsk = 1;
+                if (!(pageNumber > 0)) pageNumber = 1;
 
                 // From here on, ExtractionDelay holds the page count and bounds the page loop, not
                 // a delay.
@@ -136,7 +136,7 @@ namespace VelteNex
                 bool isFirstRun = false;
                 // If the browser already shows the start page, no jump to it is needed on the
                 // first pass.
-                if (a_startat == NubmerPageAsk) isFirstRun = true;
+                if (a_startat == pageNumber) isFirstRun = true;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
@@ -159,12 +159,12 @@ namespace VelteNex
 
                     // Stops once the page number passes the page count. In single-page mode this
                     // check is skipped so the current page is still read.
-                    if (NubmerPageAsk > ExtractionDelay && !extractOnlyCurrentPage)
+                    if (pageNumber > ExtractionDelay && !extractOnlyCurrentPage)
                         return true;
 
                     // EndPage is compared against the page about to be requested. Passing it flags
                     // EndPageReach and ends with false.
-                    if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
+                    if (checkEditUseEndPage.Checked == true && pageNumber > EndPage)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -202,38 +202,38 @@ namespace VelteNex
                     {
                         // The previous page number may have been written back into the template.
                         // It is turned into {0} again so Format inserts the new number.
-                        if (nextPageLocation.Contains("&rpage=" + (NubmerPageAsk - 1).ToString()))
-                            nextPageLocation = nextPageLocation.Replace("&rpage=" + (NubmerPageAsk - 1).ToString(), "&rpage={0}");
+                        if (nextPageLocation.Contains("&rpage=" + (pageNumber - 1).ToString()))
+                            nextPageLocation = nextPageLocation.Replace("&rpage=" + (pageNumber - 1).ToString(), "&rpage={0}");
 
-                        string nex = string.Format(nextPageLocation, NubmerPageAsk);
+                        string nex = string.Format(nextPageLocation, pageNumber);
                         if (!extractOnlyCurrentPage)
                         {
                             GetPageDetail = false;
                             // On the first pass, when the browser is not on the start page, it
                             // jumps straight to a_startat. Pages before it are skipped.
-                            if (a_startat != NubmerPageAsk && isFirstRun == false)
+                            if (a_startat != pageNumber && isFirstRun == false)
                             {
 
                                 NavigationISInProgress = true;
                                 isFirstRun = true;
-                                NubmerPageAsk = a_startat;
+                                pageNumber = a_startat;
                                 // Mended: nex was built with the page shown before the jump, so
                                 // that page was read again as the start page.
-                                nex = string.Format(nextPageLocation, NubmerPageAsk);
+                                nex = string.Format(nextPageLocation, pageNumber);
 
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                LogCurrentPage(NubmerPageAsk, totalPages);
+                                LogCurrentPage(pageNumber, totalPages);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (a_startat != NubmerPageAsk)
+                                if (a_startat != pageNumber)
                                 {
                                     NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                    LogCurrentPage(NubmerPageAsk, totalPages);
+                                    LogCurrentPage(pageNumber, totalPages);
                                 }
                             }
 
@@ -265,7 +265,7 @@ namespace VelteNex
                     // Counters advance even when navigation threw, so a failed page is not
                     // retried.
                     totalPagesVisited++;
-                    NubmerPageAsk++;
+                    pageNumber++;
 
 
                     if (String.IsNullOrEmpty(pageContentNext))
@@ -435,7 +435,7 @@ namespace VelteNex
 
                 int ExtractionDelay = 30;
 
-                int NubmerPageAsk = 1;
+                int pageNumber = 1;
 
 
                 string nextPageLocation = GetContactItem(nextPage_Reg, ref pageContentNext, 1).Trim();
@@ -469,7 +469,7 @@ namespace VelteNex
 
                 if (curPag_Found.Success)
                 {
-                    int.TryParse((curPag_Found.Groups[1].Value.ToString()), out NubmerPageAsk);
+                    int.TryParse((curPag_Found.Groups[1].Value.ToString()), out pageNumber);
                 }
 
                 int total = 0;
@@ -493,7 +493,7 @@ namespace VelteNex
 
                 string str_Start = base_Str.Substring(0, (indexFound + 3)) + "{0}";
 
-                if (!(NubmerPageAsk > 0)) NubmerPageAsk = 1;
+                if (!(pageNumber > 0)) pageNumber = 1;
 
                 ExtractionDelay = totalPages;
 
@@ -519,21 +519,21 @@ namespace VelteNex
                 int.TryParse(txtEndPage.Text, out EndPage);
 
                 // Always starts from the page typed by the user, whatever page the browser shows.
-                NubmerPageAsk = a_startat;
+                pageNumber = a_startat;
 
                 // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
                 // bound of 6.
-                if (NubmerPageAsk > 1 && ExtractionDelay > NubmerPageAsk)
-                    ExtractionDelay = ExtractionDelay - NubmerPageAsk;
+                if (pageNumber > 1 && ExtractionDelay > pageNumber)
+                    ExtractionDelay = ExtractionDelay - pageNumber;
 
                 for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
                 {
 
 
-                    if (NubmerPageAsk > totalPages && !extractOnlyCurrentPage)
+                    if (pageNumber > totalPages && !extractOnlyCurrentPage)
                         return true;
 
-                    if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
+                    if (checkEditUseEndPage.Checked == true && pageNumber > EndPage)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -566,7 +566,7 @@ namespace VelteNex
                     try
                     {
 
-                        string nex = string.Format(url_Str, NubmerPageAsk);
+                        string nex = string.Format(url_Str, pageNumber);
                         if (!extractOnlyCurrentPage)
                         {
                                 // Unlike the Jigsaw path, every pass navigates, including the
@@ -577,7 +577,7 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                LogCurrentPage(NubmerPageAsk, totalPages);
+                                LogCurrentPage(pageNumber, totalPages);
 
                                 while (NavigationISInProgress)
                                 {
@@ -600,7 +600,7 @@ namespace VelteNex
                     { WriteLogLine(exp.Message); pageContentNext = ""; }
 
                     totalPagesVisited++;
-                    NubmerPageAsk++;
+                    pageNumber++;
 
 
                     if (String.IsNullOrEmpty(pageContentNext))
