@@ -109,9 +109,6 @@ namespace VelteNex
                 string nextPageLocation = "https://www.jigsaw.com/SearchAcrossCompanies.xhtml?opCode=refresh&rpage={0}&mode=0&order=0&orderby=0&cnTitle=" + NicheProductOrTitle + "&cnDead=false&cnExOwned=true&count=0&screenNameType=0&screenName=&omitScreenNameType=0&rowsPerPage=200";
 
 
-                int tmpNubmerPageAsk = pageNumber - 1;
-                if (tmpNubmerPageAsk == 0) tmpNubmerPageAsk = 1;
-
 
                 // The scraped next-page link becomes a format template: the current page number is
                 // swapped for {0}, or "&rpage={0}" is appended when the link has none.
