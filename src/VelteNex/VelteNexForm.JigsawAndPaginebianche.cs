@@ -70,7 +70,7 @@ namespace VelteNex
                 int.TryParse(txtStartPage.Text, out a_startat);
                 int ContactToShowPerPage = 200;
 
-                int ExtractionDelay = 30;
+                int pageLoopBound = 30;
 
                 int pageNumber = 1;
 
@@ -118,11 +118,10 @@ namespace VelteNex
 
                 if (!(pageNumber > 0)) pageNumber = 1;
 
-                // From here on, ExtractionDelay holds the page count and bounds the page loop, not
-                // a delay.
-                ExtractionDelay = totalPages;
+                // From here on, pageLoopBound holds the page count and bounds the page loop.
+                pageLoopBound = totalPages;
 
-                if (!(ExtractionDelay > 0)) ExtractionDelay = 0;
+                if (!(pageLoopBound > 0)) pageLoopBound = 0;
 
                 if (!(totalPages > 0)) totalPages = 1;
 
@@ -148,15 +147,15 @@ namespace VelteNex
 
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                // Runs at most ExtractionDelay + 1 passes. Each pass loads one results page, then
+                // Runs at most pageLoopBound + 1 passes. Each pass loads one results page, then
                 // walks its contacts.
-                for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
+                for (int pageCtr = 0; pageCtr <= pageLoopBound; pageCtr++)
                 {
 
 
                     // Stops once the page number passes the page count. In single-page mode this
                     // check is skipped so the current page is still read.
-                    if (pageNumber > ExtractionDelay && !extractOnlyCurrentPage)
+                    if (pageNumber > pageLoopBound && !extractOnlyCurrentPage)
                         return true;
 
                     // EndPage is compared against the page about to be requested. Passing it flags
@@ -430,7 +429,7 @@ namespace VelteNex
                 int totalPages = 1; int a_startat = 1;
                 int.TryParse(txtStartPage.Text, out a_startat);
 
-                int ExtractionDelay = 30;
+                int pageLoopBound = 30;
 
                 int pageNumber = 1;
 
@@ -492,9 +491,9 @@ namespace VelteNex
 
                 if (!(pageNumber > 0)) pageNumber = 1;
 
-                ExtractionDelay = totalPages;
+                pageLoopBound = totalPages;
 
-                if (!(ExtractionDelay > 0)) ExtractionDelay = 0;
+                if (!(pageLoopBound > 0)) pageLoopBound = 0;
 
                 if (!(totalPages > 0)) totalPages = 1;
 
@@ -520,10 +519,10 @@ namespace VelteNex
 
                 // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
                 // bound of 6.
-                if (pageNumber > 1 && ExtractionDelay > pageNumber)
-                    ExtractionDelay = ExtractionDelay - pageNumber;
+                if (pageNumber > 1 && pageLoopBound > pageNumber)
+                    pageLoopBound = pageLoopBound - pageNumber;
 
-                for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
+                for (int pageCtr = 0; pageCtr <= pageLoopBound; pageCtr++)
                 {
 
 
