@@ -66,8 +66,8 @@ namespace VelteNex
                 Match pagesFound = rgPagesReg.Match(pageContentNext);
                 Match currentpagesFound = rgCurrentPagesReg.Match(pageContentNext);
 
-                int totalPages = 1; int a_startat = 1;
-                int.TryParse(txtStartPage.Text, out a_startat);
+                int totalPages = 1; int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
                 int ContactToShowPerPage = 200;
 
                 int pageLoopBound = 30;
@@ -132,7 +132,7 @@ namespace VelteNex
                 bool isFirstRun = false;
                 // If the browser already shows the start page, no jump to it is needed on the
                 // first pass.
-                if (a_startat == pageNumber) isFirstRun = true;
+                if (startPage == pageNumber) isFirstRun = true;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
@@ -206,13 +206,13 @@ namespace VelteNex
                         {
                             GetPageDetail = false;
                             // On the first pass, when the browser is not on the start page, it
-                            // jumps straight to a_startat. Pages before it are skipped.
-                            if (a_startat != pageNumber && isFirstRun == false)
+                            // jumps straight to startPage. Pages before it are skipped.
+                            if (startPage != pageNumber && isFirstRun == false)
                             {
 
                                 NavigationISInProgress = true;
                                 isFirstRun = true;
-                                pageNumber = a_startat;
+                                pageNumber = startPage;
                                 // Mended: nex was built with the page shown before the jump, so
                                 // that page was read again as the start page.
                                 nex = string.Format(nextPageLocation, pageNumber);
@@ -224,7 +224,7 @@ namespace VelteNex
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (a_startat != pageNumber)
+                                if (startPage != pageNumber)
                                 {
                                     NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
@@ -426,8 +426,8 @@ namespace VelteNex
                 Match other3_Found = other3_Reg.Match(pageContentNext);
 
 
-                int totalPages = 1; int a_startat = 1;
-                int.TryParse(txtStartPage.Text, out a_startat);
+                int totalPages = 1; int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
 
                 int pageLoopBound = 30;
 
@@ -515,7 +515,7 @@ namespace VelteNex
                 int.TryParse(txtEndPage.Text, out EndPage);
 
                 // Always starts from the page typed by the user, whatever page the browser shows.
-                pageNumber = a_startat;
+                pageNumber = startPage;
 
                 // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
                 // bound of 6.
