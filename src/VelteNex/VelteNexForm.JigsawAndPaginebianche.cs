@@ -129,10 +129,10 @@ namespace VelteNex
 
                 LogTotalPagesAndContactsFound(totalPages, total);
 
-                bool isFirstRun = false;
+                bool startPageReached = false;
                 // If the browser already shows the start page, no jump to it is needed on the
                 // first pass.
-                if (startPage == pageNumber) isFirstRun = true;
+                if (startPage == pageNumber) startPageReached = true;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
@@ -207,11 +207,11 @@ namespace VelteNex
                             GetPageDetail = false;
                             // On the first pass, when the browser is not on the start page, it
                             // jumps straight to startPage. Pages before it are skipped.
-                            if (startPage != pageNumber && isFirstRun == false)
+                            if (startPage != pageNumber && startPageReached == false)
                             {
 
                                 NavigationISInProgress = true;
-                                isFirstRun = true;
+                                startPageReached = true;
                                 pageNumber = startPage;
                                 // Mended: nex was built with the page shown before the jump, so
                                 // that page was read again as the start page.
