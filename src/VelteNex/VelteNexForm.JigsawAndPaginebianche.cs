@@ -278,13 +278,13 @@ namespace VelteNex
                         {
                             contactIInfo = new ResultItemEventArgs();
 
-                            string bconeMatch = cMatch.Groups[1].Value;
+                            string contactLink = cMatch.Groups[1].Value;
 
                             Application.DoEvents();
                             // Opens each contact's detail page. Every field below is matched
                             // against that page, not the results list.
                             pageIsStillLoading = 0;
-                            this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { bconeMatch });
+                            this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { contactLink });
 
                             while (NavigationISInProgress)
                             {
@@ -612,33 +612,33 @@ namespace VelteNex
                         {
                             contactIInfo = new ResultItemEventArgs();
 
-                            string cconMatch = cMatch.Groups[1].Value;
+                            string contactBlock = cMatch.Groups[1].Value;
 
-                            string cont_Name = GetContactItem(fullNameRegEx, ref cconMatch, 1).Trim();
+                            string cont_Name = GetContactItem(fullNameRegEx, ref contactBlock, 1).Trim();
 
                             // If the full-name match still holds a link tag, the name is taken
                             // from the Other1 pattern instead.
-                            if (cont_Name.Contains("href")) cont_Name = GetContactItem(other1_Reg, ref cconMatch, 1).Trim();
+                            if (cont_Name.Contains("href")) cont_Name = GetContactItem(other1_Reg, ref contactBlock, 1).Trim();
 
                             contactIInfo.ContactName = cont_Name;
 
-                            string tel_Str = GetContactItem(telRegEx, ref cconMatch, 1).Trim();
+                            string tel_Str = GetContactItem(telRegEx, ref contactBlock, 1).Trim();
 
                             contactIInfo.Tel = tel_Str;
 
                             // Country is fixed for every contact from this directory.
                             contactIInfo.Country = "Italia";
 
-                            contactIInfo.FirstName = GetContactItem(firstName_Reg, ref cconMatch, 1).Trim();
+                            contactIInfo.FirstName = GetContactItem(firstName_Reg, ref contactBlock, 1).Trim();
 
                             
-                            contactIInfo.LastName = GetContactItem(lastName_Reg, ref cconMatch, 1).Trim();
+                            contactIInfo.LastName = GetContactItem(lastName_Reg, ref contactBlock, 1).Trim();
 
-                            string address_Str = GetContactItem(addrRegEx, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            string city_Str = GetContactItem(city_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            string zipCode_Str = GetContactItem(zip_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string address_Str = GetContactItem(addrRegEx, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string city_Str = GetContactItem(city_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string zipCode_Str = GetContactItem(zip_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
                             // Parentheses are stripped, so "(RM)" is stored as "RM".
-                            string stateOrProv_Str = GetContactItem(stateOrProv_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Replace("(","").Replace(")","").Trim();
+                            string stateOrProv_Str = GetContactItem(stateOrProv_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Replace("(","").Replace(")","").Trim();
 
                             contactIInfo.Address1 = address_Str;
                             contactIInfo.City = city_Str;
