@@ -59,8 +59,6 @@ namespace VelteNex
 
                 Regex rgnextPageRef = new Regex(myRegexScript.YellowPagesRegexes[23].URLLocation4, RegexOptions.Singleline);
 
-                string ContactInfo = "";
-                 
 
                 Match totalFound = rgTotalReg.Match(pageContentNext);
                 Match pagesFound = rgPagesReg.Match(pageContentNext);
@@ -442,11 +440,6 @@ namespace VelteNex
 
                 int indexFound = base_Str.IndexOf("p=");
 
-                string new_TotalNbr = "";
-
-                if (indexFound != (-1))
-                    new_TotalNbr = base_Str.Substring(indexFound);
-
                 int i_mr = base_Str.IndexOf("mr=");
                 // The page size is the number after "mr="; when "mr=" is absent, 20 is used. A
                 // match from other3 below replaces it.
@@ -487,8 +480,6 @@ namespace VelteNex
                 {
                 }
 
-                string str_Start = base_Str.Substring(0, (indexFound + 3)) + "{0}";
-
                 if (!(pageNumber > 0)) pageNumber = 1;
 
                 pageLoopBound = totalPages;
@@ -501,7 +492,6 @@ namespace VelteNex
 
                 LogTotalPagesAndContactsFound(totalPages, total);
 
-                bool isFirstRun = false;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
