@@ -126,12 +126,12 @@ namespace VelteNex
                 if (pageloop <= 0) pageloop = 1;
                 int totalRecordImport = 0;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                bool isLastPage = false;
+                bool startPageReached = false;
                 // If the start page typed by the user equals the page already shown, the first
                 // pass skips navigation and parses the loaded source. Otherwise lastPageToCheck
                 // takes the start page, and the first pass navigates there.
                 if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                    startPageReached = true;
                 else
                     lastPageToCheck = currentPage;
 
@@ -205,14 +205,14 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             // The first navigation goes to the user's start page instead of the
-                            // next page and sets isLastPage, so later passes use only the else
+                            // next page and sets startPageReached, so later passes use only the else
                             // branch.
-                            // Mended: was "currentPage != lastPageToCheck && !isLastPage", never
+                            // Mended: was "currentPage != lastPageToCheck && !startPageReached", never
                             // true on the first pass, so the page shown was read as the start page.
-                            if (!isLastPage)
+                            if (!startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                isLastPage = true;
+                                startPageReached = true;
                                 lastPageToCheck = currentPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
@@ -481,11 +481,11 @@ namespace VelteNex
                 int totalRecordImport = 0;
 
 
-                bool isLastPage = false;
+                bool startPageReached = false;
                 // Unlike the Infobel search, lastPageToCheck is not set to the start page here.
                 // When the two differ, the first pass navigates to the start page instead.
                 if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                    startPageReached = true;
 
                 int webPageVisitDelay = 20000;
 
@@ -544,10 +544,10 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !isLastPage)
+                            if (currentPage != lastPageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                isLastPage = true;
+                                startPageReached = true;
                                 lastPageToCheck = currentPage;
                                 // Mended: the address was built from the page shown, which was then
                                 // read as the start page; it is built from the start page now.
@@ -759,9 +759,9 @@ namespace VelteNex
                 int totalRecordImport = 0;
 
 
-                bool isLastPage = false;
+                bool startPageReached = false;
                 if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                    startPageReached = true;
 
                 int webPageVisitDelay = 20000;
 
@@ -823,14 +823,14 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !isLastPage)
+                            if (currentPage != lastPageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                // Mended: was "isLastPage = true; lastPageToCheck = currentPage;",
+                                // Mended: was "startPageReached = true; lastPageToCheck = currentPage;",
                                 // which read the page after the one shown as the start page. The
                                 // jump now follows the next links one page at a time up to it.
                                 lastPageToCheck++;
-                                isLastPage = lastPageToCheck >= currentPage;
+                                startPageReached = lastPageToCheck >= currentPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
                                 LogCurrentPage(lastPageToCheck, pageloop);
@@ -871,7 +871,7 @@ namespace VelteNex
                         // pass, in current-page mode too.
                         pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
                         // Mended: the pages passed on the way to the start page are not read.
-                        if (!extractOnlyCurrentPage && !isLastPage) continue;
+                        if (!extractOnlyCurrentPage && !startPageReached) continue;
 
                     }
                     catch (Exception ex)
