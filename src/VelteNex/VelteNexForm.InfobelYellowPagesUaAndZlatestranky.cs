@@ -461,7 +461,7 @@ namespace VelteNex
 
                 int currentPage = 1;
                 int.TryParse(this.txtStartPage.Text, out currentPage);
-                int companies_per_page = 15;
+                int pageLoopBound = 15;
                 string str_last_page = "1";
                 int lastPageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
@@ -470,10 +470,9 @@ namespace VelteNex
                 str_last_page = mCurrentPage.Groups[1].Value;
                 int.TryParse(str_last_page, out lastPageToCheck);
                 if (lastPageToCheck <= 0) lastPageToCheck = 1;
-                // Despite its name, companies_per_page holds the total page count and is the loop
-                // bound.
-                companies_per_page = pageloop;
-                if (companies_per_page <= 0) companies_per_page = 0;
+                // The loop bound is the total page count.
+                pageLoopBound = pageloop;
+                if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
                 int i = 0;
@@ -496,9 +495,9 @@ namespace VelteNex
 
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                for (int p = 0; p <= companies_per_page; p++)
+                for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > companies_per_page)
+                    if (lastPageToCheck > pageLoopBound)
                     {
                         if (!extractOnlyCurrentPage)
                             return true;
@@ -743,15 +742,15 @@ namespace VelteNex
                 int.TryParse(this.txtStartPage.Text, out currentPage);
                 // This starts at 15 but is overwritten with the page count below, where it becomes
                 // the loop bound.
-                int companies_per_page = 15;
+                int pageLoopBound = 15;
                 string str_last_page = "1";
                 int lastPageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 str_last_page = mCurrentPage.Groups[1].Value;
                 int.TryParse(str_last_page, out lastPageToCheck);
                 if (lastPageToCheck <= 0) lastPageToCheck = 1;
-                companies_per_page = pageloop;
-                if (companies_per_page <= 0) companies_per_page = 0;
+                pageLoopBound = pageloop;
+                if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
                 int i = 0;
@@ -772,9 +771,9 @@ namespace VelteNex
                 string transUrl = null;
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                for (int p = 0; p <= companies_per_page; p++)
+                for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > companies_per_page)
+                    if (lastPageToCheck > pageLoopBound)
                     {
                         if (!extractOnlyCurrentPage)
                             return true;
