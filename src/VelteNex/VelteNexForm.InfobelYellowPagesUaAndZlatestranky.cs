@@ -111,8 +111,8 @@ namespace VelteNex
                 }
 
 
-                int currentPage = 1;
-                int.TryParse(txtStartPage.Text, out currentPage);
+                int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
                 int inforBelNumberPage = 30;
                 int lastPageToCheck = 1;
                 // The FirstRec offset read from the URL becomes a page index by dividing by the
@@ -130,10 +130,10 @@ namespace VelteNex
                 // If the start page typed by the user equals the page already shown, the first
                 // pass skips navigation and parses the loaded source. Otherwise lastPageToCheck
                 // takes the start page, and the first pass navigates there.
-                if (currentPage == lastPageToCheck)
+                if (startPage == lastPageToCheck)
                     startPageReached = true;
                 else
-                    lastPageToCheck = currentPage;
+                    lastPageToCheck = startPage;
 
 
 
@@ -207,13 +207,13 @@ namespace VelteNex
                             // The first navigation goes to the user's start page instead of the
                             // next page and sets startPageReached, so later passes use only the else
                             // branch.
-                            // Mended: was "currentPage != lastPageToCheck && !startPageReached", never
+                            // Mended: was "startPage != lastPageToCheck && !startPageReached", never
                             // true on the first pass, so the page shown was read as the start page.
                             if (!startPageReached)
                             {
                                 NavigationISInProgress = true;
                                 startPageReached = true;
-                                lastPageToCheck = currentPage;
+                                lastPageToCheck = startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
                                 LogCurrentPage(lastPageToCheck, pageloop);
@@ -221,7 +221,7 @@ namespace VelteNex
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != lastPageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
@@ -459,8 +459,8 @@ namespace VelteNex
 
 
 
-                int currentPage = 1;
-                int.TryParse(this.txtStartPage.Text, out currentPage);
+                int startPage = 1;
+                int.TryParse(this.txtStartPage.Text, out startPage);
                 int pageLoopBound = 15;
                 string str_last_page = "1";
                 int lastPageToCheck = 1;
@@ -483,7 +483,7 @@ namespace VelteNex
                 bool startPageReached = false;
                 // Unlike the Infobel search, lastPageToCheck is not set to the start page here.
                 // When the two differ, the first pass navigates to the start page instead.
-                if (currentPage == lastPageToCheck)
+                if (startPage == lastPageToCheck)
                     startPageReached = true;
 
                 int webPageVisitDelay = 20000;
@@ -543,11 +543,11 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !startPageReached)
+                            if (startPage != lastPageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
                                 startPageReached = true;
-                                lastPageToCheck = currentPage;
+                                lastPageToCheck = startPage;
                                 // Mended: the address was built from the page shown, which was then
                                 // read as the start page; it is built from the start page now.
                                 adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (lastPageToCheck - 1) * 15 + 1);
@@ -558,7 +558,7 @@ namespace VelteNex
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != lastPageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
@@ -738,8 +738,8 @@ namespace VelteNex
                 }
 
 
-                int currentPage = 1;
-                int.TryParse(this.txtStartPage.Text, out currentPage);
+                int startPage = 1;
+                int.TryParse(this.txtStartPage.Text, out startPage);
                 // This starts at 15 but is overwritten with the page count below, where it becomes
                 // the loop bound.
                 int pageLoopBound = 15;
@@ -759,7 +759,7 @@ namespace VelteNex
 
 
                 bool startPageReached = false;
-                if (currentPage == lastPageToCheck)
+                if (startPage == lastPageToCheck)
                     startPageReached = true;
 
                 int webPageVisitDelay = 20000;
@@ -813,7 +813,7 @@ namespace VelteNex
                         // navigation (current-page mode, or the start page shown) is still parsed.
                         string URLPost = GetContactItem(reURL, ref pageStrSource, 1).Trim();
 
-                        if (URLPost == "" && !extractOnlyCurrentPage && currentPage != lastPageToCheck)
+                        if (URLPost == "" && !extractOnlyCurrentPage && startPage != lastPageToCheck)
                             return false;
 
                         // The link is treated as relative to the site root. There is no
@@ -822,14 +822,14 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !startPageReached)
+                            if (startPage != lastPageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                // Mended: was "startPageReached = true; lastPageToCheck = currentPage;",
+                                // Mended: was "startPageReached = true; lastPageToCheck = startPage;",
                                 // which read the page after the one shown as the start page. The
                                 // jump now follows the next links one page at a time up to it.
                                 lastPageToCheck++;
-                                startPageReached = lastPageToCheck >= currentPage;
+                                startPageReached = lastPageToCheck >= startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
                                 LogCurrentPage(lastPageToCheck, pageloop);
@@ -837,7 +837,7 @@ namespace VelteNex
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != lastPageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
