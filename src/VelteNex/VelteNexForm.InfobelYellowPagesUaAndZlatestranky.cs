@@ -351,11 +351,11 @@ namespace VelteNex
                 // a false return.
                 Uri url = new Uri(currentUrl);
 
-                string toatacontactLocFORstring = "Found";
+                string found = "Found";
                 string firms = "firms";
                 string category = "Business";
                 string tel = "Phone";
-                string business = "Address";
+                string address = "Address";
                 string fax = "Fax";
 
 
@@ -367,48 +367,48 @@ namespace VelteNex
                 else if (url.AbsoluteUri.Contains("ru/ky") || url.AbsoluteUri.Contains("ru/uk"))
                 {
                     //russian
-                    toatacontactLocFORstring = "Найдено";
+                    found = "Найдено";
                     firms = "компаний";
                     category = "Деятельность";
                     tel = "Телефон";
                     fax = "Факс";
-                    business = "Адрес";
+                    address = "Адрес";
 
                 }
                 else
                 {
-                    toatacontactLocFORstring = "Знайдено";
+                    found = "Знайдено";
                     firms = "компаній";
                     category = "Діяльність";
                     tel = "Телефон";
                     fax = "Факс";
-                    business = "Адреса";
+                    address = "Адреса";
                 }
 
 
                 // The script patterns are format strings. The localized words fill their {0} and
                 // {1} slots, so each pattern must keep those placeholders, and any regex braces in
                 // it must be doubled.
-                toatacontactLocFORstring = String.Format(myRegexScript.YellowPagesRegexes[21].TotalContactReg, toatacontactLocFORstring, firms);
+                found = String.Format(myRegexScript.YellowPagesRegexes[21].TotalContactReg, found, firms);
 
                 category = String.Format(myRegexScript.YellowPagesRegexes[21].Category, category);
 
                 tel = String.Format(myRegexScript.YellowPagesRegexes[21].Phone, tel);
 
-                business = String.Format(myRegexScript.YellowPagesRegexes[21].AddressReg, business);
+                address = String.Format(myRegexScript.YellowPagesRegexes[21].AddressReg, address);
 
                 fax = String.Format(myRegexScript.YellowPagesRegexes[21].FaxReg, fax);
 
                 Regex reItems = new Regex(myRegexScript.YellowPagesRegexes[21].Items, RegexOptions.Singleline);
                 Regex reURL = new Regex(myRegexScript.YellowPagesRegexes[21].URLLocation2, RegexOptions.Singleline);
-                Regex reTotal = new Regex(toatacontactLocFORstring, RegexOptions.Singleline);
+                Regex reTotal = new Regex(found, RegexOptions.Singleline);
                 Regex reTotal2 = new Regex(myRegexScript.YellowPagesRegexes[21].URLLocationByDomain3, RegexOptions.Singleline);
                 Regex reCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[21].CurrentPages, RegexOptions.Singleline);
                 Regex reCategory = new Regex(category, RegexOptions.Singleline);
                 Regex reTel = new Regex(tel, RegexOptions.Singleline);
                 Regex reFax = new Regex(fax, RegexOptions.Singleline);
                 Regex reCompanyName = new Regex(myRegexScript.YellowPagesRegexes[21].CompanyName, RegexOptions.Singleline);
-                Regex reAddress = new Regex(business, RegexOptions.Singleline);
+                Regex reAddress = new Regex(address, RegexOptions.Singleline);
                 Regex reOthermail = new Regex(myRegexScript.YellowPagesRegexes[21].EmailAddressReg, RegexOptions.Singleline);
                 Regex reOtherWeb = new Regex(myRegexScript.YellowPagesRegexes[21].WebSiteReg, RegexOptions.Singleline);
 
