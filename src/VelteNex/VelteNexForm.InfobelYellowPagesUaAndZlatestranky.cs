@@ -119,7 +119,7 @@ namespace VelteNex
                 // page size. For example, an offset of 40 at 20 per page gives page 2. Offsets
                 // under one page size give 0, which is raised to 1.
                 int.TryParse(currentPageStr, out lastPageToCheck);
-                lastPageToCheck = (int)lastPageToCheck / totalContactByPage;
+                lastPageToCheck = lastPageToCheck / totalContactByPage;
                 if (lastPageToCheck <= 0) lastPageToCheck = 1;
                 inforBelNumberPage = pageloop;
                 if (inforBelNumberPage <= 0) inforBelNumberPage = 0;
