@@ -971,8 +971,7 @@ namespace VelteNex
         /// </summary>
         private string GetCurrentURL()
         {
-            string str = webBrowser.Url.AbsoluteUri;
-            return str;
+            return webBrowser.Url.AbsoluteUri;
         }
     }
 }

@@ -694,13 +694,11 @@ namespace VelteNex
 
         private string GetWebbrowserSource()
         {
-            string theResult = browserControl.GetHtmlSource();
-            return theResult;
+            return browserControl.GetHtmlSource();
         }
         private string GetWebbrowserSource2()
         {
-            string theResult = browserControl2.GetHtmlSource();
-            return theResult;
+            return browserControl2.GetHtmlSource();
         }
         /// <summary>
         /// Loads the URL in the first browser control and waits until loading ends or 15 seconds
