@@ -29,8 +29,8 @@ namespace VelteNex
                 // owns it.
                 string RegexSource = webBrowser.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
                 //set pattern to match and miss
-                Regex RegexPatturnItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items, RegexOptions.Singleline);
-                Regex RegexPatturnItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items2, RegexOptions.Singleline);
+                Regex RegexPatternItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items, RegexOptions.Singleline);
+                Regex RegexPatternItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items2, RegexOptions.Singleline);
                 Regex RegexPages = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Pages, RegexOptions.Singleline);
                 Regex RegexTotalContact = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].TotalContactReg, RegexOptions.Singleline);
                 Regex RegexTotalCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].CurrentPages, RegexOptions.Singleline);
@@ -241,7 +241,7 @@ namespace VelteNex
                         continue;
 
                     #region First analyze method
-                    MatchCollection matches = RegexPatturnItems2.Matches(RegexSource);
+                    MatchCollection matches = RegexPatternItems2.Matches(RegexSource);
                     // A page without listing blocks ends the page loop, and the method then
                     // returns true.
                     if (matches.Count == 0)
@@ -368,8 +368,8 @@ namespace VelteNex
 
                 #region Regex Match
                 //set pattern to match and miss
-                Regex RegexPatturnItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items, RegexOptions.Singleline);
-                Regex RegexPatturnItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items2, RegexOptions.Singleline);
+                Regex RegexPatternItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items, RegexOptions.Singleline);
+                Regex RegexPatternItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items2, RegexOptions.Singleline);
                 Regex RegexURLLocation2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].URLLocation2, RegexOptions.Singleline);
                 Regex RegexTotalContact = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].TotalContactReg, RegexOptions.Singleline);
                 Regex RegexTotalCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].CurrentPages, RegexOptions.Singleline);
@@ -588,11 +588,11 @@ namespace VelteNex
                     if (string.IsNullOrEmpty(RegexSource))
                         continue;
 
-                    MatchCollection matches = RegexPatturnItems2.Matches(RegexSource);
+                    MatchCollection matches = RegexPatternItems2.Matches(RegexSource);
                     // If the main block pattern finds fewer than two listings, the alternative
                     // pattern is tried on the same source.
                     if (matches.Count < 2)
-                        matches = RegexPatturnItems.Matches(RegexSource);
+                        matches = RegexPatternItems.Matches(RegexSource);
 
                     foreach (Match item in matches)
                     {
