@@ -82,14 +82,14 @@ namespace VelteNex
                 #region navigation Variables
 
                 int MaxPage = 30;
-                int NexPageN = 1;
+                int PageNumber = 1;
                 // The page counter starts one below the number captured by the pages regex, for
                 // example 5 gives 4. A missing or unparsable value gives 0, which is then raised
                 // to 1.
-                int.TryParse(MatchRegexPagesfound.Groups[1].Value, out NexPageN);
-                NexPageN = NexPageN - 1;
-                if (NexPageN <= 0)
-                    NexPageN = 1;
+                int.TryParse(MatchRegexPagesfound.Groups[1].Value, out PageNumber);
+                PageNumber = PageNumber - 1;
+                if (PageNumber <= 0)
+                    PageNumber = 1;
 
                 MaxPage = TotalContactFound;
                 if (MaxPage <= 0)
@@ -121,10 +121,10 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > _max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (NexPageN > MaxPage && !extractOnlyCurrentPage)
+                    if (PageNumber > MaxPage && !extractOnlyCurrentPage)
                         return true;
                     //End process if current page is > to Endpage
-                    if (checkEditUseEndPage.Checked && EndPage < NexPageN)
+                    if (checkEditUseEndPage.Checked && EndPage < PageNumber)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -178,7 +178,7 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            // Mended: was "startpage != NexPageN && MyPageIsChanging == false"; on
+                            // Mended: was "startpage != PageNumber && MyPageIsChanging == false"; on
                             // the start page the first pass went to the next page and the second
                             // back to the start page, so the next page was read twice.
                             if (MyPageIsChanging == false)
@@ -187,7 +187,7 @@ namespace VelteNex
 
                                 //navigate
                                 MyPageIsChanging = true;
-                                NexPageN = startpage;
+                                PageNumber = startpage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), startpage.ToString());
                                 LogCurrentPage(startpage, TotalContactFound);
@@ -236,7 +236,7 @@ namespace VelteNex
 
                     // The counter is advanced before extraction, so the next pass targets the
                     // following page and the bound check above sees it.
-                    NexPageN++;
+                    PageNumber++;
                     if (string.IsNullOrEmpty(RegexSource))
                         continue;
 
@@ -408,17 +408,17 @@ namespace VelteNex
 
                 int startpage = 1;
                 int.TryParse(txtStartPage.Text, out startpage);
-                int MAX_result_per_Page = 30;
+                int PageNumber = 1;
                 MatchRegexURL = RegexURLLocation2.Match(RegexSource);
                 string currentNum = MatchRegexURL.Groups[1].Value;
 
                 // The number after "/p-" and before "?" in the results URL is taken as the current
-                // page. Despite its name, MAX_result_per_Page holds that page number from here on.
+                // page. PageNumber holds that page number from here on.
                 string patternPageNum = @"www.paginegialle.it/pgol[^<^>].*?/p-(.*?)\?";
                 Regex pattern123 = new Regex(patternPageNum, RegexOptions.Singleline);
                 currentNum = GetContactItem(pattern123, ref currentNum, 1).Trim();
                 // An unparsable number sets the value to 0, and the floor below raises it to 1.
-                int.TryParse(currentNum, out MAX_result_per_Page);
+                int.TryParse(currentNum, out PageNumber);
 
                 //generate URL to navigate
                 //Browse first page. Getting the URL that contain the requested info
@@ -432,9 +432,9 @@ namespace VelteNex
 
                 // The page number is lowered by one because the loop adds one after each pass. For
                 // example, p-3 becomes 2.
-                MAX_result_per_Page--;
-                if (MAX_result_per_Page <= 0)
-                    MAX_result_per_Page = 1;
+                PageNumber--;
+                if (PageNumber <= 0)
+                    PageNumber = 1;
 
                 int MaxPage = TotalPagesFound;
                 if (MaxPage <= 0)
@@ -448,7 +448,7 @@ namespace VelteNex
 
                 bool MyPageIsChanging = false;
                 // If the browser is already on the start page, the one-time jump is skipped.
-                if (startpage == MAX_result_per_Page)
+                if (startpage == PageNumber)
                     MyPageIsChanging = true;
 
                 int MyPageLoadingDelay = 20000;
@@ -468,11 +468,11 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (MAX_result_per_Page > MaxPage && !extractOnlyCurrentPage)
+                    if (PageNumber > MaxPage && !extractOnlyCurrentPage)
                         return true;
 
                     //End process if current page is > to Endpage
-                    if (checkEditUseEndPage.Checked && EndPage < MAX_result_per_Page)
+                    if (checkEditUseEndPage.Checked && EndPage < PageNumber)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -517,25 +517,25 @@ namespace VelteNex
                     {
                         // The URL is built from the page number as it stands before any jump
                         // reassigns it (the jump builds it again, see below).
-                        string navigationURL = string.Format(NextURL, MAX_result_per_Page);
+                        string navigationURL = string.Format(NextURL, PageNumber);
 
                         //CurrentPage
                         if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            if (startpage != MAX_result_per_Page && MyPageIsChanging == false)
+                            if (startpage != PageNumber && MyPageIsChanging == false)
                             {
                                 NavigationISInProgress = true;
 
                                 //navigate
                                 MyPageIsChanging = true;
-                                MAX_result_per_Page = startpage;
+                                PageNumber = startpage;
                                 // Mended: the page shown was loaded again and read as the start
                                 // page; the address is built from the start page now.
-                                navigationURL = string.Format(NextURL, MAX_result_per_Page);
+                                navigationURL = string.Format(NextURL, PageNumber);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
-                                LogCurrentPage(MAX_result_per_Page, TotalPagesFound);
+                                LogCurrentPage(PageNumber, TotalPagesFound);
                             }
                             else
                             {
@@ -543,13 +543,13 @@ namespace VelteNex
                                 NavigationISInProgress = false;
                                 // Navigation happens only when the page differs from the start
                                 // page. On the start page the source already loaded is used.
-                                if (startpage != MAX_result_per_Page)
+                                if (startpage != PageNumber)
                                 {
                                     NavigationISInProgress = true;
                                     //if i don't want to jump to new page
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
-                                    LogCurrentPage(MAX_result_per_Page, TotalPagesFound);
+                                    LogCurrentPage(PageNumber, TotalPagesFound);
                                 }
                             }
 
@@ -583,7 +583,7 @@ namespace VelteNex
                     totalPagesVisited++;
 
                     // The page number is advanced here, and the next URL is built from it.
-                    MAX_result_per_Page++;
+                    PageNumber++;
 
                     if (string.IsNullOrEmpty(RegexSource))
                         continue;
