@@ -99,7 +99,7 @@ namespace VelteNex
                 if (TotalContactFound <= 0)
                     TotalContactFound = 1;
                 
-                int MaxContactPerBlock = 0;
+                int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalContactFound, TotalContactFoundA);
 
                 bool MyPageIsChanging = false;
@@ -295,9 +295,9 @@ namespace VelteNex
                         #endregion
 
                         #region Search to Update: run box
-                        // MaxContactPerBlock counts contacts across all pages of this call, not
+                        // ContactCount counts contacts across all pages of this call, not
                         // per page.
-                        MaxContactPerBlock++;
+                        ContactCount++;
                         // NewContactAdded signals that a new contact is ready to be picked up.
                         NewContactAdded = true;
                         #endregion
@@ -314,7 +314,7 @@ namespace VelteNex
 
                         // Reaching the limit sets both flags, so later searches stop at their
                         // first contact.
-                        if (MaxContactPerBlock >= MaxContactToExtract)
+                        if (ContactCount >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -443,7 +443,7 @@ namespace VelteNex
                 if (TotalPagesFound <= 0)
                     TotalPagesFound = 1;
 
-                int MaxContactPerBlock = 0;
+                int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalPagesFound, TotalContactFound);
 
                 bool MyPageIsChanging = false;
@@ -643,7 +643,7 @@ namespace VelteNex
                         #endregion
 
                         #region Search to Update: run box
-                        MaxContactPerBlock++;
+                        ContactCount++;
                         NewContactAdded = true;
 
                         #endregion
@@ -656,7 +656,7 @@ namespace VelteNex
                             return false;
                         }
 
-                        if (MaxContactPerBlock >= MaxContactToExtract)
+                        if (ContactCount >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
