@@ -102,7 +102,7 @@ namespace VelteNex
                 int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalContactFound, TotalContactFoundA);
 
-                bool MyPageIsChanging = false;
+                bool StartPageReached = false;
                 // Each page load waits at most 20 seconds unless a custom delay in seconds is
                 // enabled. That delay is converted to milliseconds here.
                 int MyPageLoadingDelay = 20000;
@@ -178,15 +178,15 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            // Mended: was "startpage != PageNumber && MyPageIsChanging == false"; on
+                            // Mended: was "startpage != PageNumber && StartPageReached == false"; on
                             // the start page the first pass went to the next page and the second
                             // back to the start page, so the next page was read twice.
-                            if (MyPageIsChanging == false)
+                            if (StartPageReached == false)
                             {
                                 NavigationISInProgress = true;
 
                                 //navigate
-                                MyPageIsChanging = true;
+                                StartPageReached = true;
                                 PageNumber = startpage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), startpage.ToString());
@@ -446,10 +446,10 @@ namespace VelteNex
                 int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalPagesFound, TotalContactFound);
 
-                bool MyPageIsChanging = false;
+                bool StartPageReached = false;
                 // If the browser is already on the start page, the one-time jump is skipped.
                 if (startpage == PageNumber)
-                    MyPageIsChanging = true;
+                    StartPageReached = true;
 
                 int MyPageLoadingDelay = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec)
@@ -523,12 +523,12 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            if (startpage != PageNumber && MyPageIsChanging == false)
+                            if (startpage != PageNumber && StartPageReached == false)
                             {
                                 NavigationISInProgress = true;
 
                                 //navigate
-                                MyPageIsChanging = true;
+                                StartPageReached = true;
                                 PageNumber = startpage;
                                 // Mended: the page shown was loaded again and read as the start
                                 // page; the address is built from the start page now.
