@@ -364,7 +364,7 @@ namespace VelteNex
                 //Source code
                 string RegexSource = webBrowser.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
                 // The current URL is fetched through the same delegate type as the source.
-                string RegexSource1 = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
+                string CurrentURL = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
 
                 #region Regex Match
                 //set pattern to match and miss
@@ -415,8 +415,8 @@ namespace VelteNex
                 // The number after "/p-" and before "?" in the results URL is taken as the current
                 // page. PageNumber holds that page number from here on.
                 string patternPageNum = @"www.paginegialle.it/pgol[^<^>].*?/p-(.*?)\?";
-                Regex pattern123 = new Regex(patternPageNum, RegexOptions.Singleline);
-                currentNum = GetContactItem(pattern123, ref currentNum, 1).Trim();
+                Regex RegexPageNumber = new Regex(patternPageNum, RegexOptions.Singleline);
+                currentNum = GetContactItem(RegexPageNumber, ref currentNum, 1).Trim();
                 // An unparsable number sets the value to 0, and the floor below raises it to 1.
                 int.TryParse(currentNum, out PageNumber);
 
