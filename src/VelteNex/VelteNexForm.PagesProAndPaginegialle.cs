@@ -621,16 +621,16 @@ namespace VelteNex
 
                         contactIInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
-                        string Address1_textbox = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        string Address1 = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         string CityStateZip1 = GetContactItem(RegexCityStateZip, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        string ZipCode_textbox = GetContactItem(RegexZipCode, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        string ZipCode = GetContactItem(RegexZipCode, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         // The location value is stored as State, with its surrounding parentheses
                         // removed below.
-                        string Address2_textbox = GetContactItem(RegexLocation, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Address1 = Address1_textbox; ;
-                        contactIInfo.ZipCode = ZipCode_textbox;
+                        string Location = GetContactItem(RegexLocation, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactIInfo.Address1 = Address1;
+                        contactIInfo.ZipCode = ZipCode;
                         contactIInfo.City = CityStateZip1;
-                        contactIInfo.State = Address2_textbox.Replace("(", "").Replace(")", "");
+                        contactIInfo.State = Location.Replace("(", "").Replace(")", "");
                         string FAX = GetContactItem(RegexFAX, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         contactIInfo.Fax = FAX;
 
