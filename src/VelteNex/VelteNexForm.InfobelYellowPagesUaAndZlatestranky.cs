@@ -150,8 +150,8 @@ namespace VelteNex
                 // box on, that ends the run at once, because any page is greater than 0.
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                // Dropped: the loop bound was lowered here by the start page but still compared
-                // with the page number, so a start page above 1 ended the run before its pages.
+                // The loop bound is not lowered by the start page: it is compared with the page
+                // number, so a lowered bound would end a run from a start page above 1 early.
 
                 // The loop runs inforBelNumberPage + 1 times. The real stop is usually the
                 // lastPageToCheck check or one of the early returns, not the counter.
@@ -205,10 +205,9 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             // The first navigation goes to the user's start page instead of the
-                            // next page and sets startPageReached, so later passes use only the else
-                            // branch.
-                            // Mended: was "startPage != lastPageToCheck && !startPageReached", never
-                            // true on the first pass, so the page shown was read as the start page.
+                            // next page and sets startPageReached, so later passes use only the
+                            // else branch. lastPageToCheck already holds the start page here, so
+                            // startPageReached alone tells whether the jump is due.
                             if (!startPageReached)
                             {
                                 NavigationISInProgress = true;
@@ -548,8 +547,8 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 startPageReached = true;
                                 lastPageToCheck = startPage;
-                                // Mended: the address was built from the page shown, which was then
-                                // read as the start page; it is built from the start page now.
+                                // The address is built again from the start page; the one built
+                                // above is for the page shown.
                                 adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (lastPageToCheck - 1) * 15 + 1);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
@@ -825,9 +824,8 @@ namespace VelteNex
                             if (startPage != lastPageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                // Mended: was "startPageReached = true; lastPageToCheck = startPage;",
-                                // which read the page after the one shown as the start page. The
-                                // jump now follows the next links one page at a time up to it.
+                                // The jump follows the next links one page at a time up to the
+                                // start page.
                                 lastPageToCheck++;
                                 startPageReached = lastPageToCheck >= startPage;
                                 pageIsStillLoading = 0;
@@ -869,7 +867,7 @@ namespace VelteNex
                         // Unlike the other two searches, the source is read again after every
                         // pass, in current-page mode too.
                         pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
-                        // Mended: the pages passed on the way to the start page are not read.
+                        // The pages passed on the way to the start page are not read.
                         if (!extractOnlyCurrentPage && !startPageReached) continue;
 
                     }

@@ -211,8 +211,8 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 startPageReached = true;
                                 pageNumber = startPage;
-                                // Mended: nex was built with the page shown before the jump, so
-                                // that page was read again as the start page.
+                                // nex is built again from the start page; the one built above is
+                                // for the page shown before the jump.
                                 nex = string.Format(nextPageLocation, pageNumber);
 
                                 pageIsStillLoading = 0;

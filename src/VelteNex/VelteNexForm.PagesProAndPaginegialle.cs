@@ -178,9 +178,8 @@ namespace VelteNex
                         if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            // Mended: was "startpage != PageNumber && StartPageReached == false"; on
-                            // the start page the first pass went to the next page and the second
-                            // back to the start page, so the next page was read twice.
+                            // The first pass always loads the start page, also when it is shown
+                            // already, so that no page is read twice.
                             if (StartPageReached == false)
                             {
                                 NavigationISInProgress = true;
@@ -530,8 +529,8 @@ namespace VelteNex
                                 //navigate
                                 StartPageReached = true;
                                 PageNumber = startpage;
-                                // Mended: the page shown was loaded again and read as the start
-                                // page; the address is built from the start page now.
+                                // The address is built again from the start page; the one built
+                                // above is for the page shown.
                                 navigationURL = string.Format(NextURL, PageNumber);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
