@@ -114,13 +114,13 @@ namespace VelteNex
                 int startPage = 1;
                 int.TryParse(txtStartPage.Text, out startPage);
                 int inforBelNumberPage = 30;
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 // The FirstRec offset read from the URL becomes a page index by dividing by the
                 // page size. For example, an offset of 40 at 20 per page gives page 2. Offsets
                 // under one page size give 0, which is raised to 1.
-                int.TryParse(currentPageStr, out lastPageToCheck);
-                lastPageToCheck = lastPageToCheck / totalContactByPage;
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
+                int.TryParse(currentPageStr, out pageToCheck);
+                pageToCheck = pageToCheck / totalContactByPage;
+                if (pageToCheck <= 0) pageToCheck = 1;
                 inforBelNumberPage = pageloop;
                 if (inforBelNumberPage <= 0) inforBelNumberPage = 0;
                 if (pageloop <= 0) pageloop = 1;
@@ -128,12 +128,12 @@ namespace VelteNex
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
                 bool startPageReached = false;
                 // If the start page typed by the user equals the page already shown, the first
-                // pass skips navigation and parses the loaded source. Otherwise lastPageToCheck
+                // pass skips navigation and parses the loaded source. Otherwise pageToCheck
                 // takes the start page, and the first pass navigates there.
-                if (startPage == lastPageToCheck)
+                if (startPage == pageToCheck)
                     startPageReached = true;
                 else
-                    lastPageToCheck = startPage;
+                    pageToCheck = startPage;
 
 
 
@@ -154,18 +154,18 @@ namespace VelteNex
                 // number, so a lowered bound would end a run from a start page above 1 early.
 
                 // The loop runs inforBelNumberPage + 1 times. The real stop is usually the
-                // lastPageToCheck check or one of the early returns, not the counter.
+                // pageToCheck check or one of the early returns, not the counter.
                 for (int i = 0; i <= inforBelNumberPage; i++)
                 {
                     // In current-page mode the page range is ignored, so a page past the computed
                     // count is still parsed once.
-                    if (lastPageToCheck > inforBelNumberPage)
+                    if (pageToCheck > inforBelNumberPage)
                     { 
                         if (!extractOnlyCurrentPage)
                             return true;
                     }
 
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -199,33 +199,33 @@ namespace VelteNex
                     {
                         // The offset is the page index times the page size. For example, page 3 at
                         // 20 per page gives FirstRec=60.
-                        int page = lastPageToCheck * totalContactByPage;
+                        int page = pageToCheck * totalContactByPage;
                         string str = String.Format(URLToParse, page);
 
                         if (!extractOnlyCurrentPage)
                         {
                             // The first navigation goes to the user's start page instead of the
                             // next page and sets startPageReached, so later passes use only the
-                            // else branch. lastPageToCheck already holds the start page here, so
+                            // else branch. pageToCheck already holds the start page here, so
                             // startPageReached alone tells whether the jump is due.
                             if (!startPageReached)
                             {
                                 NavigationISInProgress = true;
                                 startPageReached = true;
-                                lastPageToCheck = startPage;
+                                pageToCheck = startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (startPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -266,7 +266,7 @@ namespace VelteNex
                     this.totalPagesVisited++;
                     // The counter moves on before parsing, so the page bound and end-page checks
                     // in the next pass already see the following page.
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
@@ -462,13 +462,13 @@ namespace VelteNex
                 int.TryParse(this.txtStartPage.Text, out startPage);
                 int pageLoopBound = 15;
                 string str_last_page = "1";
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 // If the current-page pattern fails, the group value is empty, TryParse gives 0,
                 // and the line below raises it to 1.
                 str_last_page = mCurrentPage.Groups[1].Value;
-                int.TryParse(str_last_page, out lastPageToCheck);
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
+                int.TryParse(str_last_page, out pageToCheck);
+                if (pageToCheck <= 0) pageToCheck = 1;
                 // The loop bound is the total page count.
                 pageLoopBound = pageloop;
                 if (pageLoopBound <= 0) pageLoopBound = 0;
@@ -480,9 +480,9 @@ namespace VelteNex
 
 
                 bool startPageReached = false;
-                // Unlike the Infobel search, lastPageToCheck is not set to the start page here.
+                // Unlike the Infobel search, pageToCheck is not set to the start page here.
                 // When the two differ, the first pass navigates to the start page instead.
-                if (startPage == lastPageToCheck)
+                if (startPage == pageToCheck)
                     startPageReached = true;
 
                 int webPageVisitDelay = 20000;
@@ -496,12 +496,12 @@ namespace VelteNex
 
                 for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > pageLoopBound)
+                    if (pageToCheck > pageLoopBound)
                     {
                         if (!extractOnlyCurrentPage)
                             return true;
                     }
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -532,7 +532,7 @@ namespace VelteNex
                     {
                         // The p parameter is a 1-based record index. For example, page 3 gives
                         // (3-1)*15+1 = 31.
-                        string suffix_q = String.Format("index.php?company&p={0}&ri=2", ((lastPageToCheck - 1) * 15 + 1));
+                        string suffix_q = String.Format("index.php?company&p={0}&ri=2", ((pageToCheck - 1) * 15 + 1));
                         // The address keeps the current host and path with "index.php" removed,
                         // then adds the query suffix. The scheme is always http, whatever the
                         // current page uses.
@@ -542,27 +542,27 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (startPage != lastPageToCheck && !startPageReached)
+                            if (startPage != pageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
                                 startPageReached = true;
-                                lastPageToCheck = startPage;
+                                pageToCheck = startPage;
                                 // The address is built again from the start page; the one built
                                 // above is for the page shown.
-                                adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (lastPageToCheck - 1) * 15 + 1);
+                                adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (pageToCheck - 1) * 15 + 1);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (startPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -592,7 +592,7 @@ namespace VelteNex
                     }
 
                     this.totalPagesVisited++;
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
@@ -743,11 +743,11 @@ namespace VelteNex
                 // the loop bound.
                 int pageLoopBound = 15;
                 string str_last_page = "1";
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 str_last_page = mCurrentPage.Groups[1].Value;
-                int.TryParse(str_last_page, out lastPageToCheck);
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
+                int.TryParse(str_last_page, out pageToCheck);
+                if (pageToCheck <= 0) pageToCheck = 1;
                 pageLoopBound = pageloop;
                 if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
@@ -758,7 +758,7 @@ namespace VelteNex
 
 
                 bool startPageReached = false;
-                if (startPage == lastPageToCheck)
+                if (startPage == pageToCheck)
                     startPageReached = true;
 
                 int webPageVisitDelay = 20000;
@@ -772,13 +772,13 @@ namespace VelteNex
 
                 for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > pageLoopBound)
+                    if (pageToCheck > pageLoopBound)
                     {
                         if (!extractOnlyCurrentPage)
                             return true;
                     }
 
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -812,7 +812,7 @@ namespace VelteNex
                         // navigation (current-page mode, or the start page shown) is still parsed.
                         string URLPost = GetContactItem(reURL, ref pageStrSource, 1).Trim();
 
-                        if (URLPost == "" && !extractOnlyCurrentPage && startPage != lastPageToCheck)
+                        if (URLPost == "" && !extractOnlyCurrentPage && startPage != pageToCheck)
                             return false;
 
                         // The link is treated as relative to the site root. There is no
@@ -821,26 +821,26 @@ namespace VelteNex
 
                         if (!extractOnlyCurrentPage)
                         {
-                            if (startPage != lastPageToCheck && !startPageReached)
+                            if (startPage != pageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
                                 // The jump follows the next links one page at a time up to the
                                 // start page.
-                                lastPageToCheck++;
-                                startPageReached = lastPageToCheck >= startPage;
+                                pageToCheck++;
+                                startPageReached = pageToCheck >= startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (startPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -877,7 +877,7 @@ namespace VelteNex
                     }
 
                     this.totalPagesVisited++;
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
