@@ -99,7 +99,7 @@ namespace VelteNex
 
                 if (m.Success)
                 {
-                    int.TryParse(m.Groups[1].Value.ToString() , out totalContact);
+                    int.TryParse(m.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // Integer division plus one rounds up, but it adds a page when the total
@@ -430,7 +430,7 @@ namespace VelteNex
                 if (mTotal.Success)
                 {
 
-                    int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                    int.TryParse(mTotal.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // The page size is fixed at 15 here and in the offset below. For example,
@@ -446,7 +446,7 @@ namespace VelteNex
                     mTotal = reTotal2.Match(pageStrSource);
                     if (mTotal.Success)
                     {
-                        int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                        int.TryParse(mTotal.Groups[1].Value, out totalContact);
                         if (totalContact >= 1)
                         {
                             pageloop = (totalContact + 14) / 15;
@@ -712,7 +712,7 @@ namespace VelteNex
                 mTotal = reTotal.Match(pageStrSource);
                 if (mTotal.Success)
                 {
-                    int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                    int.TryParse(mTotal.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // For example, 60 records gives 60/25, rounded up, = 3 pages, and 50 gives 2.
@@ -727,7 +727,7 @@ namespace VelteNex
                     mTotal = reTotal2.Match(pageStrSource);
                     if (mTotal.Success)
                     {
-                        int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                        int.TryParse(mTotal.Groups[1].Value, out totalContact);
                         if (totalContact >= 1)
                         {
                             pageloop = (totalContact + 24) / 25;

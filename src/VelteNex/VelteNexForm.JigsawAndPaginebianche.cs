@@ -76,20 +76,20 @@ namespace VelteNex
                 {
                     // Commas are stripped so that a grouped count like "1,234" parses as 1234. If
                     // parsing fails, TryParse leaves 0, which is raised to 1 further down.
-                    int.TryParse((currentpagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out pageNumber);
+                    int.TryParse(currentpagesFound.Groups[1].Value.Replace(",", "").Trim(), out pageNumber);
                 }
                 else pageNumber = 1;
 
                 if (pagesFound.Success)
                 {
-                    int.TryParse((pagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out ContactToShowPerPage);
+                    int.TryParse(pagesFound.Groups[1].Value.Replace(",", "").Trim(), out ContactToShowPerPage);
                 }
 
                 int total = 0;
 
                 if (totalFound.Success)
                 {
-                    int.TryParse(totalFound.Groups[1].Value.ToString().Replace(",", "").Trim(), out total);
+                    int.TryParse(totalFound.Groups[1].Value.Replace(",", "").Trim(), out total);
 
 
                     // Example: 450 contacts at 200 per page gives 450 / 200, rounded up, = 3 pages,
@@ -453,19 +453,19 @@ namespace VelteNex
 
                 if (other3_Found.Success)
                 {
-                    int.TryParse((other3_Found.Groups[1].Value.ToString()), out i_mr);
+                    int.TryParse(other3_Found.Groups[1].Value, out i_mr);
                 }
 
                 if (curPag_Found.Success)
                 {
-                    int.TryParse((curPag_Found.Groups[1].Value.ToString()), out pageNumber);
+                    int.TryParse(curPag_Found.Groups[1].Value, out pageNumber);
                 }
 
                 int total = 0;
 
                 if (totalPag_Found.Success)
                 {
-                    int.TryParse(totalPag_Found.Groups[1].Value.ToString(), out total);
+                    int.TryParse(totalPag_Found.Groups[1].Value, out total);
 
 
                     if (total >= 1)

@@ -65,7 +65,7 @@ namespace VelteNex
                 {
                     // Apostrophes are stripped so a grouped count such as 1'234 parses as 1234. If
                     // parsing fails, TryParse leaves the total at 0.
-                    string TotalContactsFound = MatchRegexTotalContact.Groups[1].Value.ToString().Trim();
+                    string TotalContactsFound = MatchRegexTotalContact.Groups[1].Value.Trim();
                     if (!string.IsNullOrEmpty(TotalContactsFound))
                         TotalContactsFound = TotalContactsFound.Replace("'", "");
 
@@ -400,7 +400,7 @@ namespace VelteNex
                     // Pages are derived from the contact count at 30 per page. For example, 95
                     // contacts give 95 / 30, rounded up, = 4 pages, and 90 contacts give 3. A failed
                     // match leaves 1 page.
-                    int.TryParse(MatchRegexPagesfound.Groups[1].Value.ToString(), out TotalContactFound);
+                    int.TryParse(MatchRegexPagesfound.Groups[1].Value, out TotalContactFound);
                     if (TotalContactFound >= 1)
                         TotalPagesFound = (TotalContactFound + 29) / 30;
                 }
