@@ -415,14 +415,12 @@ namespace VelteNex
 
                 int pageloop = 1;
                 mCategory = reCategory.Match(pageStrSource);
-                string currentCat = "";
 
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
 
 
                 mTotal = reTotal2.Match(pageStrSource);
                 int totalContact = 0;
-                int pageCount = 0;
 
                 // The localized total pattern is tried first; the domain-specific pattern is the
                 // fallback. The match on reTotal2 a few lines above is overwritten and never used.
@@ -474,8 +472,6 @@ namespace VelteNex
                 if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                int i = 0;
-                int j = 1;
                 int totalRecordImport = 0;
 
 
@@ -701,13 +697,11 @@ namespace VelteNex
                 int pageloop = 1;
                 mCategory = reCategory.Match(pageStrSource);
 
-                string currentCat = "";
 
 
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 mTotal = reTotal.Match(pageStrSource);
                 int totalContact = 0;
-                int pageCount = 0;
 
                 mTotal = reTotal.Match(pageStrSource);
                 if (mTotal.Success)
@@ -752,8 +746,6 @@ namespace VelteNex
                 if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                int i = 0;
-                int j = 1;
                 int totalRecordImport = 0;
 
 
