@@ -532,7 +532,7 @@ namespace VelteNex
                         // The address keeps the current host and path with "index.php" removed,
                         // then adds the query suffix. The scheme is always http, whatever the
                         // current page uses.
-                        string adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "{0}", suffix_q);
+                        string addressToGo = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "{0}", suffix_q);
 
 
 
@@ -545,9 +545,9 @@ namespace VelteNex
                                 pageToCheck = startPage;
                                 // The address is built again from the start page; the one built
                                 // above is for the page shown.
-                                adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (pageToCheck - 1) * 15 + 1);
+                                addressToGo = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (pageToCheck - 1) * 15 + 1);
                                 pageIsStillLoading = 0;
-                                this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
+                                this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { addressToGo });
                                 LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
@@ -557,7 +557,7 @@ namespace VelteNex
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
-                                    this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
+                                    this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { addressToGo });
                                     LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
