@@ -25,7 +25,7 @@ namespace VelteNex
                 string currentUrl = webBrowser.Invoke(new getHtmlSourceDelegate(this.GetCurrentURL)).ToString();
                 Regex reItems = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].ContactSection, RegexOptions.Singleline);
                 Regex reFullName = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].FullName, RegexOptions.Singleline);
-                Regex reTelephon = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Telephone, RegexOptions.Singleline);
+                Regex reTelephone = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Telephone, RegexOptions.Singleline);
                 Regex reAddress = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Address, RegexOptions.Singleline);
                 Regex reCity = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].City, RegexOptions.Singleline);
                 Regex reZipCode = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].ZipCode, RegexOptions.Singleline);
@@ -281,8 +281,8 @@ namespace VelteNex
                             string strItem = mItem.Groups[1].Value;
                             string FullName = this.GetContactItem(reFullName, ref strItem, 1).Trim();
                             contactIInfo.ContactName = FullName;
-                            string Telephon = this.GetContactItem(reTelephon, ref strItem, 1).Replace("<!--TYPE=PHONE-->", "").Trim();
-                            contactIInfo.Tel = Telephon;
+                            string Telephone = this.GetContactItem(reTelephone, ref strItem, 1).Replace("<!--TYPE=PHONE-->", "").Trim();
+                            contactIInfo.Tel = Telephone;
                             contactIInfo.Country = countryToSearch;
                             // The Other1 pattern fills Website and the Other2 pattern fills
                             // Category. The field names of the script are not used in the way
