@@ -313,9 +313,7 @@ namespace VelteNex
 
                             contactIInfo.Title = GetContactItem(rgTitleReg, ref pageContentNext, 1).Trim();
 
-                            string rgPhone = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
-
-                            contactIInfo.Tel = rgPhone;
+                            contactIInfo.Tel = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
 
                             contactIInfo.Address1 = GetContactItem(rgAddress1Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
                             contactIInfo.Address2 = GetContactItem(rgAddress2Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
