@@ -12,11 +12,11 @@ namespace VelteNex
     {
         /// <summary>
         /// Scrapes the listing pages of the directory built from WhitePagesRegexes[5], starting
-        /// from the page already loaded in the browser. With exractOnlyCurrentPage set it parses
+        /// from the page already loaded in the browser. With extractOnlyCurrentPage set it parses
         /// only the loaded page and returns true after it. It returns false on cancel, end page,
         /// contact limit or any exception that escapes, and true when the page range runs out.
         /// </summary>
-        private bool SearchInfobelPages(bool exractOnlyCurrentPage)
+        private bool SearchInfobelPages(bool extractOnlyCurrentPage)
         {
 
             try
@@ -25,7 +25,7 @@ namespace VelteNex
                 string currentUrl = webBrowser.Invoke(new getHtmlSourceDelegate(this.GetCurrentURL)).ToString();
                 Regex reItems = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].ContactSection, RegexOptions.Singleline);
                 Regex reFullName = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].FullName, RegexOptions.Singleline);
-                Regex reTelephon = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Telephone, RegexOptions.Singleline);
+                Regex reTelephone = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Telephone, RegexOptions.Singleline);
                 Regex reAddress = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].Address, RegexOptions.Singleline);
                 Regex reCity = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].City, RegexOptions.Singleline);
                 Regex reZipCode = new Regex(this.myWhitePagesRegexScript.WhitePagesRegexes[5].ZipCode, RegexOptions.Singleline);
@@ -99,7 +99,7 @@ namespace VelteNex
 
                 if (m.Success)
                 {
-                    int.TryParse(m.Groups[1].Value.ToString() , out totalContact);
+                    int.TryParse(m.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // Integer division plus one rounds up, but it adds a page when the total
@@ -111,29 +111,29 @@ namespace VelteNex
                 }
 
 
-                int currentPage = 1;
-                int.TryParse(txtStartPage.Text, out currentPage);
+                int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
                 int inforBelNumberPage = 30;
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 // The FirstRec offset read from the URL becomes a page index by dividing by the
                 // page size. For example, an offset of 40 at 20 per page gives page 2. Offsets
                 // under one page size give 0, which is raised to 1.
-                int.TryParse(currentPageStr, out lastPageToCheck);
-                lastPageToCheck = (int)lastPageToCheck / totalContactByPage;
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
+                int.TryParse(currentPageStr, out pageToCheck);
+                pageToCheck = pageToCheck / totalContactByPage;
+                if (pageToCheck <= 0) pageToCheck = 1;
                 inforBelNumberPage = pageloop;
                 if (inforBelNumberPage <= 0) inforBelNumberPage = 0;
                 if (pageloop <= 0) pageloop = 1;
                 int totalRecordImport = 0;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                bool isLastPage = false;
+                bool startPageReached = false;
                 // If the start page typed by the user equals the page already shown, the first
-                // pass skips navigation and parses the loaded source. Otherwise lastPageToCheck
+                // pass skips navigation and parses the loaded source. Otherwise pageToCheck
                 // takes the start page, and the first pass navigates there.
-                if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                if (startPage == pageToCheck)
+                    startPageReached = true;
                 else
-                    lastPageToCheck = currentPage;
+                    pageToCheck = startPage;
 
 
 
@@ -150,22 +150,22 @@ namespace VelteNex
                 // box on, that ends the run at once, because any page is greater than 0.
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                // Dropped: the loop bound was lowered here by the start page but still compared
-                // with the page number, so a start page above 1 ended the run before its pages.
+                // The loop bound is not lowered by the start page: it is compared with the page
+                // number, so a lowered bound would end a run from a start page above 1 early.
 
                 // The loop runs inforBelNumberPage + 1 times. The real stop is usually the
-                // lastPageToCheck check or one of the early returns, not the counter.
+                // pageToCheck check or one of the early returns, not the counter.
                 for (int i = 0; i <= inforBelNumberPage; i++)
                 {
                     // In current-page mode the page range is ignored, so a page past the computed
                     // count is still parsed once.
-                    if (lastPageToCheck > inforBelNumberPage)
+                    if (pageToCheck > inforBelNumberPage)
                     { 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
 
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -199,34 +199,33 @@ namespace VelteNex
                     {
                         // The offset is the page index times the page size. For example, page 3 at
                         // 20 per page gives FirstRec=60.
-                        int page = lastPageToCheck * totalContactByPage;
+                        int page = pageToCheck * totalContactByPage;
                         string str = String.Format(URLToParse, page);
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             // The first navigation goes to the user's start page instead of the
-                            // next page and sets isLastPage, so later passes use only the else
-                            // branch.
-                            // Mended: was "currentPage != lastPageToCheck && !isLastPage", never
-                            // true on the first pass, so the page shown was read as the start page.
-                            if (!isLastPage)
+                            // next page and sets startPageReached, so later passes use only the
+                            // else branch. pageToCheck already holds the start page here, so
+                            // startPageReached alone tells whether the jump is due.
+                            if (!startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                isLastPage = true;
-                                lastPageToCheck = currentPage;
+                                startPageReached = true;
+                                pageToCheck = startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -267,7 +266,7 @@ namespace VelteNex
                     this.totalPagesVisited++;
                     // The counter moves on before parsing, so the page bound and end-page checks
                     // in the next pass already see the following page.
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
@@ -282,8 +281,8 @@ namespace VelteNex
                             string strItem = mItem.Groups[1].Value;
                             string FullName = this.GetContactItem(reFullName, ref strItem, 1).Trim();
                             contactIInfo.ContactName = FullName;
-                            string Telephon = this.GetContactItem(reTelephon, ref strItem, 1).Replace("<!--TYPE=PHONE-->", "").Trim();
-                            contactIInfo.Tel = Telephon;
+                            string Telephone = this.GetContactItem(reTelephone, ref strItem, 1).Replace("<!--TYPE=PHONE-->", "").Trim();
+                            contactIInfo.Tel = Telephone;
                             contactIInfo.Country = countryToSearch;
                             // The Other1 pattern fills Website and the Other2 pattern fills
                             // Category. The field names of the script are not used in the way
@@ -321,7 +320,7 @@ namespace VelteNex
                         }
                         // In current-page mode only one page is parsed. Returning true means the
                         // run ended normally, not that contacts were found.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }
@@ -341,7 +340,7 @@ namespace VelteNex
         /// words for the counts and field patterns depend on the language path in the current URL.
         /// Returns follow the same rules as the other searches.
         /// </summary>
-        private bool SearchYellowPagesUa(bool exractOnlyCurrentPage)
+        private bool SearchYellowPagesUa(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -351,11 +350,11 @@ namespace VelteNex
                 // a false return.
                 Uri url = new Uri(currentUrl);
 
-                string toatacontactLocFORstring = "Found";
+                string found = "Found";
                 string firms = "firms";
                 string category = "Business";
                 string tel = "Phone";
-                string business = "Address";
+                string address = "Address";
                 string fax = "Fax";
 
 
@@ -367,48 +366,48 @@ namespace VelteNex
                 else if (url.AbsoluteUri.Contains("ru/ky") || url.AbsoluteUri.Contains("ru/uk"))
                 {
                     //russian
-                    toatacontactLocFORstring = "Найдено";
+                    found = "Найдено";
                     firms = "компаний";
                     category = "Деятельность";
                     tel = "Телефон";
                     fax = "Факс";
-                    business = "Адрес";
+                    address = "Адрес";
 
                 }
                 else
                 {
-                    toatacontactLocFORstring = "Знайдено";
+                    found = "Знайдено";
                     firms = "компаній";
                     category = "Діяльність";
                     tel = "Телефон";
                     fax = "Факс";
-                    business = "Адреса";
+                    address = "Адреса";
                 }
 
 
                 // The script patterns are format strings. The localized words fill their {0} and
                 // {1} slots, so each pattern must keep those placeholders, and any regex braces in
                 // it must be doubled.
-                toatacontactLocFORstring = String.Format(myRegexScript.YellowPagesRegexes[21].TotalContactReg, toatacontactLocFORstring, firms);
+                found = String.Format(myRegexScript.YellowPagesRegexes[21].TotalContactReg, found, firms);
 
                 category = String.Format(myRegexScript.YellowPagesRegexes[21].Category, category);
 
                 tel = String.Format(myRegexScript.YellowPagesRegexes[21].Phone, tel);
 
-                business = String.Format(myRegexScript.YellowPagesRegexes[21].AddressReg, business);
+                address = String.Format(myRegexScript.YellowPagesRegexes[21].AddressReg, address);
 
                 fax = String.Format(myRegexScript.YellowPagesRegexes[21].FaxReg, fax);
 
                 Regex reItems = new Regex(myRegexScript.YellowPagesRegexes[21].Items, RegexOptions.Singleline);
                 Regex reURL = new Regex(myRegexScript.YellowPagesRegexes[21].URLLocation2, RegexOptions.Singleline);
-                Regex reTotal = new Regex(toatacontactLocFORstring, RegexOptions.Singleline);
+                Regex reTotal = new Regex(found, RegexOptions.Singleline);
                 Regex reTotal2 = new Regex(myRegexScript.YellowPagesRegexes[21].URLLocationByDomain3, RegexOptions.Singleline);
                 Regex reCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[21].CurrentPages, RegexOptions.Singleline);
                 Regex reCategory = new Regex(category, RegexOptions.Singleline);
                 Regex reTel = new Regex(tel, RegexOptions.Singleline);
                 Regex reFax = new Regex(fax, RegexOptions.Singleline);
                 Regex reCompanyName = new Regex(myRegexScript.YellowPagesRegexes[21].CompanyName, RegexOptions.Singleline);
-                Regex reAddress = new Regex(business, RegexOptions.Singleline);
+                Regex reAddress = new Regex(address, RegexOptions.Singleline);
                 Regex reOthermail = new Regex(myRegexScript.YellowPagesRegexes[21].EmailAddressReg, RegexOptions.Singleline);
                 Regex reOtherWeb = new Regex(myRegexScript.YellowPagesRegexes[21].WebSiteReg, RegexOptions.Singleline);
 
@@ -416,14 +415,12 @@ namespace VelteNex
 
                 int pageloop = 1;
                 mCategory = reCategory.Match(pageStrSource);
-                string currentCat = "";
 
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
 
 
                 mTotal = reTotal2.Match(pageStrSource);
                 int totalContact = 0;
-                int pageCount = 0;
 
                 // The localized total pattern is tried first; the domain-specific pattern is the
                 // fallback. The match on reTotal2 a few lines above is overwritten and never used.
@@ -431,7 +428,7 @@ namespace VelteNex
                 if (mTotal.Success)
                 {
 
-                    int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                    int.TryParse(mTotal.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // The page size is fixed at 15 here and in the offset below. For example,
@@ -447,7 +444,7 @@ namespace VelteNex
                     mTotal = reTotal2.Match(pageStrSource);
                     if (mTotal.Success)
                     {
-                        int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                        int.TryParse(mTotal.Groups[1].Value, out totalContact);
                         if (totalContact >= 1)
                         {
                             pageloop = (totalContact + 14) / 15;
@@ -459,33 +456,30 @@ namespace VelteNex
 
 
 
-                int currentPage = 1;
-                int.TryParse(this.txtStartPage.Text, out currentPage);
-                int companies_per_page = 15;
+                int startPage = 1;
+                int.TryParse(this.txtStartPage.Text, out startPage);
+                int pageLoopBound = 15;
                 string str_last_page = "1";
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 // If the current-page pattern fails, the group value is empty, TryParse gives 0,
                 // and the line below raises it to 1.
                 str_last_page = mCurrentPage.Groups[1].Value;
-                int.TryParse(str_last_page, out lastPageToCheck);
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
-                // Despite its name, companies_per_page holds the total page count and is the loop
-                // bound.
-                companies_per_page = pageloop;
-                if (companies_per_page <= 0) companies_per_page = 0;
+                int.TryParse(str_last_page, out pageToCheck);
+                if (pageToCheck <= 0) pageToCheck = 1;
+                // The loop bound is the total page count.
+                pageLoopBound = pageloop;
+                if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                int i = 0;
-                int j = 1;
                 int totalRecordImport = 0;
 
 
-                bool isLastPage = false;
-                // Unlike the Infobel search, lastPageToCheck is not set to the start page here.
+                bool startPageReached = false;
+                // Unlike the Infobel search, pageToCheck is not set to the start page here.
                 // When the two differ, the first pass navigates to the start page instead.
-                if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                if (startPage == pageToCheck)
+                    startPageReached = true;
 
                 int webPageVisitDelay = 20000;
 
@@ -496,14 +490,14 @@ namespace VelteNex
 
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                for (int p = 0; p <= companies_per_page; p++)
+                for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > companies_per_page)
+                    if (pageToCheck > pageLoopBound)
                     {
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -534,37 +528,37 @@ namespace VelteNex
                     {
                         // The p parameter is a 1-based record index. For example, page 3 gives
                         // (3-1)*15+1 = 31.
-                        string suffix_q = String.Format("index.php?company&p={0}&ri=2", ((lastPageToCheck - 1) * 15 + 1));
+                        string suffix_q = String.Format("index.php?company&p={0}&ri=2", ((pageToCheck - 1) * 15 + 1));
                         // The address keeps the current host and path with "index.php" removed,
                         // then adds the query suffix. The scheme is always http, whatever the
                         // current page uses.
-                        string adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "{0}", suffix_q);
+                        string addressToGo = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "{0}", suffix_q);
 
 
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !isLastPage)
+                            if (startPage != pageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                isLastPage = true;
-                                lastPageToCheck = currentPage;
-                                // Mended: the address was built from the page shown, which was then
-                                // read as the start page; it is built from the start page now.
-                                adress_to_go = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (lastPageToCheck - 1) * 15 + 1);
+                                startPageReached = true;
+                                pageToCheck = startPage;
+                                // The address is built again from the start page; the one built
+                                // above is for the page shown.
+                                addressToGo = String.Format("http://" + url.Host + url.LocalPath.Replace("index.php", "") + "index.php?company&p={0}&ri=2", (pageToCheck - 1) * 15 + 1);
                                 pageIsStillLoading = 0;
-                                this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { addressToGo });
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
-                                    this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { adress_to_go });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { addressToGo });
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -594,7 +588,7 @@ namespace VelteNex
                     }
 
                     this.totalPagesVisited++;
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
@@ -660,7 +654,7 @@ namespace VelteNex
                             }
 
                         }
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }
@@ -677,7 +671,7 @@ namespace VelteNex
         /// Scrapes the directory built from YellowPagesRegexes[22] at 25 records per page. The next
         /// page's link is taken from the current source, not built from a counter.
         /// </summary>
-        private bool SearchZlatestrankyCz(bool exractOnlyCurrentPage)
+        private bool SearchZlatestrankyCz(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -703,18 +697,16 @@ namespace VelteNex
                 int pageloop = 1;
                 mCategory = reCategory.Match(pageStrSource);
 
-                string currentCat = "";
 
 
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 mTotal = reTotal.Match(pageStrSource);
                 int totalContact = 0;
-                int pageCount = 0;
 
                 mTotal = reTotal.Match(pageStrSource);
                 if (mTotal.Success)
                 {
-                    int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                    int.TryParse(mTotal.Groups[1].Value, out totalContact);
                     if (totalContact >= 1)
                     {
                         // For example, 60 records gives 60/25, rounded up, = 3 pages, and 50 gives 2.
@@ -729,7 +721,7 @@ namespace VelteNex
                     mTotal = reTotal2.Match(pageStrSource);
                     if (mTotal.Success)
                     {
-                        int.TryParse(mTotal.Groups[1].Value.ToString(), out totalContact);
+                        int.TryParse(mTotal.Groups[1].Value, out totalContact);
                         if (totalContact >= 1)
                         {
                             pageloop = (totalContact + 24) / 25;
@@ -739,29 +731,27 @@ namespace VelteNex
                 }
 
 
-                int currentPage = 1;
-                int.TryParse(this.txtStartPage.Text, out currentPage);
+                int startPage = 1;
+                int.TryParse(this.txtStartPage.Text, out startPage);
                 // This starts at 15 but is overwritten with the page count below, where it becomes
                 // the loop bound.
-                int companies_per_page = 15;
+                int pageLoopBound = 15;
                 string str_last_page = "1";
-                int lastPageToCheck = 1;
+                int pageToCheck = 1;
                 mCurrentPage = reCurrentPage.Match(pageStrSource);
                 str_last_page = mCurrentPage.Groups[1].Value;
-                int.TryParse(str_last_page, out lastPageToCheck);
-                if (lastPageToCheck <= 0) lastPageToCheck = 1;
-                companies_per_page = pageloop;
-                if (companies_per_page <= 0) companies_per_page = 0;
+                int.TryParse(str_last_page, out pageToCheck);
+                if (pageToCheck <= 0) pageToCheck = 1;
+                pageLoopBound = pageloop;
+                if (pageLoopBound <= 0) pageLoopBound = 0;
                 if (pageloop <= 0) pageloop = 1;
                 LogTotalPagesAndContactsFound(pageloop, totalContact);
-                int i = 0;
-                int j = 1;
                 int totalRecordImport = 0;
 
 
-                bool isLastPage = false;
-                if (currentPage == lastPageToCheck)
-                    isLastPage = true;
+                bool startPageReached = false;
+                if (startPage == pageToCheck)
+                    startPageReached = true;
 
                 int webPageVisitDelay = 20000;
 
@@ -772,15 +762,15 @@ namespace VelteNex
                 string transUrl = null;
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                for (int p = 0; p <= companies_per_page; p++)
+                for (int p = 0; p <= pageLoopBound; p++)
                 {
-                    if (lastPageToCheck > companies_per_page)
+                    if (pageToCheck > pageLoopBound)
                     {
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                             return true;
                     }
 
-                    if (checkEditUseEndPage.Checked && EndPage < lastPageToCheck)
+                    if (checkEditUseEndPage.Checked && EndPage < pageToCheck)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -814,36 +804,35 @@ namespace VelteNex
                         // navigation (current-page mode, or the start page shown) is still parsed.
                         string URLPost = GetContactItem(reURL, ref pageStrSource, 1).Trim();
 
-                        if (URLPost == "" && !exractOnlyCurrentPage && currentPage != lastPageToCheck)
+                        if (URLPost == "" && !extractOnlyCurrentPage && startPage != pageToCheck)
                             return false;
 
                         // The link is treated as relative to the site root. There is no
                         // start-page address: the jump to the start page follows these links.
                         transUrl = "http://www.zlatestranky.cz/" + URLPost;
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
-                            if (currentPage != lastPageToCheck && !isLastPage)
+                            if (startPage != pageToCheck && !startPageReached)
                             {
                                 NavigationISInProgress = true;
-                                // Mended: was "isLastPage = true; lastPageToCheck = currentPage;",
-                                // which read the page after the one shown as the start page. The
-                                // jump now follows the next links one page at a time up to it.
-                                lastPageToCheck++;
-                                isLastPage = lastPageToCheck >= currentPage;
+                                // The jump follows the next links one page at a time up to the
+                                // start page.
+                                pageToCheck++;
+                                startPageReached = pageToCheck >= startPage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
-                                LogCurrentPage(lastPageToCheck, pageloop);
+                                LogCurrentPage(pageToCheck, pageloop);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (currentPage != lastPageToCheck)
+                                if (startPage != pageToCheck)
                                 {
                                     this.NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
-                                    LogCurrentPage(lastPageToCheck, pageloop);
+                                    LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
@@ -870,8 +859,8 @@ namespace VelteNex
                         // Unlike the other two searches, the source is read again after every
                         // pass, in current-page mode too.
                         pageStrSource = this.Invoke(new getHtmlSourceDelegate(this.getHtmlSource)).ToString();
-                        // Mended: the pages passed on the way to the start page are not read.
-                        if (!exractOnlyCurrentPage && !isLastPage) continue;
+                        // The pages passed on the way to the start page are not read.
+                        if (!extractOnlyCurrentPage && !startPageReached) continue;
 
                     }
                     catch (Exception ex)
@@ -880,7 +869,7 @@ namespace VelteNex
                     }
 
                     this.totalPagesVisited++;
-                    lastPageToCheck++;
+                    pageToCheck++;
                     if (string.IsNullOrEmpty(pageStrSource))
                     {
                     }
@@ -953,7 +942,7 @@ namespace VelteNex
                             }
 
                         }
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
                 }
@@ -972,8 +961,7 @@ namespace VelteNex
         /// </summary>
         private string GetCurrentURL()
         {
-            string str = webBrowser.Url.AbsoluteUri;
-            return str;
+            return webBrowser.Url.AbsoluteUri;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace VelteNex
         /// <summary>
         /// Begin the Extraction of data from Jigsaw pages
         /// </summary>
-        private bool SearchJigSawPages(bool exractOnlyCurrentPage)
+        private bool SearchJigSawPages(bool extractOnlyCurrentPage)
         {
             // Returns true when the page range is exhausted or single-page mode finishes. Returns
             // false on cancel, end page, the contact cap or any exception.
@@ -59,39 +59,37 @@ namespace VelteNex
 
                 Regex rgnextPageRef = new Regex(myRegexScript.YellowPagesRegexes[23].URLLocation4, RegexOptions.Singleline);
 
-                string ContactInfo = "";
-                 
 
                 Match totalFound = rgTotalReg.Match(pageContentNext);
                 Match pagesFound = rgPagesReg.Match(pageContentNext);
                 Match currentpagesFound = rgCurrentPagesReg.Match(pageContentNext);
 
-                int totalPages = 1; int a_startat = 1;
-                int.TryParse(txtStartPage.Text, out a_startat);
+                int totalPages = 1; int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
                 int ContactToShowPerPage = 200;
 
-                int ExtractionDelay = 30;
+                int pageLoopBound = 30;
 
-                int NubmerPageAsk = 1;
+                int pageNumber = 1;
 
                 if (currentpagesFound.Success)
                 {
                     // Commas are stripped so that a grouped count like "1,234" parses as 1234. If
                     // parsing fails, TryParse leaves 0, which is raised to 1 further down.
-                    int.TryParse((currentpagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out NubmerPageAsk);
+                    int.TryParse(currentpagesFound.Groups[1].Value.Replace(",", "").Trim(), out pageNumber);
                 }
-                else NubmerPageAsk = 1;
+                else pageNumber = 1;
 
                 if (pagesFound.Success)
                 {
-                    int.TryParse((pagesFound.Groups[1].Value.ToString().Replace(",", "").Trim()), out ContactToShowPerPage);
+                    int.TryParse(pagesFound.Groups[1].Value.Replace(",", "").Trim(), out ContactToShowPerPage);
                 }
 
                 int total = 0;
 
                 if (totalFound.Success)
                 {
-                    int.TryParse(totalFound.Groups[1].Value.ToString().Replace(",", "").Trim(), out total);
+                    int.TryParse(totalFound.Groups[1].Value.Replace(",", "").Trim(), out total);
 
 
                     // Example: 450 contacts at 200 per page gives 450 / 200, rounded up, = 3 pages,
@@ -109,23 +107,19 @@ namespace VelteNex
                 string nextPageLocation = "https://www.jigsaw.com/SearchAcrossCompanies.xhtml?opCode=refresh&rpage={0}&mode=0&order=0&orderby=0&cnTitle=" + NicheProductOrTitle + "&cnDead=false&cnExOwned=true&count=0&screenNameType=0&screenName=&omitScreenNameType=0&rowsPerPage=200";
 
 
-                int tmpNubmerPageAsk = NubmerPageAsk - 1;
-                if (tmpNubmerPageAsk == 0) tmpNubmerPageAsk = 1;
-
 
                 // The scraped next-page link becomes a format template: the current page number is
                 // swapped for {0}, or "&rpage={0}" is appended when the link has none.
                 nextPageLocation = GetContactItem(rgnextPageRef, ref pageContentNext, 1).Trim();
                 if (!nextPageLocation.Contains("&rpage=") ) nextPageLocation += "&rpage={0}";
-                else  nextPageLocation = nextPageLocation.Replace("&rpage=" + NubmerPageAsk.ToString(), "&rpage={0}");
+                else  nextPageLocation = nextPageLocation.Replace("&rpage=" + pageNumber.ToString(), "&rpage={0}");
 
-                if (!(NubmerPageAsk > 0)) NubmerPageAsk = 1;
+                if (!(pageNumber > 0)) pageNumber = 1;
 
-                // From here on, ExtractionDelay holds the page count and bounds the page loop, not
-                // a delay.
-                ExtractionDelay = totalPages;
+                // From here on, pageLoopBound holds the page count and bounds the page loop.
+                pageLoopBound = totalPages;
 
-                if (!(ExtractionDelay > 0)) ExtractionDelay = 0;
+                if (!(pageLoopBound > 0)) pageLoopBound = 0;
 
                 if (!(totalPages > 0)) totalPages = 1;
 
@@ -133,10 +127,10 @@ namespace VelteNex
 
                 LogTotalPagesAndContactsFound(totalPages, total);
 
-                bool isFirstRun = false;
+                bool startPageReached = false;
                 // If the browser already shows the start page, no jump to it is needed on the
                 // first pass.
-                if (a_startat == NubmerPageAsk) isFirstRun = true;
+                if (startPage == pageNumber) startPageReached = true;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
@@ -151,20 +145,20 @@ namespace VelteNex
 
                 int.TryParse(txtEndPage.Text, out EndPage);
 
-                // Runs at most ExtractionDelay + 1 passes. Each pass loads one results page, then
+                // Runs at most pageLoopBound + 1 passes. Each pass loads one results page, then
                 // walks its contacts.
-                for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
+                for (int pageCtr = 0; pageCtr <= pageLoopBound; pageCtr++)
                 {
 
 
                     // Stops once the page number passes the page count. In single-page mode this
                     // check is skipped so the current page is still read.
-                    if (NubmerPageAsk > ExtractionDelay && !exractOnlyCurrentPage)
+                    if (pageNumber > pageLoopBound && !extractOnlyCurrentPage)
                         return true;
 
                     // EndPage is compared against the page about to be requested. Passing it flags
                     // EndPageReach and ends with false.
-                    if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
+                    if (checkEditUseEndPage.Checked == true && pageNumber > EndPage)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -202,38 +196,38 @@ namespace VelteNex
                     {
                         // The previous page number may have been written back into the template.
                         // It is turned into {0} again so Format inserts the new number.
-                        if (nextPageLocation.Contains("&rpage=" + (NubmerPageAsk - 1).ToString()))
-                            nextPageLocation = nextPageLocation.Replace("&rpage=" + (NubmerPageAsk - 1).ToString(), "&rpage={0}");
+                        if (nextPageLocation.Contains("&rpage=" + (pageNumber - 1).ToString()))
+                            nextPageLocation = nextPageLocation.Replace("&rpage=" + (pageNumber - 1).ToString(), "&rpage={0}");
 
-                        string nex = string.Format(nextPageLocation, NubmerPageAsk);
-                        if (!exractOnlyCurrentPage)
+                        string nex = string.Format(nextPageLocation, pageNumber);
+                        if (!extractOnlyCurrentPage)
                         {
                             GetPageDetail = false;
                             // On the first pass, when the browser is not on the start page, it
-                            // jumps straight to a_startat. Pages before it are skipped.
-                            if (a_startat != NubmerPageAsk && isFirstRun == false)
+                            // jumps straight to startPage. Pages before it are skipped.
+                            if (startPage != pageNumber && startPageReached == false)
                             {
 
                                 NavigationISInProgress = true;
-                                isFirstRun = true;
-                                NubmerPageAsk = a_startat;
-                                // Mended: nex was built with the page shown before the jump, so
-                                // that page was read again as the start page.
-                                nex = string.Format(nextPageLocation, NubmerPageAsk);
+                                startPageReached = true;
+                                pageNumber = startPage;
+                                // nex is built again from the start page; the one built above is
+                                // for the page shown before the jump.
+                                nex = string.Format(nextPageLocation, pageNumber);
 
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                LogCurrentPage(NubmerPageAsk, totalPages);
+                                LogCurrentPage(pageNumber, totalPages);
                             }
                             else
                             {
                                 NavigationISInProgress = false;
-                                if (a_startat != NubmerPageAsk)
+                                if (startPage != pageNumber)
                                 {
                                     NavigationISInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                    LogCurrentPage(NubmerPageAsk, totalPages);
+                                    LogCurrentPage(pageNumber, totalPages);
                                 }
                             }
 
@@ -265,7 +259,7 @@ namespace VelteNex
                     // Counters advance even when navigation threw, so a failed page is not
                     // retried.
                     totalPagesVisited++;
-                    NubmerPageAsk++;
+                    pageNumber++;
 
 
                     if (String.IsNullOrEmpty(pageContentNext))
@@ -282,13 +276,13 @@ namespace VelteNex
                         {
                             contactIInfo = new ResultItemEventArgs();
 
-                            string bconeMatch = cMatch.Groups[1].Value;
+                            string contactLink = cMatch.Groups[1].Value;
 
                             Application.DoEvents();
                             // Opens each contact's detail page. Every field below is matched
                             // against that page, not the results list.
                             pageIsStillLoading = 0;
-                            this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { bconeMatch });
+                            this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { contactLink });
 
                             while (NavigationISInProgress)
                             {
@@ -319,9 +313,7 @@ namespace VelteNex
 
                             contactIInfo.Title = GetContactItem(rgTitleReg, ref pageContentNext, 1).Trim();
 
-                            string rgPhone = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
-
-                            contactIInfo.Tel = rgPhone;
+                            contactIInfo.Tel = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
 
                             contactIInfo.Address1 = GetContactItem(rgAddress1Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
                             contactIInfo.Address2 = GetContactItem(rgAddress2Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
@@ -367,7 +359,7 @@ namespace VelteNex
 
 
                         // In single-page mode, only the page already in the browser is read.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
 
@@ -392,7 +384,7 @@ namespace VelteNex
         /// Same flow as the Jigsaw search, but contacts are parsed from blocks inside the results
         /// page. No detail page is visited.
         /// </summary>
-        private bool SearchPaginebianchePages(bool exractOnlyCurrentPage)
+        private bool SearchPaginebianchePages(bool extractOnlyCurrentPage)
         {
             try
             {
@@ -430,12 +422,12 @@ namespace VelteNex
                 Match other3_Found = other3_Reg.Match(pageContentNext);
 
 
-                int totalPages = 1; int a_startat = 1;
-                int.TryParse(txtStartPage.Text, out a_startat);
+                int totalPages = 1; int startPage = 1;
+                int.TryParse(txtStartPage.Text, out startPage);
 
-                int ExtractionDelay = 30;
+                int pageLoopBound = 30;
 
-                int NubmerPageAsk = 1;
+                int pageNumber = 1;
 
 
                 string nextPageLocation = GetContactItem(nextPage_Reg, ref pageContentNext, 1).Trim();
@@ -445,11 +437,6 @@ namespace VelteNex
                 string base_Str = "http://www.paginebianche.it/" + nextPageLocation;
 
                 int indexFound = base_Str.IndexOf("p=");
-
-                string new_TotalNbr = "";
-
-                if (indexFound != (-1))
-                    new_TotalNbr = base_Str.Substring(indexFound);
 
                 int i_mr = base_Str.IndexOf("mr=");
                 // The page size is the number after "mr="; when "mr=" is absent, 20 is used. A
@@ -464,19 +451,19 @@ namespace VelteNex
 
                 if (other3_Found.Success)
                 {
-                    int.TryParse((other3_Found.Groups[1].Value.ToString()), out i_mr);
+                    int.TryParse(other3_Found.Groups[1].Value, out i_mr);
                 }
 
                 if (curPag_Found.Success)
                 {
-                    int.TryParse((curPag_Found.Groups[1].Value.ToString()), out NubmerPageAsk);
+                    int.TryParse(curPag_Found.Groups[1].Value, out pageNumber);
                 }
 
                 int total = 0;
 
                 if (totalPag_Found.Success)
                 {
-                    int.TryParse(totalPag_Found.Groups[1].Value.ToString(), out total);
+                    int.TryParse(totalPag_Found.Groups[1].Value, out total);
 
 
                     if (total >= 1)
@@ -491,13 +478,11 @@ namespace VelteNex
                 {
                 }
 
-                string str_Start = base_Str.Substring(0, (indexFound + 3)) + "{0}";
+                if (!(pageNumber > 0)) pageNumber = 1;
 
-                if (!(NubmerPageAsk > 0)) NubmerPageAsk = 1;
+                pageLoopBound = totalPages;
 
-                ExtractionDelay = totalPages;
-
-                if (!(ExtractionDelay > 0)) ExtractionDelay = 0;
+                if (!(pageLoopBound > 0)) pageLoopBound = 0;
 
                 if (!(totalPages > 0)) totalPages = 1;
 
@@ -505,7 +490,6 @@ namespace VelteNex
 
                 LogTotalPagesAndContactsFound(totalPages, total);
 
-                bool isFirstRun = false;
                 int maxBufferForSlowInternet = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec == true)
                 {
@@ -519,21 +503,21 @@ namespace VelteNex
                 int.TryParse(txtEndPage.Text, out EndPage);
 
                 // Always starts from the page typed by the user, whatever page the browser shows.
-                NubmerPageAsk = a_startat;
+                pageNumber = startPage;
 
                 // The loop bound shrinks by the start page. Example: 10 pages from page 4 leaves a
                 // bound of 6.
-                if (NubmerPageAsk > 1 && ExtractionDelay > NubmerPageAsk)
-                    ExtractionDelay = ExtractionDelay - NubmerPageAsk;
+                if (pageNumber > 1 && pageLoopBound > pageNumber)
+                    pageLoopBound = pageLoopBound - pageNumber;
 
-                for (int pageCtr = 0; pageCtr <= ExtractionDelay; pageCtr++)
+                for (int pageCtr = 0; pageCtr <= pageLoopBound; pageCtr++)
                 {
 
 
-                    if (NubmerPageAsk > totalPages && !exractOnlyCurrentPage)
+                    if (pageNumber > totalPages && !extractOnlyCurrentPage)
                         return true;
 
-                    if (checkEditUseEndPage.Checked == true && NubmerPageAsk > EndPage)
+                    if (checkEditUseEndPage.Checked == true && pageNumber > EndPage)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -566,8 +550,8 @@ namespace VelteNex
                     try
                     {
 
-                        string nex = string.Format(url_Str, NubmerPageAsk);
-                        if (!exractOnlyCurrentPage)
+                        string nex = string.Format(url_Str, pageNumber);
+                        if (!extractOnlyCurrentPage)
                         {
                                 // Unlike the Jigsaw path, every pass navigates, including the
                                 // first.
@@ -577,7 +561,7 @@ namespace VelteNex
                                 NavigationISInProgress = true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
-                                LogCurrentPage(NubmerPageAsk, totalPages);
+                                LogCurrentPage(pageNumber, totalPages);
 
                                 while (NavigationISInProgress)
                                 {
@@ -600,7 +584,7 @@ namespace VelteNex
                     { WriteLogLine(exp.Message); pageContentNext = ""; }
 
                     totalPagesVisited++;
-                    NubmerPageAsk++;
+                    pageNumber++;
 
 
                     if (String.IsNullOrEmpty(pageContentNext))
@@ -616,33 +600,33 @@ namespace VelteNex
                         {
                             contactIInfo = new ResultItemEventArgs();
 
-                            string cconMatch = cMatch.Groups[1].Value;
+                            string contactBlock = cMatch.Groups[1].Value;
 
-                            string cont_Name = GetContactItem(fullNameRegEx, ref cconMatch, 1).Trim();
+                            string cont_Name = GetContactItem(fullNameRegEx, ref contactBlock, 1).Trim();
 
                             // If the full-name match still holds a link tag, the name is taken
                             // from the Other1 pattern instead.
-                            if (cont_Name.Contains("href")) cont_Name = GetContactItem(other1_Reg, ref cconMatch, 1).Trim();
+                            if (cont_Name.Contains("href")) cont_Name = GetContactItem(other1_Reg, ref contactBlock, 1).Trim();
 
                             contactIInfo.ContactName = cont_Name;
 
-                            string tel_Str = GetContactItem(telRegEx, ref cconMatch, 1).Trim();
+                            string tel_Str = GetContactItem(telRegEx, ref contactBlock, 1).Trim();
 
                             contactIInfo.Tel = tel_Str;
 
                             // Country is fixed for every contact from this directory.
                             contactIInfo.Country = "Italia";
 
-                            contactIInfo.FirstName = GetContactItem(firstName_Reg, ref cconMatch, 1).Trim();
+                            contactIInfo.FirstName = GetContactItem(firstName_Reg, ref contactBlock, 1).Trim();
 
                             
-                            contactIInfo.LastName = GetContactItem(lastName_Reg, ref cconMatch, 1).Trim();
+                            contactIInfo.LastName = GetContactItem(lastName_Reg, ref contactBlock, 1).Trim();
 
-                            string address_Str = GetContactItem(addrRegEx, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            string city_Str = GetContactItem(city_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            string zipCode_Str = GetContactItem(zip_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string address_Str = GetContactItem(addrRegEx, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string city_Str = GetContactItem(city_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            string zipCode_Str = GetContactItem(zip_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
                             // Parentheses are stripped, so "(RM)" is stored as "RM".
-                            string stateOrProv_Str = GetContactItem(stateOrProv_Reg, ref cconMatch, 1).Replace("\n", "").Replace("\t", "").Replace("(","").Replace(")","").Trim();
+                            string stateOrProv_Str = GetContactItem(stateOrProv_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Replace("(","").Replace(")","").Trim();
 
                             contactIInfo.Address1 = address_Str;
                             contactIInfo.City = city_Str;
@@ -676,7 +660,7 @@ namespace VelteNex
 
                         // In single-page mode, the page read at the top is parsed and the method
                         // returns.
-                        if (exractOnlyCurrentPage)
+                        if (extractOnlyCurrentPage)
                             return true;
                     }
 

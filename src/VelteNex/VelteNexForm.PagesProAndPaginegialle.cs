@@ -19,7 +19,7 @@ namespace VelteNex
         /// current page was asked for. Returns false on cancel, end page reached, maximum contacts
         /// reached or any exception.
         /// </summary>
-        private bool SearchPageProPages(bool exractOnlyCurrentPage)
+        private bool SearchPageProPages(bool extractOnlyCurrentPage)
         {
             #region  initialize
 
@@ -29,8 +29,8 @@ namespace VelteNex
                 // owns it.
                 string RegexSource = webBrowser.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
                 //set pattern to match and miss
-                Regex RegexPatturnItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items, RegexOptions.Singleline);
-                Regex RegexPatturnItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items2, RegexOptions.Singleline);
+                Regex RegexPatternItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items, RegexOptions.Singleline);
+                Regex RegexPatternItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Items2, RegexOptions.Singleline);
                 Regex RegexPages = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].Pages, RegexOptions.Singleline);
                 Regex RegexTotalContact = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].TotalContactReg, RegexOptions.Singleline);
                 Regex RegexTotalCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.ProPages32].CurrentPages, RegexOptions.Singleline);
@@ -65,7 +65,7 @@ namespace VelteNex
                 {
                     // Apostrophes are stripped so a grouped count such as 1'234 parses as 1234. If
                     // parsing fails, TryParse leaves the total at 0.
-                    string TotalContactsFound = MatchRegexTotalContact.Groups[1].Value.ToString().Trim();
+                    string TotalContactsFound = MatchRegexTotalContact.Groups[1].Value.Trim();
                     if (!string.IsNullOrEmpty(TotalContactsFound))
                         TotalContactsFound = TotalContactsFound.Replace("'", "");
 
@@ -82,14 +82,14 @@ namespace VelteNex
                 #region navigation Variables
 
                 int MaxPage = 30;
-                int NexPageN = 1;
+                int PageNumber = 1;
                 // The page counter starts one below the number captured by the pages regex, for
                 // example 5 gives 4. A missing or unparsable value gives 0, which is then raised
                 // to 1.
-                int.TryParse(MatchRegexPagesfound.Groups[1].Value, out NexPageN);
-                NexPageN = NexPageN - 1;
-                if (NexPageN <= 0)
-                    NexPageN = 1;
+                int.TryParse(MatchRegexPagesfound.Groups[1].Value, out PageNumber);
+                PageNumber = PageNumber - 1;
+                if (PageNumber <= 0)
+                    PageNumber = 1;
 
                 MaxPage = TotalContactFound;
                 if (MaxPage <= 0)
@@ -99,10 +99,10 @@ namespace VelteNex
                 if (TotalContactFound <= 0)
                     TotalContactFound = 1;
                 
-                int MaxContactPerBlock = 0;
+                int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalContactFound, TotalContactFoundA);
 
-                bool MyPageIsChanging = false;
+                bool StartPageReached = false;
                 // Each page load waits at most 20 seconds unless a custom delay in seconds is
                 // enabled. That delay is converted to milliseconds here.
                 int MyPageLoadingDelay = 20000;
@@ -121,10 +121,10 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > _max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (NexPageN > MaxPage && !exractOnlyCurrentPage)
+                    if (PageNumber > MaxPage && !extractOnlyCurrentPage)
                         return true;
                     //End process if current page is > to Endpage
-                    if (checkEditUseEndPage.Checked && EndPage < NexPageN)
+                    if (checkEditUseEndPage.Checked && EndPage < PageNumber)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -175,19 +175,18 @@ namespace VelteNex
                         int numberOfthepage2 = 1;
                         int.TryParse(NumberPageconfigured2, out numberOfthepage2);
 
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            // Mended: was "startpage != NexPageN && MyPageIsChanging == false"; on
-                            // the start page the first pass went to the next page and the second
-                            // back to the start page, so the next page was read twice.
-                            if (MyPageIsChanging == false)
+                            // The first pass always loads the start page, also when it is shown
+                            // already, so that no page is read twice.
+                            if (StartPageReached == false)
                             {
                                 NavigationISInProgress = true;
 
                                 //navigate
-                                MyPageIsChanging = true;
-                                NexPageN = startpage;
+                                StartPageReached = true;
+                                PageNumber = startpage;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), startpage.ToString());
                                 LogCurrentPage(startpage, TotalContactFound);
@@ -236,12 +235,12 @@ namespace VelteNex
 
                     // The counter is advanced before extraction, so the next pass targets the
                     // following page and the bound check above sees it.
-                    NexPageN++;
+                    PageNumber++;
                     if (string.IsNullOrEmpty(RegexSource))
                         continue;
 
                     #region First analyze method
-                    MatchCollection matches = RegexPatturnItems2.Matches(RegexSource);
+                    MatchCollection matches = RegexPatternItems2.Matches(RegexSource);
                     // A page without listing blocks ends the page loop, and the method then
                     // returns true.
                     if (matches.Count == 0)
@@ -295,9 +294,9 @@ namespace VelteNex
                         #endregion
 
                         #region Search to Update: run box
-                        // MaxContactPerBlock counts contacts across all pages of this call, not
+                        // ContactCount counts contacts across all pages of this call, not
                         // per page.
-                        MaxContactPerBlock++;
+                        ContactCount++;
                         // NewContactAdded signals that a new contact is ready to be picked up.
                         NewContactAdded = true;
                         #endregion
@@ -314,7 +313,7 @@ namespace VelteNex
 
                         // Reaching the limit sets both flags, so later searches stop at their
                         // first contact.
-                        if (MaxContactPerBlock >= MaxContactToExtract)
+                        if (ContactCount >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -328,7 +327,7 @@ namespace VelteNex
 
                     // In single-page mode only one page is extracted, and no navigation took
                     // place.
-                    if (exractOnlyCurrentPage)
+                    if (extractOnlyCurrentPage)
                         return true;
 
                     #endregion
@@ -355,7 +354,7 @@ namespace VelteNex
         /// Same flow as the French search, but for the Italian directory. Here page numbers are
         /// read from and written into the results URL.
         /// </summary>
-        private bool SearchPaginegiallePages(bool exractOnlyCurrentPage)
+        private bool SearchPaginegiallePages(bool extractOnlyCurrentPage)
         {
             #region Search Pages Initializations
 
@@ -364,12 +363,12 @@ namespace VelteNex
                 //Source code
                 string RegexSource = webBrowser.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
                 // The current URL is fetched through the same delegate type as the source.
-                string RegexSource1 = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
+                string CurrentURL = webBrowser.Invoke(new getHtmlSourceDelegate(GetCurrentURL)).ToString();
 
                 #region Regex Match
                 //set pattern to match and miss
-                Regex RegexPatturnItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items, RegexOptions.Singleline);
-                Regex RegexPatturnItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items2, RegexOptions.Singleline);
+                Regex RegexPatternItems = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items, RegexOptions.Singleline);
+                Regex RegexPatternItems2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].Items2, RegexOptions.Singleline);
                 Regex RegexURLLocation2 = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].URLLocation2, RegexOptions.Singleline);
                 Regex RegexTotalContact = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].TotalContactReg, RegexOptions.Singleline);
                 Regex RegexTotalCurrentPage = new Regex(myRegexScript.YellowPagesRegexes[(int)YellowPagesRegexEnum.PagineGialleItalia].CurrentPages, RegexOptions.Singleline);
@@ -401,24 +400,24 @@ namespace VelteNex
                     // Pages are derived from the contact count at 30 per page. For example, 95
                     // contacts give 95 / 30, rounded up, = 4 pages, and 90 contacts give 3. A failed
                     // match leaves 1 page.
-                    int.TryParse(MatchRegexPagesfound.Groups[1].Value.ToString(), out TotalContactFound);
+                    int.TryParse(MatchRegexPagesfound.Groups[1].Value, out TotalContactFound);
                     if (TotalContactFound >= 1)
                         TotalPagesFound = (TotalContactFound + 29) / 30;
                 }
 
                 int startpage = 1;
                 int.TryParse(txtStartPage.Text, out startpage);
-                int MAX_result_per_Page = 30;
+                int PageNumber = 1;
                 MatchRegexURL = RegexURLLocation2.Match(RegexSource);
                 string currentNum = MatchRegexURL.Groups[1].Value;
 
                 // The number after "/p-" and before "?" in the results URL is taken as the current
-                // page. Despite its name, MAX_result_per_Page holds that page number from here on.
+                // page. PageNumber holds that page number from here on.
                 string patternPageNum = @"www.paginegialle.it/pgol[^<^>].*?/p-(.*?)\?";
-                Regex pattern123 = new Regex(patternPageNum, RegexOptions.Singleline);
-                currentNum = GetContactItem(pattern123, ref currentNum, 1).Trim();
+                Regex RegexPageNumber = new Regex(patternPageNum, RegexOptions.Singleline);
+                currentNum = GetContactItem(RegexPageNumber, ref currentNum, 1).Trim();
                 // An unparsable number sets the value to 0, and the floor below raises it to 1.
-                int.TryParse(currentNum, out MAX_result_per_Page);
+                int.TryParse(currentNum, out PageNumber);
 
                 //generate URL to navigate
                 //Browse first page. Getting the URL that contain the requested info
@@ -432,9 +431,9 @@ namespace VelteNex
 
                 // The page number is lowered by one because the loop adds one after each pass. For
                 // example, p-3 becomes 2.
-                MAX_result_per_Page--;
-                if (MAX_result_per_Page <= 0)
-                    MAX_result_per_Page = 1;
+                PageNumber--;
+                if (PageNumber <= 0)
+                    PageNumber = 1;
 
                 int MaxPage = TotalPagesFound;
                 if (MaxPage <= 0)
@@ -443,13 +442,13 @@ namespace VelteNex
                 if (TotalPagesFound <= 0)
                     TotalPagesFound = 1;
 
-                int MaxContactPerBlock = 0;
+                int ContactCount = 0;
                 LogTotalPagesAndContactsFound(TotalPagesFound, TotalContactFound);
 
-                bool MyPageIsChanging = false;
+                bool StartPageReached = false;
                 // If the browser is already on the start page, the one-time jump is skipped.
-                if (startpage == MAX_result_per_Page)
-                    MyPageIsChanging = true;
+                if (startpage == PageNumber)
+                    StartPageReached = true;
 
                 int MyPageLoadingDelay = 20000;
                 if (mySetting.EnableWebPageVisitCustomDelayInSec)
@@ -468,11 +467,11 @@ namespace VelteNex
                     #region Skipp extraction for current search if page > max page available
 
                     //Skipp extraction for current search if page > max page available
-                    if (MAX_result_per_Page > MaxPage && !exractOnlyCurrentPage)
+                    if (PageNumber > MaxPage && !extractOnlyCurrentPage)
                         return true;
 
                     //End process if current page is > to Endpage
-                    if (checkEditUseEndPage.Checked && EndPage < MAX_result_per_Page)
+                    if (checkEditUseEndPage.Checked && EndPage < PageNumber)
                     {
                         LogEndPageReach();
                         EndPageReach = true;
@@ -517,25 +516,25 @@ namespace VelteNex
                     {
                         // The URL is built from the page number as it stands before any jump
                         // reassigns it (the jump builds it again, see below).
-                        string navigationURL = string.Format(NextURL, MAX_result_per_Page);
+                        string navigationURL = string.Format(NextURL, PageNumber);
 
                         //CurrentPage
-                        if (!exractOnlyCurrentPage)
+                        if (!extractOnlyCurrentPage)
                         {
                             //if I want to jump to new page
-                            if (startpage != MAX_result_per_Page && MyPageIsChanging == false)
+                            if (startpage != PageNumber && StartPageReached == false)
                             {
                                 NavigationISInProgress = true;
 
                                 //navigate
-                                MyPageIsChanging = true;
-                                MAX_result_per_Page = startpage;
-                                // Mended: the page shown was loaded again and read as the start
-                                // page; the address is built from the start page now.
-                                navigationURL = string.Format(NextURL, MAX_result_per_Page);
+                                StartPageReached = true;
+                                PageNumber = startpage;
+                                // The address is built again from the start page; the one built
+                                // above is for the page shown.
+                                navigationURL = string.Format(NextURL, PageNumber);
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
-                                LogCurrentPage(MAX_result_per_Page, TotalPagesFound);
+                                LogCurrentPage(PageNumber, TotalPagesFound);
                             }
                             else
                             {
@@ -543,13 +542,13 @@ namespace VelteNex
                                 NavigationISInProgress = false;
                                 // Navigation happens only when the page differs from the start
                                 // page. On the start page the source already loaded is used.
-                                if (startpage != MAX_result_per_Page)
+                                if (startpage != PageNumber)
                                 {
                                     NavigationISInProgress = true;
                                     //if i don't want to jump to new page
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
-                                    LogCurrentPage(MAX_result_per_Page, TotalPagesFound);
+                                    LogCurrentPage(PageNumber, TotalPagesFound);
                                 }
                             }
 
@@ -583,16 +582,16 @@ namespace VelteNex
                     totalPagesVisited++;
 
                     // The page number is advanced here, and the next URL is built from it.
-                    MAX_result_per_Page++;
+                    PageNumber++;
 
                     if (string.IsNullOrEmpty(RegexSource))
                         continue;
 
-                    MatchCollection matches = RegexPatturnItems2.Matches(RegexSource);
+                    MatchCollection matches = RegexPatternItems2.Matches(RegexSource);
                     // If the main block pattern finds fewer than two listings, the alternative
                     // pattern is tried on the same source.
                     if (matches.Count < 2)
-                        matches = RegexPatturnItems.Matches(RegexSource);
+                        matches = RegexPatternItems.Matches(RegexSource);
 
                     foreach (Match item in matches)
                     {
@@ -621,16 +620,16 @@ namespace VelteNex
 
                         contactIInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
-                        string Address1_textbox = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        string Address1 = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         string CityStateZip1 = GetContactItem(RegexCityStateZip, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        string ZipCode_textbox = GetContactItem(RegexZipCode, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        string ZipCode = GetContactItem(RegexZipCode, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         // The location value is stored as State, with its surrounding parentheses
                         // removed below.
-                        string Address2_textbox = GetContactItem(RegexLocation, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Address1 = Address1_textbox; ;
-                        contactIInfo.ZipCode = ZipCode_textbox;
+                        string Location = GetContactItem(RegexLocation, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactIInfo.Address1 = Address1;
+                        contactIInfo.ZipCode = ZipCode;
                         contactIInfo.City = CityStateZip1;
-                        contactIInfo.State = Address2_textbox.Replace("(", "").Replace(")", "");
+                        contactIInfo.State = Location.Replace("(", "").Replace(")", "");
                         string FAX = GetContactItem(RegexFAX, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         contactIInfo.Fax = FAX;
 
@@ -643,7 +642,7 @@ namespace VelteNex
                         #endregion
 
                         #region Search to Update: run box
-                        MaxContactPerBlock++;
+                        ContactCount++;
                         NewContactAdded = true;
 
                         #endregion
@@ -656,7 +655,7 @@ namespace VelteNex
                             return false;
                         }
 
-                        if (MaxContactPerBlock >= MaxContactToExtract)
+                        if (ContactCount >= MaxContactToExtract)
                         {
                             maximunContactToExtractReach = true;
                             CancelJob = true;
@@ -666,7 +665,7 @@ namespace VelteNex
 
                     }
 
-                    if (exractOnlyCurrentPage)
+                    if (extractOnlyCurrentPage)
                         return true;
 
                     #endregion
@@ -694,13 +693,11 @@ namespace VelteNex
 
         private string GetWebbrowserSource()
         {
-            string theResult = browserControl.GetHtmlSource();
-            return theResult;
+            return browserControl.GetHtmlSource();
         }
         private string GetWebbrowserSource2()
         {
-            string theResult = browserControl2.GetHtmlSource();
-            return theResult;
+            return browserControl2.GetHtmlSource();
         }
         /// <summary>
         /// Loads the URL in the first browser control and waits until loading ends or 15 seconds
