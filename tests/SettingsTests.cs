@@ -70,8 +70,8 @@ namespace VelteNex.Tests
             Harness.Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "noreply"; Ok(f); });
             Call(dialog, "btnAddPhrase_Click");
             Harness.Answer(f => { ((AddPhrasesToExclude)f).txtWordOrPhrase.Text = "Plumbers"; Ok(f); });
-            Call(dialog, "brnContainLink_Click");
-            Harness.Get<CheckEdit>(dialog, "checkEditUSeRandomProxy").Checked = true;
+            Call(dialog, "btnAddContainLink_Click");
+            Harness.Get<CheckEdit>(dialog, "checkEditUseRandomProxy").Checked = true;
             Harness.Answer(f =>
             {
                 dlgProxyServerEdit edit = (dlgProxyServerEdit)f;
@@ -86,7 +86,7 @@ namespace VelteNex.Tests
             Harness.Get<CheckEdit>(dialog, "checkEditEnableDuplicate").Checked = true;
             Harness.Get<CheckEdit>(dialog, "checkEditEnablePhoneDuplicates").Checked = true;
             Harness.Get<SpinEdit>(dialog, "spinEditAutoSaveValue").Text = "12";
-            Call(dialog, "btnButton_Click");
+            Call(dialog, "btnOk_Click");
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
 
             AppSettings loaded = new ReadAndWriteSettings().LoadSettings(SettingsFile);
@@ -111,8 +111,8 @@ namespace VelteNex.Tests
         {
             dlgSettings dialog = Open(new AppSettings());
             CheckEdit single = Harness.Get<CheckEdit>(dialog, "checkEditUseProxyServer");
-            CheckEdit list = Harness.Get<CheckEdit>(dialog, "checkEditUSeRandomProxy");
-            CheckEdit service = Harness.Get<CheckEdit>(dialog, "checkEdit1UseQUARITIXProxy");
+            CheckEdit list = Harness.Get<CheckEdit>(dialog, "checkEditUseRandomProxy");
+            CheckEdit service = Harness.Get<CheckEdit>(dialog, "checkEditUseQUARITIXProxy");
             single.Checked = true;
             list.Checked = true;
             Assert.Equal(new[] { false, true, false }, new[] { single.Checked, list.Checked, service.Checked });
@@ -161,7 +161,7 @@ namespace VelteNex.Tests
                 Ok(f);
             });
             Call(dialog, "btnAddProxy_Click");
-            Call(dialog, "btnButton_Click");
+            Call(dialog, "btnOk_Click");
 
             string xml = File.ReadAllText(SettingsFile);
             Assert.DoesNotContain("secret", xml);
@@ -177,7 +177,7 @@ namespace VelteNex.Tests
             stored.CustomCategoriesList.Add("Plumbers");
             stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "127.0.0.7", "3128", "", "not encrypted", "30", false));
             stored.AddProxyServer(new ProxyServer(Guid.NewGuid(), "127.0.0.8", "3128", "", null, "30", false));
-            Call(Open(stored), "btnButton_Click");
+            Call(Open(stored), "btnOk_Click");
             AppSettings kept = new ReadAndWriteSettings().LoadSettings(SettingsFile);
             Assert.Equal(new object[] { "noreply" }, kept.EmailAddressPhraseList.ToArray());
             Assert.Equal(new object[] { "Plumbers" }, kept.CustomCategoriesList.ToArray());

@@ -28,7 +28,7 @@ namespace DaldaZa {
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraEditors.SimpleButton btnButton;
+        private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
         private CheckEdit checkEditUseProxyServer;
         private GroupBox groupBoxProxy;
@@ -53,7 +53,7 @@ namespace DaldaZa {
         private GroupBox groupBoxURLFilter;
         private DevExpress.XtraEditors.SimpleButton btnEditContainLink;
         private DevExpress.XtraEditors.SimpleButton btnRemoveContainLink;
-        private DevExpress.XtraEditors.SimpleButton brnContainLink;
+        private DevExpress.XtraEditors.SimpleButton btnAddContainLink;
         private ListBoxControl listBoxControlUseCategories;
         private Label label7;
         private Label label8;
@@ -78,7 +78,7 @@ namespace DaldaZa {
         private CheckEdit checkEditAddAddressFieldInOneLine;
         public CheckEdit checkEditDONotShowMSG;
         private CheckEdit checkEditProxyRequiredPass;
-        private CheckEdit checkEditUSeRandomProxy;
+        private CheckEdit checkEditUseRandomProxy;
         private GroupBox groupBox2;
         private DevExpress.XtraEditors.SimpleButton btnEditProxy;
         private DevExpress.XtraEditors.SimpleButton btnAddProxy;
@@ -95,7 +95,7 @@ namespace DaldaZa {
         private SpinEdit spinEditDelayBetweenRequest;
         private Label label15;
         private Label label16;
-        private CheckEdit checkEdit1UseQUARITIXProxy;
+        private CheckEdit checkEditUseQUARITIXProxy;
         private Label label17;
         private CheckEdit checkEditMaxContactPerSearch;
         private SpinEdit txtMaxContactPerSearch;
@@ -236,9 +236,9 @@ namespace DaldaZa {
                 txtTotalVisitedPages.Text = mySetting.MakePauseAfterTotalPages.ToString();
                 txtVisitedDelay.Text = mySetting.MakePauseDelayInSecond.ToString();
                 checkEditDONotShowMSG.Checked = mySetting.ShowRequiredLocationAgain;
-                checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
+                checkEditUseRandomProxy.Checked = mySetting.UseProxyServerList;
                 spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
-                checkEdit1UseQUARITIXProxy.Checked = mySetting.UseProxyQUARITIXServerList;
+                checkEditUseQUARITIXProxy.Checked = mySetting.UseProxyQUARITIXServerList;
                 checkEditMaxContactPerSearch.Checked = mySetting.enableMaximunSearchPerKeyword;
                 // The spin editor has a MinValue of 1, so a stored 0 is raised to 1 here. This
                 // writes to mySetting itself, not only to the control.
@@ -358,11 +358,11 @@ namespace DaldaZa {
                 mySetting.EmailAddressPhraseList.Clear();
                 mySetting.ShowRequiredLocationAgain = checkEditDONotShowMSG.Checked;
 
-                mySetting.UseProxyServerList = checkEditUSeRandomProxy.Checked;
+                mySetting.UseProxyServerList = checkEditUseRandomProxy.Checked;
                 mySetting.DelayBetweenRequest = int.Parse(spinEditDelayBetweenRequest.Text);
-                mySetting.UseProxyQUARITIXServerList = checkEdit1UseQUARITIXProxy.Checked;
+                mySetting.UseProxyQUARITIXServerList = checkEditUseQUARITIXProxy.Checked;
 
-                checkEditUSeRandomProxy.Checked = mySetting.UseProxyServerList;
+                checkEditUseRandomProxy.Checked = mySetting.UseProxyServerList;
                 spinEditDelayBetweenRequest.Text = mySetting.DelayBetweenRequest.ToString();
 
                 mySetting.enableMaximunSearchPerKeyword = checkEditMaxContactPerSearch.Checked;
@@ -513,7 +513,7 @@ namespace DaldaZa {
         /// Saves to the default path and closes with OK. A failed save only shows its message and
         /// does not keep the dialog open.
         /// </summary>
-        private void btnButton_Click(object sender, System.EventArgs e) {
+        private void btnOk_Click(object sender, System.EventArgs e) {
             this.SaveSettings(true,null);
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -564,14 +564,14 @@ namespace DaldaZa {
         /// </summary>
         private void txtProxyServer_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
             if (e.KeyCode == System.Windows.Forms.Keys.Return) {
-                btnButton_Click(null, null);
+                btnOk_Click(null, null);
             }
         }
 
         /// <summary>
         /// Adds a category only if it is non-blank and not already in the list.
         /// </summary>
-        private void brnContainLink_Click(object sender, System.EventArgs e) {
+        private void btnAddContainLink_Click(object sender, System.EventArgs e) {
             AddPhrasesToExclude form = new AddPhrasesToExclude();
             form.Text = Resources.AddURLWordWinTitle;
             form.labelDescription.Text = Resources.AddURLWordWinInclude;
@@ -737,12 +737,12 @@ namespace DaldaZa {
         /// The three proxy modes are mutually exclusive. Checking one clears the other two, and
         /// each cleared box runs its own handler. Unchecking a mode does not turn another one on.
         /// </summary>
-        private void checkEditUSeRandomProxy_CheckedChanged(object sender, EventArgs e) {
-            groupBox2.Enabled = checkEditUSeRandomProxy.Checked;
-            if (checkEditUSeRandomProxy.Checked) {
+        private void checkEditUseRandomProxy_CheckedChanged(object sender, EventArgs e) {
+            groupBox2.Enabled = checkEditUseRandomProxy.Checked;
+            if (checkEditUseRandomProxy.Checked) {
                 groupBoxProxy.Enabled = false;
                 checkEditUseProxyServer.Checked = false;
-                checkEdit1UseQUARITIXProxy.Checked = false;
+                checkEditUseQUARITIXProxy.Checked = false;
             }
           else{
             }
@@ -752,8 +752,8 @@ namespace DaldaZa {
         private void checkEditUseProxyServer_CheckedChanged(object sender, System.EventArgs e) {
             if (checkEditUseProxyServer.Checked) {
                 groupBoxProxy.Enabled = true;
-                checkEditUSeRandomProxy.Checked = false;
-                checkEdit1UseQUARITIXProxy.Checked = false;
+                checkEditUseRandomProxy.Checked = false;
+                checkEditUseQUARITIXProxy.Checked = false;
             }
             else {
                 groupBoxProxy.Enabled = false;
@@ -763,9 +763,9 @@ namespace DaldaZa {
         /// <summary>
         /// Its group box is not enabled here; the proxy fields stay disabled while this mode is on.
         /// </summary>
-        private void checkEdit1UseQUARITIXProxy_CheckedChanged(object sender, EventArgs e) {
-            if (checkEdit1UseQUARITIXProxy.Checked) {
-                checkEditUSeRandomProxy.Checked = false;
+        private void checkEditUseQUARITIXProxy_CheckedChanged(object sender, EventArgs e) {
+            if (checkEditUseQUARITIXProxy.Checked) {
+                checkEditUseRandomProxy.Checked = false;
                 checkEditUseProxyServer.Checked = false;
                 groupBoxProxy.Enabled = false;
             }
@@ -1053,11 +1053,11 @@ namespace DaldaZa {
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.checkEdit1UseQUARITIXProxy = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditUseQUARITIXProxy = new DevExpress.XtraEditors.CheckEdit();
             this.spinEditDelayBetweenRequest = new DevExpress.XtraEditors.SpinEdit();
             this.label15 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
-            this.checkEditUSeRandomProxy = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEditUseRandomProxy = new DevExpress.XtraEditors.CheckEdit();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton();
             this.barManager1 = new DevExpress.XtraBars.BarManager();
@@ -1127,7 +1127,7 @@ namespace DaldaZa {
             this.listBoxControlUseCategories = new DevExpress.XtraEditors.ListBoxControl();
             this.btnEditContainLink = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemoveContainLink = new DevExpress.XtraEditors.SimpleButton();
-            this.brnContainLink = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddContainLink = new DevExpress.XtraEditors.SimpleButton();
             this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label17 = new System.Windows.Forms.Label();
@@ -1204,16 +1204,16 @@ namespace DaldaZa {
             this.cbSecurityProtocol = new DevExpress.XtraEditors.LookUpEdit();
             this.linkLabelContactUs = new System.Windows.Forms.LinkLabel();
             this.label22 = new System.Windows.Forms.Label();
-            this.btnButton = new DevExpress.XtraEditors.SimpleButton();
+            this.btnOk = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.btnImportEmailSettings = new DevExpress.XtraEditors.SimpleButton();
             this.btnExportEmailSettings = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             this.xtraTabControl1.SuspendLayout();
             this.xtraTabPage1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUseQUARITIXProxy.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUseRandomProxy.Properties)).BeginInit();
             this.groupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
@@ -1308,11 +1308,11 @@ namespace DaldaZa {
             this.xtraTabPage1.Appearance.PageClient.BackColor = System.Drawing.SystemColors.Control;
             this.xtraTabPage1.Appearance.PageClient.Options.UseBackColor = true;
             this.xtraTabPage1.Controls.Add(this.linkLabel1);
-            this.xtraTabPage1.Controls.Add(this.checkEdit1UseQUARITIXProxy);
+            this.xtraTabPage1.Controls.Add(this.checkEditUseQUARITIXProxy);
             this.xtraTabPage1.Controls.Add(this.spinEditDelayBetweenRequest);
             this.xtraTabPage1.Controls.Add(this.label15);
             this.xtraTabPage1.Controls.Add(this.label16);
-            this.xtraTabPage1.Controls.Add(this.checkEditUSeRandomProxy);
+            this.xtraTabPage1.Controls.Add(this.checkEditUseRandomProxy);
             this.xtraTabPage1.Controls.Add(this.groupBox2);
             this.xtraTabPage1.Controls.Add(this.checkEditEnableWebPageVisitDelay);
             this.xtraTabPage1.Controls.Add(this.groupBoxTimeOut);
@@ -1333,14 +1333,14 @@ namespace DaldaZa {
             this.linkLabel1.Text = "Download and install this software to hide your IP address. \r\nThis is better than proxy server service. Turn if OFF when you are not extracting.";
             this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
-            // checkEdit1UseQUARITIXProxy
+            // checkEditUseQUARITIXProxy
             // 
-            this.checkEdit1UseQUARITIXProxy.Location = new System.Drawing.Point(16, 11);
-            this.checkEdit1UseQUARITIXProxy.Name = "checkEdit1UseQUARITIXProxy";
-            this.checkEdit1UseQUARITIXProxy.Properties.Caption = "Use VeltaRa Proxy Servers (Recommended)";
-            this.checkEdit1UseQUARITIXProxy.Size = new System.Drawing.Size(289, 19);
-            this.checkEdit1UseQUARITIXProxy.TabIndex = 19;
-            this.checkEdit1UseQUARITIXProxy.CheckedChanged += new System.EventHandler(this.checkEdit1UseQUARITIXProxy_CheckedChanged);
+            this.checkEditUseQUARITIXProxy.Location = new System.Drawing.Point(16, 11);
+            this.checkEditUseQUARITIXProxy.Name = "checkEditUseQUARITIXProxy";
+            this.checkEditUseQUARITIXProxy.Properties.Caption = "Use VeltaRa Proxy Servers (Recommended)";
+            this.checkEditUseQUARITIXProxy.Size = new System.Drawing.Size(289, 19);
+            this.checkEditUseQUARITIXProxy.TabIndex = 19;
+            this.checkEditUseQUARITIXProxy.CheckedChanged += new System.EventHandler(this.checkEditUseQUARITIXProxy_CheckedChanged);
             // 
             // spinEditDelayBetweenRequest
             // 
@@ -1380,14 +1380,14 @@ namespace DaldaZa {
             this.label16.TabIndex = 18;
             this.label16.Text = "Second(s)";
             // 
-            // checkEditUSeRandomProxy
+            // checkEditUseRandomProxy
             // 
-            this.checkEditUSeRandomProxy.Location = new System.Drawing.Point(16, 208);
-            this.checkEditUSeRandomProxy.Name = "checkEditUSeRandomProxy";
-            this.checkEditUSeRandomProxy.Properties.Caption = "Use Random Proxy Server from the list below";
-            this.checkEditUSeRandomProxy.Size = new System.Drawing.Size(243, 19);
-            this.checkEditUSeRandomProxy.TabIndex = 16;
-            this.checkEditUSeRandomProxy.CheckedChanged += new System.EventHandler(this.checkEditUSeRandomProxy_CheckedChanged);
+            this.checkEditUseRandomProxy.Location = new System.Drawing.Point(16, 208);
+            this.checkEditUseRandomProxy.Name = "checkEditUseRandomProxy";
+            this.checkEditUseRandomProxy.Properties.Caption = "Use Random Proxy Server from the list below";
+            this.checkEditUseRandomProxy.Size = new System.Drawing.Size(243, 19);
+            this.checkEditUseRandomProxy.TabIndex = 16;
+            this.checkEditUseRandomProxy.CheckedChanged += new System.EventHandler(this.checkEditUseRandomProxy_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -1984,7 +1984,7 @@ namespace DaldaZa {
             this.groupBoxURLFilter.Controls.Add(this.listBoxControlUseCategories);
             this.groupBoxURLFilter.Controls.Add(this.btnEditContainLink);
             this.groupBoxURLFilter.Controls.Add(this.btnRemoveContainLink);
-            this.groupBoxURLFilter.Controls.Add(this.brnContainLink);
+            this.groupBoxURLFilter.Controls.Add(this.btnAddContainLink);
             this.groupBoxURLFilter.Location = new System.Drawing.Point(7, 8);
             this.groupBoxURLFilter.Name = "groupBoxURLFilter";
             this.groupBoxURLFilter.Size = new System.Drawing.Size(664, 483);
@@ -2041,15 +2041,15 @@ namespace DaldaZa {
             this.btnRemoveContainLink.Text = "Remove";
             this.btnRemoveContainLink.Click += new System.EventHandler(this.btnRemoveContainLink_Click);
             // 
-            // brnContainLink
+            // btnAddContainLink
             // 
-            this.brnContainLink.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.brnContainLink.Location = new System.Drawing.Point(577, 62);
-            this.brnContainLink.Name = "brnContainLink";
-            this.brnContainLink.Size = new System.Drawing.Size(75, 23);
-            this.brnContainLink.TabIndex = 43;
-            this.brnContainLink.Text = "Add";
-            this.brnContainLink.Click += new System.EventHandler(this.brnContainLink_Click);
+            this.btnAddContainLink.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAddContainLink.Location = new System.Drawing.Point(577, 62);
+            this.btnAddContainLink.Name = "btnAddContainLink";
+            this.btnAddContainLink.Size = new System.Drawing.Size(75, 23);
+            this.btnAddContainLink.TabIndex = 43;
+            this.btnAddContainLink.Text = "Add";
+            this.btnAddContainLink.Click += new System.EventHandler(this.btnAddContainLink_Click);
             // 
             // xtraTabPage4
             // 
@@ -2950,15 +2950,15 @@ namespace DaldaZa {
             this.label22.TabIndex = 51;
             this.label22.Text = resources.GetString("label22.Text");
             // 
-            // btnButton
+            // btnOk
             // 
-            this.btnButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnButton.Location = new System.Drawing.Point(539, 555);
-            this.btnButton.Name = "btnButton";
-            this.btnButton.Size = new System.Drawing.Size(75, 23);
-            this.btnButton.TabIndex = 6;
-            this.btnButton.Text = "Ok";
-            this.btnButton.Click += new System.EventHandler(this.btnButton_Click);
+            this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOk.Location = new System.Drawing.Point(539, 555);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(75, 23);
+            this.btnOk.TabIndex = 6;
+            this.btnOk.Text = "Ok";
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // btnCancel
             // 
@@ -3000,7 +3000,7 @@ namespace DaldaZa {
             this.Controls.Add(this.btnExportEmailSettings);
             this.Controls.Add(this.btnImportEmailSettings);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.btnButton);
+            this.Controls.Add(this.btnOk);
             this.Controls.Add(this.xtraTabControl1);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
@@ -3020,9 +3020,9 @@ namespace DaldaZa {
             this.xtraTabControl1.ResumeLayout(false);
             this.xtraTabPage1.ResumeLayout(false);
             this.xtraTabPage1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEdit1UseQUARITIXProxy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUseQUARITIXProxy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinEditDelayBetweenRequest.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.checkEditUSeRandomProxy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.checkEditUseRandomProxy.Properties)).EndInit();
             this.groupBox2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
