@@ -14,7 +14,7 @@ namespace DaldaZa
         /// Only SelectedIndex is read, never the item text, so reordering or inserting combo items
         /// silently changes which column is returned.
         /// </summary>
-        public String GetSelectColoumnName(DevExpress.XtraEditors.ComboBoxEdit cbName)
+        public String GetSelectColumnName(DevExpress.XtraEditors.ComboBoxEdit cbName)
         {
             string theSelectText = "";
 

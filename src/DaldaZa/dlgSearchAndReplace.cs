@@ -20,7 +20,7 @@ namespace DaldaZa
         private Label label5;
         private DevExpress.XtraEditors.TextEdit txtReplaceBy;
         private bool searchOnlySelectedContacts = false;
-        public string SelectedSeachColumnName = "Address";
+        public string SelectedSearchColumnName = "Address";
 
         private System.ComponentModel.IContainer components = null;
 
@@ -45,7 +45,7 @@ namespace DaldaZa
             }
         }
 
-        public bool SeachOnlySelectedContacts
+        public bool SearchOnlySelectedContacts
         {
             get
             {
@@ -81,7 +81,7 @@ namespace DaldaZa
                 var gCN = new GetColumnsNames();
                 // The column name is only resolved on OK; after a cancel it keeps its previous
                 // value, initially "Address".
-                this.SelectedSeachColumnName = gCN.GetSelectColoumnName(this.cbSearch);
+                this.SelectedSearchColumnName = gCN.GetSelectColumnName(this.cbSearch);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
