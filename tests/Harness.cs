@@ -162,7 +162,7 @@ namespace VelteNex.Tests
             }
             else
             {
-                Pump(() => !Get<bool>(form, "NavigationISInProgress"), 30000);
+                Pump(() => !Get<bool>(form, "NavigationIsInProgress"), 30000);
             }
         }
 

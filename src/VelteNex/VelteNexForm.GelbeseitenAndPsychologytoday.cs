@@ -113,8 +113,8 @@ namespace VelteNex
                 NumPages -= currentPage;
 
                 haveNextPage = true;
-                // Mended: the start page typed by the user was overwritten just below and had no
-                // effect; it is kept here, and the pages before it are stepped through unread.
+                // The start page typed by the user is kept here; the pages before it are stepped
+                // through unread.
                 int firstPageToRead = startPage;
                 startPage = currentPage;
                 for (int i = 0; i <= NumPages; i++)
@@ -136,7 +136,7 @@ namespace VelteNex
                     {
                         // The wait times out after 2 seconds, so the pause flag and CancelJob are
                         // re-checked even if the event is never signalled.
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob) break;
                     }
 
@@ -179,13 +179,13 @@ namespace VelteNex
                                 delayCounter = 1500;
                                 if (mySetting.EnableWebPageVisitCustomDelayInSec)
                                     delayCounter = mySetting.WebPageVisitCustomDelayInSec * 1000;
-                                while (NavigationISInProgress)
+                                while (NavigationIsInProgress)
                                 {
                                     delayCounter -= 250;
                                     Thread.Sleep(250);
                                     // DoEvents keeps the form's message loop running while this
                                     // thread sleeps, so browser callbacks can clear
-                                    // NavigationISInProgress.
+                                    // NavigationIsInProgress.
                                     Application.DoEvents();
                                     if (pageIsStillLoading >= 3)
                                         break;
@@ -225,25 +225,25 @@ namespace VelteNex
 
                     foreach (Match titleMatch in matchUrls)
                     {
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
                         string siteContent = titleMatch.Groups[1].Value;                        
 
-                        contactIInfo.Company = GetContactItem(nameItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
-                        contactIInfo.Tel = GetContactItem(phoneItemReg, ref siteContent, 1).Trim();
+                        contactInfo.Company = GetContactItem(nameItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
+                        contactInfo.Tel = GetContactItem(phoneItemReg, ref siteContent, 1).Trim();
                         // Every contact from this directory is given a fixed country.
-                        contactIInfo.Country = "Deutschland";
+                        contactInfo.Country = "Deutschland";
                         // The listed inline tags are removed and <BR> becomes a comma separator
                         // before the text is stored.
-                        contactIInfo.Services = GetContactItem(servicesItemReg,ref siteContent,1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Services = GetContactItem(servicesItemReg,ref siteContent,1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         if (UsePredefinedCategory)
                             predefinedCategory = PredefinedCategory;
                         else predefinedCategory = GetContactItem(categoryItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
-                        contactIInfo.Category = predefinedCategory;
-                        contactIInfo.Email = GetContactItem(emailItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                        contactIInfo.Website = GetContactItem(webSiteItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Category = predefinedCategory;
+                        contactInfo.Email = GetContactItem(emailItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Website = GetContactItem(webSiteItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         string address1 = GetContactItem(address1ItemReg, ref siteContent, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                        contactIInfo.Address1 = address1;
+                        contactInfo.Address1 = address1;
                         if (!string.IsNullOrEmpty(address1))
                         {
                             string[] splittedAddress = address1.Split(new char[] { ',' });
@@ -256,22 +256,22 @@ namespace VelteNex
                                     // comma and the part after it has at least five characters.
                                     // The first five characters become the zip and the rest the
                                     // city, so "Street 1, 12345 Town" gives "12345" and "Town".
-                                    contactIInfo.ZipCode = secondPart.Substring(0, 5);
-                                    contactIInfo.City = secondPart.Substring(5).Trim();
+                                    contactInfo.ZipCode = secondPart.Substring(0, 5);
+                                    contactInfo.City = secondPart.Substring(5).Trim();
                                 }
                             }
                         }
 
 
                         string faxNumber = GetContactItem(faxItemReg, ref siteContent, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Fax = faxNumber;
+                        contactInfo.Fax = faxNumber;
 
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
                         contactsExtracted++;
                         NewContactAdded = true;
                         // The limit flag is also checked when set by an earlier search, so a new
                         // contact after the limit cancels the job at once.
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
@@ -280,7 +280,7 @@ namespace VelteNex
                         // the caller sees the same way as a cancel.
                         if (contactsExtracted >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }
@@ -410,8 +410,8 @@ namespace VelteNex
 
                 // A page shown in the browser beyond the requested start page is pulled back to
                 // the start page. The loop then counts from there.
-                // Mended: was "currentPage > startPage", so a start page after the page shown was
-                // never loaded; every pass loads its page by number, so any start page can be used.
+                // Every pass loads its page by number, so any start page can be used, before or
+                // after the page shown.
                 if(currentPage != startPage)
                 {
                     currentPage= startPage;
@@ -440,7 +440,7 @@ namespace VelteNex
                     if (JobIsPaused) LogMessagePause();
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob) break;
                     }
 
@@ -489,7 +489,7 @@ namespace VelteNex
                             // records that the first jump away from the start page has happened.
                             if (startPage != currentPage && !firstPageLoaded)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 firstPageLoaded=true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nextLinks });
@@ -499,7 +499,7 @@ namespace VelteNex
                             {
                                 // The flag is set before navigation so the wait loop cannot exit
                                 // before the browser reports progress.
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nextLinks });
@@ -507,7 +507,7 @@ namespace VelteNex
                             }
                             WriteLogLine("Please standby...");
                             // Wait till navigation
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 delayCounter -= 250;
                                 Thread.Sleep(250);
@@ -518,7 +518,7 @@ namespace VelteNex
                             }
                             // The flag is cleared here even when the wait timed out, so the next
                             // iteration starts from a known state.
-                            NavigationISInProgress = false;
+                            NavigationIsInProgress = false;
                             
                             content = this.Invoke(new getHtmlSourceDelegate(getHtmlSource)).ToString();
                             // The budget is restored after each page: 20 seconds, or the custom
@@ -546,27 +546,27 @@ namespace VelteNex
 
                     foreach (Match titleMatch in matchUrls)
                     {
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
 
 
                         string siteContent = titleMatch.Groups[1].Value;
 
-                        contactIInfo.Company = GetContactItem(nameItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
-                        contactIInfo.Tel = GetContactItem(phoneItemReg, ref siteContent, 1).Trim();
+                        contactInfo.Company = GetContactItem(nameItemReg, ref siteContent, 1).Replace("&amp;", "&").Trim();
+                        contactInfo.Tel = GetContactItem(phoneItemReg, ref siteContent, 1).Trim();
 
-                        contactIInfo.Services = GetContactItem(servicesItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("\"", "").Replace("</div>", "").Trim();
-                        contactIInfo.Category = GetContactItem(categoryItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Services = GetContactItem(servicesItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("\"", "").Replace("</div>", "").Trim();
+                        contactInfo.Category = GetContactItem(categoryItemReg, ref siteContent, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                         
 
                         string address2 = GetContactItem(address2ItemReg, ref siteContent,1);
                         string cityState = GetContactItem(cityStateZipItemReg, ref siteContent, 1);
                         string postalCode = GetContactItem(zipCodeItemReg, ref siteContent, 1);
-                        contactIInfo.Country = "USA";
-                        contactIInfo.State = address2;
-                        contactIInfo.ZipCode = postalCode;
-                        contactIInfo.City = cityState;
+                        contactInfo.Country = "USA";
+                        contactInfo.State = address2;
+                        contactInfo.ZipCode = postalCode;
+                        contactInfo.City = cityState;
                         string faxNumber = GetContactItem(faxItemReg, ref siteContent, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Fax = faxNumber;
+                        contactInfo.Fax = faxNumber;
 
                        
                         WriteLogLine("Getting details page...");
@@ -575,7 +575,7 @@ namespace VelteNex
                         string linkDetailpage = baseUrl + linkDetails;
                         // The details URL is kept in the note field, so each record points back to
                         // its source page.
-                        contactIInfo.NoteAboutContact = linkDetailpage;
+                        contactInfo.NoteAboutContact = linkDetailpage;
 
                         // A user agent is picked at random for each details request. useragents
                         // must be non-empty after InitUserAgents, or Next(0, 0) returns 0 and
@@ -587,14 +587,14 @@ namespace VelteNex
 
                         string address1 = GetContactItem(address1ItemReg, ref detailsPageContent, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                        contactIInfo.Address1 = address1;
+                        contactInfo.Address1 = address1;
 
                         string contactName = GetContactItem(company3ItemReg, ref detailsPageContent, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
 
 
-                        contactIInfo.ContactName = contactName;
+                        contactInfo.ContactName = contactName;
                         //Get urls for buildinginfo
                         MatchCollection matchBuildingNames = urlItemReg.Matches(detailsPageContent);
                         StringBuilder cltBuildingNames = new StringBuilder();
@@ -608,7 +608,7 @@ namespace VelteNex
 
                             cltBuildingNames.Append(title + Environment.NewLine);
                         }
-                        contactIInfo.BuildingName = cltBuildingNames.ToString().Trim();
+                        contactInfo.BuildingName = cltBuildingNames.ToString().Trim();
 
 
                         cltBuildingNames = new StringBuilder();
@@ -628,7 +628,7 @@ namespace VelteNex
                             cltBuildingNames.Append(title + Environment.NewLine);
                         }
 
-                        contactIInfo.BusinessOurs = cltBuildingNames.ToString().Trim();
+                        contactInfo.BusinessOurs = cltBuildingNames.ToString().Trim();
 
 
                         cltBuildingNames = new StringBuilder();
@@ -646,7 +646,7 @@ namespace VelteNex
                             cltBuildingNames.Append(title + Environment.NewLine);
                         }
 
-                        contactIInfo.Department = cltBuildingNames.ToString().Trim();
+                        contactInfo.Department = cltBuildingNames.ToString().Trim();
 
                         cltBuildingNames = new StringBuilder();
                         Match mtchdect5 = urlItemReg5.Match(detailsPageContent);
@@ -663,7 +663,7 @@ namespace VelteNex
                             cltBuildingNames.Append(title + Environment.NewLine);
                         }
                         
-                        contactIInfo.County = cltBuildingNames.ToString().Trim();
+                        contactInfo.County = cltBuildingNames.ToString().Trim();
 
 
                         cltBuildingNames = new StringBuilder();
@@ -680,20 +680,20 @@ namespace VelteNex
                             cltBuildingNames.Append(title + Environment.NewLine);
                         }
 
-                        contactIInfo.MarketingResponsableName = cltBuildingNames.ToString().Trim();
+                        contactInfo.MarketingResponsableName = cltBuildingNames.ToString().Trim();
 
 
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
                         contactsExtracted++;
                         NewContactAdded = true;
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
                         }
                         if (contactsExtracted >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }

@@ -181,7 +181,7 @@ namespace VelteNex
                     {
                         // The wait uses a 2-second timeout, so cancel is checked at least that
                         // often even if the event is never signalled.
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (this.CancelJob)
                             return false;
                     }
@@ -210,7 +210,7 @@ namespace VelteNex
                             // startPageReached alone tells whether the jump is due.
                             if (!startPageReached)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 startPageReached = true;
                                 pageToCheck = startPage;
                                 pageIsStillLoading = 0;
@@ -219,10 +219,10 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 if (startPage != pageToCheck)
                                 {
-                                    this.NavigationISInProgress = true;
+                                    this.NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { str });
                                     LogCurrentPage(pageToCheck, pageloop);
@@ -234,7 +234,7 @@ namespace VelteNex
                             // pageIsStillLoading reaches 3, or when the delay budget runs out. A
                             // timeout does not stop the scrape; whatever source is there gets
                             // parsed.
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 webPageVisitDelay -= 250;
                                 Thread.Sleep(250);
@@ -277,42 +277,42 @@ namespace VelteNex
                         MatchCollection mc = reItems.Matches(pageStrSource);
                         foreach (Match mItem in mc)
                         {
-                            contactIInfo = new ResultItemEventArgs();
+                            contactInfo = new ResultItemEventArgs();
                             string strItem = mItem.Groups[1].Value;
                             string FullName = this.GetContactItem(reFullName, ref strItem, 1).Trim();
-                            contactIInfo.ContactName = FullName;
+                            contactInfo.ContactName = FullName;
                             string Telephone = this.GetContactItem(reTelephone, ref strItem, 1).Replace("<!--TYPE=PHONE-->", "").Trim();
-                            contactIInfo.Tel = Telephone;
-                            contactIInfo.Country = countryToSearch;
+                            contactInfo.Tel = Telephone;
+                            contactInfo.Country = countryToSearch;
                             // The Other1 pattern fills Website and the Other2 pattern fills
                             // Category. The field names of the script are not used in the way
                             // their names suggest.
                             string Website = this.GetContactItem(reCategory, ref strItem, 1).Trim();
-                            contactIInfo.Website = Website;
+                            contactInfo.Website = Website;
                             string category = this.GetContactItem(reFax, ref strItem, 1).Trim();
-                            contactIInfo.Category = category;
+                            contactInfo.Category = category;
                             string address1 = this.GetContactItem(reAddress, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
                             string city = this.GetContactItem(reCity, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
                             string zipcode = this.GetContactItem(reZipCode, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Address1 = address1;
-                            contactIInfo.City = city;
-                            contactIInfo.ZipCode = zipcode;
+                            contactInfo.Address1 = address1;
+                            contactInfo.City = city;
+                            contactInfo.ZipCode = zipcode;
 
-                            LogImportInfo(contactIInfo.Tel);
+                            LogImportInfo(contactInfo.Tel);
 
                             totalRecordImport++;
                             this.NewContactAdded = true;
                             // The limit flag is checked before the counter, so a limit reached by
                             // another search makes this one cancel after importing a single
                             // contact. Both paths set CancelJob so the rest of the job stops too.
-                            if (this.maximunContactToExtractReach)
+                            if (this.maximumContactToExtractReached)
                             {
                                 this.CancelJob = true;
                                 return false;
                             }
                             else if (totalRecordImport >= MaxContactToExtract)
                             {
-                                this.maximunContactToExtractReach = true;
+                                this.maximumContactToExtractReached = true;
                                 this.CancelJob = true;
                                 return false;
                             }
@@ -511,7 +511,7 @@ namespace VelteNex
 
                     while (this.JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (this.CancelJob)
                             return false;
                     }
@@ -540,7 +540,7 @@ namespace VelteNex
                         {
                             if (startPage != pageToCheck && !startPageReached)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 startPageReached = true;
                                 pageToCheck = startPage;
                                 // The address is built again from the start page; the one built
@@ -552,17 +552,17 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 if (startPage != pageToCheck)
                                 {
-                                    this.NavigationISInProgress = true;
+                                    this.NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { addressToGo });
                                     LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 webPageVisitDelay -= 250;
                                 Thread.Sleep(250);
@@ -598,28 +598,28 @@ namespace VelteNex
                         foreach (Match mItem in mc)
                         {
 
-                            contactIInfo = new ResultItemEventArgs();
+                            contactInfo = new ResultItemEventArgs();
                             string strItem = mItem.Groups[1].Value;
                             // Site-specific suffixes are stripped from the name. The bare "scheda"
                             // pass runs last and also removes that word from inside a name.
                             string name = this.GetContactItem(reCompanyName, ref strItem, 1).Replace("&amp;", "&").Replace("- card", "").Replace("- fiche", "").Replace("- Fiche", "").Replace("- ficha", "").Replace("- Infoblatt", "").Replace("- scheda", "").Replace("scheda", "").Trim();
-                            contactIInfo.Company = name;
+                            contactInfo.Company = name;
 
                             String tels = this.GetContactItem(reTel, ref strItem, 1).Trim();
                             // A phone value that contains "fax" is dropped, which leaves Tel unset
                             // for that contact.
                             if (!tels.Contains("fax"))
-                                contactIInfo.Tel = tels;
+                                contactInfo.Tel = tels;
                             String category_name = "";
                             if (UsePredefinedCategory)
                                 category_name = PredefinedCategory;
                             else
                                 category_name = this.GetContactItem(reCategory, ref strItem, 1).Trim();
-                            contactIInfo.Category = category_name;
-                            contactIInfo.Website = this.GetContactItem(reOtherWeb, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                            contactIInfo.Email = this.GetContactItem(reOthermail, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                            contactInfo.Category = category_name;
+                            contactInfo.Website = this.GetContactItem(reOtherWeb, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                            contactInfo.Email = this.GetContactItem(reOthermail, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
                             String address1 = this.GetContactItem(reAddress, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Address1 = address1;
+                            contactInfo.Address1 = address1;
                             // The address is split on commas. The first part goes to ZipCode and
                             // the second to City, with spaces kept. An address without commas puts
                             // the whole text into ZipCode.
@@ -629,26 +629,26 @@ namespace VelteNex
                                 if (arrtest != null)
                                 {
                                     if (arrtest.Length >= 1)
-                                        contactIInfo.ZipCode = arrtest[0];
+                                        contactInfo.ZipCode = arrtest[0];
                                     if (arrtest.Length >= 2)
-                                        contactIInfo.City = arrtest[1];
+                                        contactInfo.City = arrtest[1];
 
                                 }
                             }
 
                             string faxNumber = this.GetContactItem(reFax, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Fax = faxNumber;
-                            LogImportInfo(contactIInfo.Tel);
+                            contactInfo.Fax = faxNumber;
+                            LogImportInfo(contactInfo.Tel);
                             totalRecordImport++;
                             this.NewContactAdded = true;
-                            if (this.maximunContactToExtractReach)
+                            if (this.maximumContactToExtractReached)
                             {
                                 this.CancelJob = true;
                                 return false;
                             }
                             else if (totalRecordImport >= MaxContactToExtract)
                             {
-                                this.maximunContactToExtractReach = true;
+                                this.maximumContactToExtractReached = true;
                                 this.CancelJob = true;
                                 return false;
                             }
@@ -784,7 +784,7 @@ namespace VelteNex
 
                     while (this.JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (this.CancelJob)
                             return false;
                     }
@@ -815,7 +815,7 @@ namespace VelteNex
                         {
                             if (startPage != pageToCheck && !startPageReached)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 // The jump follows the next links one page at a time up to the
                                 // start page.
                                 pageToCheck++;
@@ -826,17 +826,17 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 if (startPage != pageToCheck)
                                 {
-                                    this.NavigationISInProgress = true;
+                                    this.NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(this.GetNextPage), new object[] { transUrl });
                                     LogCurrentPage(pageToCheck, pageloop);
                                 }
                             }
 
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 webPageVisitDelay -= 250;
                                 Thread.Sleep(250);
@@ -878,27 +878,27 @@ namespace VelteNex
                         MatchCollection mc = reItems.Matches(pageStrSource);
                         foreach (Match mItem in mc)
                         {
-                            contactIInfo = new ResultItemEventArgs();
+                            contactInfo = new ResultItemEventArgs();
                             string strItem = mItem.Groups[1].Value;
 
                             string name = this.GetContactItem(reCompanyName, ref strItem, 1).Replace("&amp;", "&").Replace("- card", "").Replace("- fiche", "").Replace("- Fiche", "").Replace("- ficha", "").Replace("- Infoblatt", "").Replace("- scheda", "").Replace("scheda", "").Trim();
-                            contactIInfo.Company = name;
+                            contactInfo.Company = name;
                             string tels = this.GetContactItem(reTel, ref strItem, 1).Trim();
-                            contactIInfo.Tel = tels;
+                            contactInfo.Tel = tels;
 
                             String category_name = "";
                             if (UsePredefinedCategory)
                                 category_name = PredefinedCategory;
                             else
                                 category_name = this.GetContactItem(reCategory, ref strItem, 1).Trim();
-                            contactIInfo.Category = category_name;
-                            contactIInfo.Website = this.GetContactItem(reOtherWeb, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                            contactIInfo.Email = this.GetContactItem(reOthermail, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                            contactInfo.Category = category_name;
+                            contactInfo.Website = this.GetContactItem(reOtherWeb, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                            contactInfo.Email = this.GetContactItem(reOthermail, ref strItem, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
                             String AddressInfo = this.GetContactItem(reAddress, ref strItem, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                            contactIInfo.Address1 = AddressInfo.Trim();
+                            contactInfo.Address1 = AddressInfo.Trim();
                             if (AddressInfo != null)
                             {
                                 String[] Adarr = AddressInfo.Split(new char[] { ',' });
@@ -914,29 +914,29 @@ namespace VelteNex
                                         String CityCodeInfo = Adarr[1].Trim();
 
                                         if (CityCodeInfo.Length >= 5)
-                                            contactIInfo.ZipCode = CityCodeInfo.Substring(0, 5);
+                                            contactInfo.ZipCode = CityCodeInfo.Substring(0, 5);
                                         // Replace removes every copy of the code from the text,
                                         // not only the leading one.
-                                        if (!string.IsNullOrEmpty(contactIInfo.ZipCode))
-                                            contactIInfo.City = CityCodeInfo.Replace(contactIInfo.ZipCode, "").Trim();
+                                        if (!string.IsNullOrEmpty(contactInfo.ZipCode))
+                                            contactInfo.City = CityCodeInfo.Replace(contactInfo.ZipCode, "").Trim();
 
 
                                     }
                                 }
                             }
 
-                            LogImportInfo(contactIInfo.Tel);
+                            LogImportInfo(contactInfo.Tel);
 
                             totalRecordImport++;
                             this.NewContactAdded = true;
-                            if (this.maximunContactToExtractReach)
+                            if (this.maximumContactToExtractReached)
                             {
                                 this.CancelJob = true;
                                 return false;
                             }
                             else if (totalRecordImport >= MaxContactToExtract)
                             {
-                                this.maximunContactToExtractReach = true;
+                                this.maximumContactToExtractReached = true;
                                 this.CancelJob = true;
                                 return false;
                             }

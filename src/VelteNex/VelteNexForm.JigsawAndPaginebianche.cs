@@ -175,7 +175,7 @@ namespace VelteNex
                     // about 2 seconds.
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
 
                         if (CancelJob)
                             return false;
@@ -208,7 +208,7 @@ namespace VelteNex
                             if (startPage != pageNumber && startPageReached == false)
                             {
 
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 startPageReached = true;
                                 pageNumber = startPage;
                                 // nex is built again from the start page; the one built above is
@@ -221,10 +221,10 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 if (startPage != pageNumber)
                                 {
-                                    NavigationISInProgress = true;
+                                    NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
                                     LogCurrentPage(pageNumber, totalPages);
@@ -235,7 +235,7 @@ namespace VelteNex
                             // finish loading. It leaves when navigation ends, when
                             // pageIsStillLoading reaches 3, or when the budget runs out (20000 ms
                             // = 80 polls).
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 maxBufferForSlowInternet -= 250;
                                 Thread.Sleep(250);
@@ -274,7 +274,7 @@ namespace VelteNex
                         GetPageDetail = true;
                         foreach (Match cMatch in cMatches)
                         {
-                            contactIInfo = new ResultItemEventArgs();
+                            contactInfo = new ResultItemEventArgs();
 
                             string contactLink = cMatch.Groups[1].Value;
 
@@ -284,7 +284,7 @@ namespace VelteNex
                             pageIsStillLoading = 0;
                             this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { contactLink });
 
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 maxBufferForSlowInternet -= 250;
                                 Thread.Sleep(250);
@@ -300,43 +300,43 @@ namespace VelteNex
                             maxBufferForSlowInternet = mySetting.EnableWebPageVisitCustomDelayInSec ? mySetting.WebPageVisitCustomDelayInSec * 1000 : 20000;
 
 
-                            contactIInfo.Company = GetContactItem(rgCompanyNameReg, ref pageContentNext, 1).Replace("&amp;", "&").Trim();
+                            contactInfo.Company = GetContactItem(rgCompanyNameReg, ref pageContentNext, 1).Replace("&amp;", "&").Trim();
 
-                            contactIInfo.FirstName = GetContactItem(rgNameReg, ref pageContentNext, 1).Replace("&amp;", "&").Trim();
+                            contactInfo.FirstName = GetContactItem(rgNameReg, ref pageContentNext, 1).Replace("&amp;", "&").Trim();
 
-                            contactIInfo.Email = GetContactItem(rgEmailReg, ref pageContentNext, 1).Trim();
+                            contactInfo.Email = GetContactItem(rgEmailReg, ref pageContentNext, 1).Trim();
 
-                            contactIInfo.LastName = GetContactItem(rgLastNameReg, ref pageContentNext, 1).Trim();
+                            contactInfo.LastName = GetContactItem(rgLastNameReg, ref pageContentNext, 1).Trim();
 
                             // Joined with a space, so a contact with no name parts yields " ".
-                            contactIInfo.ContactName = contactIInfo.FirstName + " " + contactIInfo.LastName;
+                            contactInfo.ContactName = contactInfo.FirstName + " " + contactInfo.LastName;
 
-                            contactIInfo.Title = GetContactItem(rgTitleReg, ref pageContentNext, 1).Trim();
+                            contactInfo.Title = GetContactItem(rgTitleReg, ref pageContentNext, 1).Trim();
 
-                            contactIInfo.Tel = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
+                            contactInfo.Tel = GetContactItem(rgPhoneReg, ref pageContentNext, 1).Trim();
 
-                            contactIInfo.Address1 = GetContactItem(rgAddress1Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Address2 = GetContactItem(rgAddress2Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Address1 = GetContactItem(rgAddress1Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Address2 = GetContactItem(rgAddress2Reg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.City = GetContactItem(rgCityReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.City = GetContactItem(rgCityReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.ZipCode = GetContactItem(rgZipCodeReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.ZipCode = GetContactItem(rgZipCodeReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.State = GetContactItem(rgStateReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.State = GetContactItem(rgStateReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Country = GetContactItem(rgCountryReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
-
-
-
-                            contactIInfo.Website = GetContactItem(rgWebsiteReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Country = GetContactItem(rgCountryReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                            LogImportInfo(contactIInfo.Tel);
+
+                            contactInfo.Website = GetContactItem(rgWebsiteReg, ref pageContentNext, 1).Replace("\n", "").Replace("\t", "").Trim();
+
+
+                            LogImportInfo(contactInfo.Tel);
                             contactCount++;
                             NewContactAdded = true;
                             // Another pass already hit the cap, so any further contact ends the
                             // job at once.
-                            if (maximunContactToExtractReach)
+                            if (maximumContactToExtractReached)
                             {
                                 CancelJob = true;
                                 return false;
@@ -345,7 +345,7 @@ namespace VelteNex
                             // sets the shared flag and cancels the job.
                             if (contactCount >= MaxContactToExtract)
                             {
-                                maximunContactToExtractReach = true;
+                                maximumContactToExtractReached = true;
                                 CancelJob = true;
                                 return false;
                             }
@@ -478,6 +478,8 @@ namespace VelteNex
                 {
                 }
 
+                string str_Start = base_Str.Substring(0, (indexFound + 3)) + "{0}";
+
                 if (!(pageNumber > 0)) pageNumber = 1;
 
                 pageLoopBound = totalPages;
@@ -532,7 +534,7 @@ namespace VelteNex
                     if (JobIsPaused) LogMessagePause();
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
 
                         if (CancelJob)
                             return false;
@@ -555,15 +557,15 @@ namespace VelteNex
                         {
                                 // Unlike the Jigsaw path, every pass navigates, including the
                                 // first.
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
 
 
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nex });
                                 LogCurrentPage(pageNumber, totalPages);
 
-                                while (NavigationISInProgress)
+                                while (NavigationIsInProgress)
                                 {
                                     maxBufferForSlowInternet -= 250;
                                     Thread.Sleep(250);
@@ -598,7 +600,7 @@ namespace VelteNex
 
                         foreach (Match cMatch in cMatches)
                         {
-                            contactIInfo = new ResultItemEventArgs();
+                            contactInfo = new ResultItemEventArgs();
 
                             string contactBlock = cMatch.Groups[1].Value;
 
@@ -608,19 +610,19 @@ namespace VelteNex
                             // from the Other1 pattern instead.
                             if (cont_Name.Contains("href")) cont_Name = GetContactItem(other1_Reg, ref contactBlock, 1).Trim();
 
-                            contactIInfo.ContactName = cont_Name;
+                            contactInfo.ContactName = cont_Name;
 
                             string tel_Str = GetContactItem(telRegEx, ref contactBlock, 1).Trim();
 
-                            contactIInfo.Tel = tel_Str;
+                            contactInfo.Tel = tel_Str;
 
                             // Country is fixed for every contact from this directory.
-                            contactIInfo.Country = "Italia";
+                            contactInfo.Country = "Italia";
 
-                            contactIInfo.FirstName = GetContactItem(firstName_Reg, ref contactBlock, 1).Trim();
+                            contactInfo.FirstName = GetContactItem(firstName_Reg, ref contactBlock, 1).Trim();
 
                             
-                            contactIInfo.LastName = GetContactItem(lastName_Reg, ref contactBlock, 1).Trim();
+                            contactInfo.LastName = GetContactItem(lastName_Reg, ref contactBlock, 1).Trim();
 
                             string address_Str = GetContactItem(addrRegEx, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
                             string city_Str = GetContactItem(city_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Trim();
@@ -628,17 +630,17 @@ namespace VelteNex
                             // Parentheses are stripped, so "(RM)" is stored as "RM".
                             string stateOrProv_Str = GetContactItem(stateOrProv_Reg, ref contactBlock, 1).Replace("\n", "").Replace("\t", "").Replace("(","").Replace(")","").Trim();
 
-                            contactIInfo.Address1 = address_Str;
-                            contactIInfo.City = city_Str;
-                            contactIInfo.ZipCode = zipCode_Str;
-                            contactIInfo.State = stateOrProv_Str;
+                            contactInfo.Address1 = address_Str;
+                            contactInfo.City = city_Str;
+                            contactInfo.ZipCode = zipCode_Str;
+                            contactInfo.State = stateOrProv_Str;
 
 
 
-                            LogImportInfo(contactIInfo.Tel);
+                            LogImportInfo(contactInfo.Tel);
                             contactCount++;
                             NewContactAdded = true;
-                            if (maximunContactToExtractReach)
+                            if (maximumContactToExtractReached)
                             {
                                 CancelJob = true;
                                 return false;
@@ -647,7 +649,7 @@ namespace VelteNex
                             // counted and logged.
                             if (contactCount >= MaxContactToExtract)
                             {
-                                maximunContactToExtractReach = true;
+                                maximumContactToExtractReached = true;
                                 CancelJob = true;
                                 return false;
                             }

@@ -146,7 +146,7 @@ namespace VelteNex
                     // The wait times out every 2 seconds so a cancel is noticed even while paused.
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob)
                         {
                             return false;
@@ -182,7 +182,7 @@ namespace VelteNex
                             // already, so that no page is read twice.
                             if (StartPageReached == false)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
 
                                 //navigate
                                 StartPageReached = true;
@@ -194,17 +194,17 @@ namespace VelteNex
                             else
                             {
                                 //if i don't want to jump to new page
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), numberOfthepage2.ToString());
                                 LogCurrentPage(numberOfthepage2, TotalContactFound);
                             }
 
                             // Polls every 250 ms and pumps messages so the browser callbacks can
-                            // clear NavigationISInProgress. It also stops after three
+                            // clear NavigationIsInProgress. It also stops after three
                             // pageIsStillLoading signals or when the delay runs out. With the
                             // default, 20000 / 250 gives at most 80 polls.
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 MyPageLoadingDelay -= 250;
                                 Thread.Sleep(250);
@@ -254,43 +254,43 @@ namespace VelteNex
 
                         #region Initialize block variables
 
-                        // contactIInfo is a field that is replaced for every block. Whatever reads
+                        // contactInfo is a field that is replaced for every block. Whatever reads
                         // it must do so before the next block overwrites it.
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
                         // Group 1 of the block match is the listing's own HTML. All field regexes
                         // run against this block only.
                         string RegexSource2 = item.Groups[1].Value;
 
                         // The HTML entity for the ampersand is decoded so company names keep a
                         // plain ampersand.
-                        contactIInfo.Company = GetContactItem(RegexCompanyName, ref RegexSource2, 1).Replace("&amp;", "&").Trim();
-                        contactIInfo.Tel = GetContactItem(RegexPhone, ref RegexSource2, 1).Trim();
+                        contactInfo.Company = GetContactItem(RegexCompanyName, ref RegexSource2, 1).Replace("&amp;", "&").Trim();
+                        contactInfo.Tel = GetContactItem(RegexPhone, ref RegexSource2, 1).Trim();
                         // The country is fixed because this method only handles the French
                         // directory.
-                        contactIInfo.Country = "France";
+                        contactInfo.Country = "France";
                         // Line breaks become comma separators, and the remaining formatting tags
                         // are dropped.
-                        contactIInfo.Services = GetContactItem(RegexServicesDescription, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                        contactIInfo.Category = Category;
+                        contactInfo.Services = GetContactItem(RegexServicesDescription, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Category = Category;
 
-                        contactIInfo.Email = GetContactItem(RegexEmail, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
-                        contactIInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Email = GetContactItem(RegexEmail, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
-                        contactIInfo.NoteAboutContact = GetContactItem(RegexServicesDescription2, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.NoteAboutContact = GetContactItem(RegexServicesDescription2, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
                         string Address1 = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         string CityStateZip1 = GetContactItem(RegexCityStateZip, ref RegexSource2, 1);
                         string ZipCode = GetContactItem(RegexZipCode, ref RegexSource2, 1);
-                        contactIInfo.Address1 = Address1;
-                        contactIInfo.ZipCode = ZipCode;
-                        contactIInfo.City = CityStateZip1;
+                        contactInfo.Address1 = Address1;
+                        contactInfo.ZipCode = ZipCode;
+                        contactInfo.City = CityStateZip1;
                         string FAX = GetContactItem(RegexFAX, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Fax = FAX;
+                        contactInfo.Fax = FAX;
 
                         #endregion
 
                         #region Show into Log
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
                         #endregion
 
                         #region Search to Update: run box
@@ -305,7 +305,7 @@ namespace VelteNex
 
                         // A limit already reached earlier cancels the job at once, before more
                         // contacts are counted.
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
@@ -315,7 +315,7 @@ namespace VelteNex
                         // first contact.
                         if (ContactCount >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }
@@ -492,7 +492,7 @@ namespace VelteNex
 
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob)
                         {
                             return false;
@@ -524,7 +524,7 @@ namespace VelteNex
                             //if I want to jump to new page
                             if (startpage != PageNumber && StartPageReached == false)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
 
                                 //navigate
                                 StartPageReached = true;
@@ -539,12 +539,12 @@ namespace VelteNex
                             else
                             {
                                 //Process to true next page
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 // Navigation happens only when the page differs from the start
                                 // page. On the start page the source already loaded is used.
                                 if (startpage != PageNumber)
                                 {
-                                    NavigationISInProgress = true;
+                                    NavigationIsInProgress = true;
                                     //if i don't want to jump to new page
                                     pageIsStillLoading = 0;
                                     this.Invoke(new GetNextPageDelegate(GetNextPage), navigationURL);
@@ -552,7 +552,7 @@ namespace VelteNex
                                 }
                             }
 
-                            while (NavigationISInProgress)
+                            while (NavigationIsInProgress)
                             {
                                 MyPageLoadingDelay -= 250;
                                 Thread.Sleep(250);
@@ -597,18 +597,18 @@ namespace VelteNex
                     {
                         #region Initialize block variables
 
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
                         string RegexSource2 = item.Groups[1].Value;
 
                         // Link label suffixes in several languages are removed so only the company
                         // name remains.
-                        contactIInfo.Company = GetContactItem(RegexCompanyName, ref RegexSource2, 1).Replace("&amp;", "&").Replace("- card", "").Replace("- fiche", "").Replace("- Fiche", "").Replace("- ficha", "").Replace("- Infoblatt", "").Replace("- scheda", "").Replace("scheda", "").Trim();
+                        contactInfo.Company = GetContactItem(RegexCompanyName, ref RegexSource2, 1).Replace("&amp;", "&").Replace("- card", "").Replace("- fiche", "").Replace("- Fiche", "").Replace("- ficha", "").Replace("- Infoblatt", "").Replace("- scheda", "").Replace("scheda", "").Trim();
                         string Phone = GetContactItem(RegexPhone, ref RegexSource2, 1).Trim();
                         // A phone value that mentions fax is not stored as the telephone.
                         if (!Phone.Contains("fax"))
-                            contactIInfo.Tel = Phone;
+                            contactInfo.Tel = Phone;
 
-                        contactIInfo.Country = "Italia";
+                        contactInfo.Country = "Italia";
                         // The category is read per listing here, unlike the French search, which
                         // reads it once per page.
                         if (UsePredefinedCategory)
@@ -616,9 +616,9 @@ namespace VelteNex
                         else
                             Category = GetContactItem(RegexCategory, ref RegexSource2, 1).Trim();
 
-                        contactIInfo.Category = Category;
+                        contactInfo.Category = Category;
 
-                        contactIInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                        contactInfo.Website = GetContactItem(RegexWebsite, ref RegexSource2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
                         string Address1 = GetContactItem(RegexAddress1, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
                         string CityStateZip1 = GetContactItem(RegexCityStateZip, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
@@ -626,18 +626,18 @@ namespace VelteNex
                         // The location value is stored as State, with its surrounding parentheses
                         // removed below.
                         string Location = GetContactItem(RegexLocation, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Address1 = Address1;
-                        contactIInfo.ZipCode = ZipCode;
-                        contactIInfo.City = CityStateZip1;
-                        contactIInfo.State = Location.Replace("(", "").Replace(")", "");
+                        contactInfo.Address1 = Address1;
+                        contactInfo.ZipCode = ZipCode;
+                        contactInfo.City = CityStateZip1;
+                        contactInfo.State = Location.Replace("(", "").Replace(")", "");
                         string FAX = GetContactItem(RegexFAX, ref RegexSource2, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Fax = FAX;
+                        contactInfo.Fax = FAX;
 
                         #endregion
 
                         #region Show into Log
 
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
 
                         #endregion
 
@@ -649,7 +649,7 @@ namespace VelteNex
 
                         #region Check Max result to extract. If so cancel module
 
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
@@ -657,7 +657,7 @@ namespace VelteNex
 
                         if (ContactCount >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }
@@ -704,7 +704,7 @@ namespace VelteNex
         /// pass, which is at most 60 polls of 250 ms. It returns null if the job is cancelled while
         /// waiting. Otherwise it frees memory and returns the page HTML.
         /// </summary>
-        private string GetHtmlCodeFromheadlessbrowser(string url, bool enableJavascript = false)
+        private string GetHtmlCodeFromHeadlessBrowser(string url, bool enableJavascript = false)
         {
             browserControl.Focus();
             // The flag is set before loading starts so the wait loop does not exit before the load
@@ -734,7 +734,7 @@ namespace VelteNex
         /// <summary>
         /// Same as the method above, but for the second browser control.
         /// </summary>
-        private string GetHtmlCodeFromheadlessbrowser2(string url, bool enableJavascript = false)
+        private string GetHtmlCodeFromHeadlessBrowser2(string url, bool enableJavascript = false)
         {
             browserControl2.Focus();
             browserControl2.PageIsLoading = true;

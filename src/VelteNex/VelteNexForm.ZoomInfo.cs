@@ -199,7 +199,7 @@ namespace VelteNex
                     if (JobIsPaused) LogMessagePause();
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob)
                             return false;
                     }
@@ -227,7 +227,7 @@ namespace VelteNex
                             // once for each page before it.
                             if (startpage != currentNumber && !isGoodPage)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 isGoodPage = true;
                                 currentNumber = startpage;
                                 pageIsStillLoading = 0;
@@ -253,13 +253,13 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 // On page 1 of a run that starts there, nothing is clicked and the
                                 // already loaded results are parsed.
                                 if (startpage != currentNumber)
                                 {
 
-                                    NavigationISInProgress = true;
+                                    NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
 
 
@@ -327,29 +327,29 @@ namespace VelteNex
                             return false;
 
 
-                        // contactIInfo is a field, replaced for each listing. Code reading it sees
+                        // contactInfo is a field, replaced for each listing. Code reading it sees
                         // only the latest contact.
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
                         // Group 1 of the listing match is the HTML block that all the field
                         // patterns below search.
                         string liste = data.Groups[1].Value;
 
                         // Only the &amp; entity is decoded; other entities stay as they are in the
                         // text.
-                        contactIInfo.Company = GetContactItem(Company3, ref liste, 1).Replace("&amp;", "&").Trim();
-                        contactIInfo.ContactName = GetContactItem(Company2, ref liste, 1).Replace("&amp;", "&").Trim(); ;
+                        contactInfo.Company = GetContactItem(Company3, ref liste, 1).Replace("&amp;", "&").Trim();
+                        contactInfo.ContactName = GetContactItem(Company2, ref liste, 1).Replace("&amp;", "&").Trim(); ;
 
-                        contactIInfo.Category = GetContactItem(Categ, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
-
-
+                        contactInfo.Category = GetContactItem(Categ, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                        contactIInfo.Title = GetContactItem(Title, ref liste, 1).Trim();
 
 
-                        if (GetDetailledInfo)
+                        contactInfo.Title = GetContactItem(Title, ref liste, 1).Trim();
+
+
+                        if (GetDetailedInfo)
                         {
-                            WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
+                            WriteLogLine("Getting details of [" + contactInfo.Company + "];");
 
                             string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
                             // The details link is taken as a relative path and prefixed with the
@@ -357,7 +357,7 @@ namespace VelteNex
                             detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromHeadlessBrowserDelegate(GetHtmlCodeFromHeadlessBrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
@@ -367,39 +367,39 @@ namespace VelteNex
                             // from the browser, so the fields below come from that read.
                             pageDetails = (string)browserControl.Invoke(new GetWebbrowserSourceDelegate(GetWebbrowserSource2));
 
-                            contactIInfo.Address1 = GetContactItem(Address, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Address1 = GetContactItem(Address, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Tel2 = GetContactItem(Phone2, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Mobile = GetContactItem(Mobile, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Tel2 = GetContactItem(Phone2, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Mobile = GetContactItem(Mobile, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Services = GetContactItem(ServicesDescription, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Services = GetContactItem(ServicesDescription, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Email = GetContactItem(Email, ref pageDetails, 1).Trim();
+                            contactInfo.Email = GetContactItem(Email, ref pageDetails, 1).Trim();
 
 
 
-                            contactIInfo.Website = GetContactItem(WebSite, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Website = GetContactItem(WebSite, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.NoteAboutContact = GetContactItem(Noteaboutcontact, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.BusinessOurs = GetContactItem(OutBusiness, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.NoteAboutContact = GetContactItem(Noteaboutcontact, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.BusinessOurs = GetContactItem(OutBusiness, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
                         }
 
 
                         // Address2 keeps the full unsplit address, while Address1 may be cut down
                         // to the street part below.
-                        contactIInfo.Address2 = contactIInfo.Address1;
-                        string addr = contactIInfo.Address2.ToLower();
+                        contactInfo.Address2 = contactInfo.Address1;
+                        string addr = contactInfo.Address2.ToLower();
                         if (!string.IsNullOrEmpty(addr))
                             if (addr.Contains("canada") || addr.Contains("united states"))
                             {
                                 // Only addresses naming Canada or the United States are split on
                                 // commas. One or two parts are left whole.
-                                string[] addressParts = contactIInfo.Address1.Split(',');
+                                string[] addressParts = contactInfo.Address1.Split(',');
                                 string tempc = "";
                                 if (addressParts.Length == 1) { }
                                 if (addressParts.Length == 2) { }
@@ -407,14 +407,14 @@ namespace VelteNex
                                 {
                                     try
                                     {
-                                        contactIInfo.Address1 = addressParts[0].Trim();
-                                        contactIInfo.Country = addressParts[2].Trim();
+                                        contactInfo.Address1 = addressParts[0].Trim();
+                                        contactInfo.Country = addressParts[2].Trim();
                                         // The last six characters of the trimmed middle part
                                         // become the zip code and the text before them the
                                         // state. A shorter part throws, the empty catch swallows
                                         // it, and fields set before the throw are kept.
-                                        contactIInfo.State = addressParts[1].Trim().Substring(0, addressParts[1].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = addressParts[1].Trim().Substring(addressParts[1].Trim().Length - 6).Trim();
+                                        contactInfo.State = addressParts[1].Trim().Substring(0, addressParts[1].Trim().Length - 6).Trim();
+                                        contactInfo.ZipCode = addressParts[1].Trim().Substring(addressParts[1].Trim().Length - 6).Trim();
                                     }
                                     catch { }
 
@@ -425,13 +425,13 @@ namespace VelteNex
                                     {
                                         // With four parts the order taken is street, city, state
                                         // plus zip, country.
-                                        contactIInfo.City = addressParts[1].Trim();
-                                        contactIInfo.Address1 = addressParts[0].Trim();
-                                        contactIInfo.Country = addressParts[3].Trim();
-                                        contactIInfo.State = addressParts[2].Trim().Substring(0, addressParts[2].Trim().Length - 6).Trim();
-                                        contactIInfo.ZipCode = addressParts[2].Trim().Substring(addressParts[2].Trim().Length - 6).Trim();
+                                        contactInfo.City = addressParts[1].Trim();
+                                        contactInfo.Address1 = addressParts[0].Trim();
+                                        contactInfo.Country = addressParts[3].Trim();
+                                        contactInfo.State = addressParts[2].Trim().Substring(0, addressParts[2].Trim().Length - 6).Trim();
+                                        contactInfo.ZipCode = addressParts[2].Trim().Substring(addressParts[2].Trim().Length - 6).Trim();
 
-                                        tempc = contactIInfo.Country;
+                                        tempc = contactInfo.Country;
                                     }
                                     catch { }
                                 }
@@ -440,14 +440,14 @@ namespace VelteNex
 
                         // The contact is counted as added once it is logged. Fields that could not
                         // be found stay as empty strings.
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
                         totalContactFound++;
                         NewContactAdded = true;
 
 
                         // This flag may already be set from an earlier call, so a new run stops
                         // after its first contact.
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
@@ -457,7 +457,7 @@ namespace VelteNex
                         // well.
                         if (totalContactFound >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }
@@ -621,7 +621,7 @@ namespace VelteNex
                     if (JobIsPaused) LogMessagePause();
                     while (JobIsPaused)
                     {
-                        are.WaitOne(2000, false);
+                        resumeEvent.WaitOne(2000, false);
                         if (CancelJob)
                             return false;
                     }
@@ -644,7 +644,7 @@ namespace VelteNex
 
                             if (startpage != currentNumber && !isGoodPage)
                             {
-                                NavigationISInProgress = true;
+                                NavigationIsInProgress = true;
                                 isGoodPage = true;
                                 currentNumber = startpage;
                                 pageIsStillLoading = 0;
@@ -666,11 +666,11 @@ namespace VelteNex
                             }
                             else
                             {
-                                NavigationISInProgress = false;
+                                NavigationIsInProgress = false;
                                 if (startpage != currentNumber)
                                 {
 
-                                    NavigationISInProgress = true;
+                                    NavigationIsInProgress = true;
                                     pageIsStillLoading = 0;
 
 
@@ -723,72 +723,71 @@ namespace VelteNex
                             return false;
 
 
-                        contactIInfo = new ResultItemEventArgs();
+                        contactInfo = new ResultItemEventArgs();
                         string liste = data.Groups[1].Value;
 
-                        contactIInfo.Company = GetContactItem(Company3, ref liste, 1).Replace("&amp;", "&").Trim();
+                        contactInfo.Company = GetContactItem(Company3, ref liste, 1).Replace("&amp;", "&").Trim();
 
                         // ContactName is read with the pattern built from URLcompanyName, and
                         // Title with the one built from URLPrefix.
-                        contactIInfo.ContactName = GetContactItem(Title, ref liste, 1).Replace("&amp;", "&").Trim();;
+                        contactInfo.ContactName = GetContactItem(Title, ref liste, 1).Replace("&amp;", "&").Trim();;
 
-                        contactIInfo.Email = GetContactItem(Email, ref liste, 1).Trim();
+                        contactInfo.Email = GetContactItem(Email, ref liste, 1).Trim();
 
-                        contactIInfo.Title = GetContactItem(BusinessOurs, ref liste, 1).Trim();
+                        contactInfo.Title = GetContactItem(BusinessOurs, ref liste, 1).Trim();
 
-                        contactIInfo.Website = GetContactItem(WebSite, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
-                        contactIInfo.Category = GetContactItem(Categ, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactInfo.Website = GetContactItem(WebSite, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactInfo.Category = GetContactItem(Categ, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                        contactIInfo.NoteAboutContact = GetContactItem(Noteaboutcontact, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactInfo.NoteAboutContact = GetContactItem(Noteaboutcontact, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                        contactIInfo.BusinessOurs = GetContactItem(OutBusiness, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
+                        contactInfo.BusinessOurs = GetContactItem(OutBusiness, ref liste, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                        if (GetDetailledInfo)
+                        if (GetDetailedInfo)
                         {
-                            WriteLogLine("Getting details of [" + contactIInfo.Company + "];");
+                            WriteLogLine("Getting details of [" + contactInfo.Company + "];");
 
                             string detailsUrl = GetContactItem(detailsLink, ref liste, 1).Trim();
                             detailsUrl = "https://app.zoominfo.com/" + detailsUrl;
 
                             //Load other details
-                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromheadlessbrowserDelegate(GetHtmlCodeFromheadlessbrowser2), new object[] { detailsUrl, false });
+                            string pageDetails = (string)this.Invoke(new GetHtmlCodeFromHeadlessBrowserDelegate(GetHtmlCodeFromHeadlessBrowser2), new object[] { detailsUrl, false });
 
                             System.Threading.Thread.Sleep(3000);
                             Application.DoEvents();
 
                             pageDetails = (string)browserControl.Invoke(new GetWebbrowserSourceDelegate(GetWebbrowserSource2));
                             // liste2 is taken from the listing, not from the detail page, so the
-                            // fax comes from the result list. Mended: it was taken from the whole
-                            // results source, whose first match gave every contact the same fax.
+                            // fax comes from the contact's own entry in the result list.
                             string liste2 = GetContactItem(reData2, ref liste, 1).Trim();
 
                             // Line breaks become comma separators, and the listed tags are
                             // stripped from the fax text.
-                            contactIInfo.Fax = GetContactItem(FaxReg, ref liste2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
+                            contactInfo.Fax = GetContactItem(FaxReg, ref liste2, 1).Trim().Replace("<BR>", ", ").Replace("<STRONG>", "").Replace("</STRONG>", "").Replace("<div>", "").Replace("</span>", "").Replace("</div>", "").Trim();
 
-                            contactIInfo.Address1 = GetContactItem(Address, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Address1 = GetContactItem(Address, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
                             // Groups 2 to 4 of the same address pattern give city, state and
                             // country, so this pattern is expected to hold at least four groups.
-                            contactIInfo.City = GetContactItem(Address, ref pageDetails, 2).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.State = GetContactItem(Address, ref pageDetails, 3).Replace("\n", "").Replace("\t", "").Trim();
-                            contactIInfo.Country = GetContactItem(Address, ref pageDetails, 4).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.City = GetContactItem(Address, ref pageDetails, 2).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.State = GetContactItem(Address, ref pageDetails, 3).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Country = GetContactItem(Address, ref pageDetails, 4).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.Services = GetContactItem(ServicesDescription, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.Services = GetContactItem(ServicesDescription, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
-                            contactIInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
+                            contactInfo.FoundationYear = GetContactItem(Founded, ref pageDetails, 1).Replace("\n", "").Replace("\t", "").Trim();
 
 
-                            contactIInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Trim();
+                            contactInfo.Tel = GetContactItem(Phone, ref pageDetails, 1).Trim();
 
                         }
 
 
-                        LogImportInfo(contactIInfo.Tel);
+                        LogImportInfo(contactInfo.Tel);
                         totalContactFound++;
                         NewContactAdded = true;
 
 
-                        if (maximunContactToExtractReach)
+                        if (maximumContactToExtractReached)
                         {
                             CancelJob = true;
                             return false;
@@ -796,7 +795,7 @@ namespace VelteNex
 
                         if (totalContactFound >= MaxContactToExtract)
                         {
-                            maximunContactToExtractReach = true;
+                            maximumContactToExtractReached = true;
                             CancelJob = true;
                             return false;
                         }
