@@ -96,7 +96,6 @@ namespace VelteNex
                 LogTotalPagesAndContactsFound(maxPages, totalContactFound);
 
 
-                bool haveNextPage = false;
                 int delayCounter = 1500;
 
                 if (mySetting.EnableWebPageVisitCustomDelayInSec)
@@ -112,7 +111,6 @@ namespace VelteNex
                 // iteration count is the remaining pages plus one.
                 NumPages -= currentPage;
 
-                haveNextPage = true;
                 // The start page typed by the user is kept here; the pages before it are stepped
                 // through unread.
                 int firstPageToRead = startPage;
@@ -168,8 +166,6 @@ namespace VelteNex
                             // to the page already loaded. Its content is parsed as is.
                             if (startPage != currentPage)
                             {
-                                haveNextPage = true;
-                            
                                 pageIsStillLoading = 0;
                                 this.Invoke(new GetNextPageDelegate(GetNextPage), new object[] { nextLinks });
                                 LogCurrentPage(currentPage, maxPages);

@@ -52,10 +52,9 @@ namespace VelteNex
                 LoadScripts();
 
 
-                RegexOptions options = RegexOptions.None;
                 // Singleline lets patterns span the many lines of a listing's HTML. IgnoreCase and
                 // CultureInvariant keep matching independent of tag case and the user's culture.
-                options = RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Compiled |
+                RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Compiled |
                           RegexOptions.Singleline | RegexOptions.CultureInvariant;
 
                 Regex reData = new Regex(myRegexScript.YellowPagesRegexes[86].Items, options);
@@ -112,7 +111,6 @@ namespace VelteNex
                 // used for paging.
                 string nextpageClass = nextPageMatch.Groups[0].Value;
 
-                string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
                 int pageCount = 1;
@@ -142,7 +140,6 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
 
@@ -218,7 +215,6 @@ namespace VelteNex
 
                     try
                     {
-                        int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
                         if (!extractOnlyCurrentPage)
                         {
 
@@ -400,7 +396,6 @@ namespace VelteNex
                                 // Only addresses naming Canada or the United States are split on
                                 // commas. One or two parts are left whole.
                                 string[] addressParts = contactInfo.Address1.Split(',');
-                                string tempc = "";
                                 if (addressParts.Length == 1) { }
                                 if (addressParts.Length == 2) { }
                                 else if (addressParts.Length == 3)
@@ -431,7 +426,6 @@ namespace VelteNex
                                         contactInfo.State = addressParts[2].Trim().Substring(0, addressParts[2].Trim().Length - 6).Trim();
                                         contactInfo.ZipCode = addressParts[2].Trim().Substring(addressParts[2].Trim().Length - 6).Trim();
 
-                                        tempc = contactInfo.Country;
                                     }
                                     catch { }
                                 }
@@ -497,8 +491,7 @@ namespace VelteNex
                 LoadScripts();
 
 
-                RegexOptions options = RegexOptions.None;
-                options = RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Compiled |
+                RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Multiline | RegexOptions.Compiled |
                           RegexOptions.Singleline | RegexOptions.CultureInvariant;
 
                 Regex reData = new Regex(myRegexScript.YellowPagesRegexes[19].Items, options);
@@ -549,7 +542,6 @@ namespace VelteNex
                 Match nextPageMatch = nextPage.Match(searchResultHtmlSource);
                 string nextpageClass = nextPageMatch.Groups[0].Value;
 
-                string nextPageSource = "";
 
                 Match match = TotalContactCounter.Match(searchResultHtmlSource);
                 int pageCount = 1;
@@ -575,7 +567,6 @@ namespace VelteNex
                 int MaxPage = 30;
 
                 int currentNumber = 1;
-                string initialdomain = @"https://subscriber.zoominfo.com/zoominfo/search#criteriaPart=person&amp;resultRange=['{0}','{1}']&amp;level=3&amp;page={2}";
 
                 if (!(currentNumber > 0)) currentNumber = 1;
 
@@ -638,7 +629,6 @@ namespace VelteNex
 
                     try
                     {
-                        int startPageNumber = (currentNumber - 1) * maxEntriesByPage;
                         if (!extractOnlyCurrentPage)
                         {
 
